@@ -1,0 +1,11 @@
+namespace SyveRen.CustomRenderer
+{
+    /// <summary>
+    /// Image side for custom renderers.
+    /// </summary>
+    public enum ImageAlignment
+    {
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,23 @@
+using SyveRen.Common;
+using SyveRen.Shared;
+using SyveRen.ViewModel;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace SyveRen.View
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class OrdersPage : MvxContentView<OrdersViewModel>
+    {
+        /// <summary>
+        /// Bound to OrdersViewModel via MvxContentView; MvvmCross sets the view model, not this
+        /// constructor.
+        /// </summary>
+        public OrdersPage()
+        {
+            // Builds the XAML-declared controls; they are null until this call runs.
+            InitializeComponent();
+        }
+    }
+}

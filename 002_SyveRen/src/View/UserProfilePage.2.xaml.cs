@@ -1,0 +1,19 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using SyveRen.ViewModel;
+
+namespace SyveRen.View
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class UserProfilePage : MvvmCross.Forms.Views.MvxContentView<UserProfileViewModel>
+    {
+        /// <summary>
+        /// Code-behind for the profile layout; the view model type is fixed by the generic base.
+        /// </summary>
+        public UserProfilePage()
+        {
+            // Builds the layout's controls, including imageUser, which is null before this call.
+            InitializeComponent();
+        }
+    }
+}
