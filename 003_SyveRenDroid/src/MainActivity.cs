@@ -124,7 +124,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                LogToServer(LogType.Exception, "MainActivity OnCreate()" + ex.Message, "", "");
+                LogToServer(LogType.AppException, "MainActivity OnCreate()" + ex.Message, "", "");
             }
         }
 
@@ -399,7 +399,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                LogToServer(LogType.Exception, "MainActivity GetDeviceName()" + ex.Message, "", "");
+                LogToServer(LogType.AppException, "MainActivity GetDeviceName()" + ex.Message, "", "");
             }
         }
 
@@ -575,8 +575,9 @@ namespace SyveRen.Droid
             pintent.AddFlags(ActivityFlags.ClearTop);
             // The request code and the notification id are the same fixed value, so each new
             // message replaces the previous notification and its pending intent instead of
-            // stacking. OneShot makes the intent usable for a single tap.
-            var pendingIntent = PendingIntent.GetActivity(this, NOTIFICATION_ID, pintent, PendingIntentFlags.OneShot);
+            // stacking. OneShot makes the intent usable for a single tap; targeting API 31+ also needs
+            // Immutable (or Mutable).
+            var pendingIntent = PendingIntent.GetActivity(this, NOTIFICATION_ID, pintent, PendingIntentFlags.OneShot | PendingIntentFlags.Immutable);
 
             NotificationCompat.Builder notificationBuilder = new NotificationCompat.Builder(this, CHANNEL_ID)
                 .SetSmallIcon(Resource.Mipmap.ic_launcher)
@@ -635,7 +636,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                LogToServer(LogType.Exception, "MainActivity OnActivityResult()" + ex.Message, "", "");
+                LogToServer(LogType.AppException, "MainActivity OnActivityResult()" + ex.Message, "", "");
             }
 
         }

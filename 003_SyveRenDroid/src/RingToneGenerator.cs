@@ -9,6 +9,7 @@ using System;
 using System.Threading.Tasks;
 using static SyveRen.Helper.ConstantHelper;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.RingToneGenerator))]
 namespace SyveRen.Droid
 {
     /// <summary>
@@ -90,7 +91,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "RingToneGenerator.cs StartSong()" + ex.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "RingToneGenerator.cs StartSong()" + ex.Message.ToString(), "", "");
             }
         }
 
@@ -144,7 +145,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "RingToneGenerator.cs PlayNotification()" + ex.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "RingToneGenerator.cs PlayNotification()" + ex.Message.ToString(), "", "");
             }
         }
     }

@@ -10,7 +10,7 @@ namespace SyveRen.Droid
     /// <summary>
     /// Binds the shared core app and the Forms app for MvvmCross on Android.
     /// </summary>
-    public class Setup : MvxFormsAndroidSetup<Core.CoreApp, SyveRen.App>
+    public class Setup : MvxFormsAndroidSetup<CoreApp, SyveRen.App>
     {
     }
 }

@@ -8,10 +8,8 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
-using Assets;
 using SyveRen.Helper;
 using SyveRen.Model;
-using SyveRen.Service;
 using SyveRen.Utility;
 using MvvmCross.Forms.Platforms.Android.Views;
 using System;
@@ -36,7 +34,7 @@ namespace SyveRen.Droid
         ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation,
         ScreenOrientation = ScreenOrientation.Landscape,
         LaunchMode = LaunchMode.SingleTop)]
-    public class SplashScreen : MvxFormsSplashScreenActivity<Setup, SyveRen.Core.CoreApp, SyveRen.App>
+    public class SplashScreen : MvxFormsSplashScreenActivity<Setup, SyveRen.CoreApp, SyveRen.App>
     {
         /// <summary>
         /// Passing 0 means no splash layout resource is set.
@@ -241,7 +239,7 @@ namespace SyveRen.Droid
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "MainActivity GetDeviceName()" + ex.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "MainActivity GetDeviceName()" + ex.Message.ToString(), "", "");
             }
         }
 

@@ -83,7 +83,7 @@ namespace Com.Sellelio.Consumer.Sdk {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 

@@ -60,7 +60,7 @@ namespace Com.Sellelio.Consumer.Sdk {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ConversationOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ConversationOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 
@@ -95,7 +95,7 @@ namespace Com.Sellelio.Consumer.Sdk {
 			return JNIEnv.NewString (self.FilteredViewTitle);
 		}
 
-		public virtual string FilteredViewTitle {
+		public virtual unsafe string FilteredViewTitle {
 			[Register ("getFilteredViewTitle", "()Ljava/lang/String;", "GetGetFilteredViewTitleHandler")]
 			get {
 				var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getFilteredViewTitle.()Ljava/lang/String;", this, null);
@@ -124,7 +124,7 @@ namespace Com.Sellelio.Consumer.Sdk {
 			return JavaCollection<string>.ToLocalJniHandle (self.Tags);
 		}
 
-		public virtual ICollection<string> Tags {
+		public virtual unsafe ICollection<string> Tags {
 			[Register ("getTags", "()Ljava/util/Collection;", "GetGetTagsHandler")]
 			get {
 				var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTags.()Ljava/util/Collection;", this, null);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sellelio.Consumer.Sdk {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sellelio.consumer.sdk']/class[@name='Event']"

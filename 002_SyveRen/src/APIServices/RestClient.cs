@@ -74,7 +74,7 @@ namespace SyveRen.APIServices {
         /// Returns default(T) on any failure or non-200 reply; callers check
         /// CommonUtils.API_ERROR_CODE, which starts at "0" each call.
         /// </summary>
-        public async Task<T> ExecuteRequest<T>(ApiType type, string uriTemplate, object data, string extraKey = "") {
+        public async Task<T> ExecuteRequest<T>(ApiType type, string uriTemplate, object data = null, string extraKey = "") {
             object response = null;
             HttpResponseMessage ws = null;
             CommonUtils.API_ERROR_CODE = "0";

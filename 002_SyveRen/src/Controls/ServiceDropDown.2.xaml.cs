@@ -3,7 +3,9 @@ using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
 namespace SyveRen.Controls
 {
+#if false // XamlCompilation is given once, in ServiceDropDown.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ServiceDropDown : Rg.Plugins.Popup.Pages.PopupPage
     {
         private void __InitComponentRuntime()

@@ -4,13 +4,17 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.Controls
 {
+#if false // XamlCompilation is given once, in ServiceDropDown.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ServiceDropDown : PopupPage
     {
+#if false // repeat of the constructor in ServiceDropDown.xaml.cs
         public ServiceDropDown()
         {
           InitializeComponent();
         }
+#endif
 
         /// <summary>
         /// Builds the row template; each row's bindings resolve against that row's data object.

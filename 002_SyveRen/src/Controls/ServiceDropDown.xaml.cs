@@ -12,6 +12,7 @@ namespace SyveRen.Controls
             try
             {
                 InitializeComponent();
+                BrandsListView.ItemTemplate = LocationsListView.ItemTemplate = MenuListView.ItemTemplate = CreateServiceItemTemplate();
 
                 BindingContext = ViewModel.AppViewModels.ServiceDropDownViewModel; ;
             }

@@ -128,6 +128,8 @@ namespace SyveRen.Helper
         public static void Init()
         {
             BuildLive();
+            APIBaseUrl = Environment.GetEnvironmentVariable("SYVEREN_API_URL") ?? APIBaseUrl;
+            SocketUrl = Environment.GetEnvironmentVariable("SYVEREN_SOCKET_URL") ?? SocketUrl;
             CommonUtils.IsSocketAndRefreshApiEnabled = true;
             CommonUtils.IsPrinterDefaultSearchEnabled = true;
             // In seconds: 120 is two minutes.

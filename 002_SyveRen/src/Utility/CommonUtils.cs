@@ -497,7 +497,7 @@ namespace SyveRen.Utility
         #endregion
         #region NUMBER LANGUAGE CONVERSION
 
-        public static string GetEngToArStr(string input)
+        public static string GetEngToArStr(this string input)
         {
             return input = input.Replace('0', '٠').Replace('1', '۱')
                     .Replace('2', '۲').Replace('3', '۳')

@@ -8,7 +8,9 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in AddPrinterPopUpPage.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class AddPrinterPopUpPage :Rg.Plugins.Popup.Pages.PopupPage
     {
         private Frame PopUpDialogLayout;
@@ -195,7 +197,7 @@ namespace SyveRen.View
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
             var templateTap = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
-            templateTap.SetBinding(TapGestureRecognizer.CommandProperty, "ShowMenuDDLCommand");
+            templateTap.Tapped += TapGestureRecognizer_Tapped;
             templateAbsoluteLayout.GestureRecognizers.Add(templateTap);
 
             var templateFrame = new Frame

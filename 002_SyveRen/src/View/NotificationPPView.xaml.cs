@@ -1,6 +1,5 @@
 using System;
 using SyveRen.ViewModel;
-using SyveRen.ViewModel.AppViewModels;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

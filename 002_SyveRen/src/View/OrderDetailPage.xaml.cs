@@ -12,6 +12,7 @@ namespace SyveRen.View
         public OrderDetailPage()
         {
             InitializeComponent();
+            ProductListView.ItemTemplate = new DataTemplate(new OrderItemTemplate().LoadDataTemplate);
         }
 
         public void Dispose()

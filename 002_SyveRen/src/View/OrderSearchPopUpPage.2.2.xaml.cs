@@ -1,6 +1,5 @@
 using SyveRen.CustomRenderer;
 using SyveRen.Model;
-using SyveRen.Services;
 using MvvmCross.Forms.Presenters.Attributes;
 using Rg.Plugins.Popup.Extensions;
 using System.Collections.ObjectModel;
@@ -9,9 +8,12 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in OrderSearchPopUpPage.xaml.cs
 	[XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
 	public partial class OrderSearchPopUpPage : Rg.Plugins.Popup.Pages.PopupPage
 	{
+#if false // repeat of the constructor in OrderSearchPopUpPage.xaml.cs; the list constructor is from another version (OrderSearch), nothing calls it
 		public OrderSearchPopUpPage()
 		{
 			InitializeComponent();
@@ -23,6 +25,7 @@ namespace SyveRen.View
 			InitializeComponent();
 
 		}
+#endif
 
 		/// <summary>
 		/// Builds one list row as a ViewCell, returned as object so it can serve as a DataTemplate

@@ -6,6 +6,8 @@ namespace SyveRen.View {
 
     public partial class OrderSearchPopUpPage : global::Rg.Plugins.Popup.Pages.PopupPage {
 
+        private Frame ToastFrame;
+
         /// <summary>
         /// Builds the popup in code: a title bar above a grid whose first row holds the column
         /// headers and whose second row overlays the toast on the result list.
@@ -104,7 +106,7 @@ namespace SyveRen.View {
                 BackgroundColor = Color.Transparent,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.FillAndExpand,
-                ItemTemplate = new DataTemplate(LoadDataTemplate)
+                ItemTemplate = new DataTemplate(LoadOrderItemTemplate)
             };
             searchList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "SearchList");
             searchList.ItemSelected += OrdersModelList_Selected;

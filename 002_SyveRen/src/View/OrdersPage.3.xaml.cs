@@ -5,13 +5,17 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in OrdersPage.xaml.cs
 	[XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class OrdersPage : MvxContentView<OrdersViewModel>
     {
+#if false // repeat of the constructor in OrdersPage.xaml.cs
         public OrdersPage()
         {
             InitializeComponent();
         }
+#endif
 
         /// <summary>
         /// Row template for one location; the bindings assume each row's BindingContext exposes

@@ -14,6 +14,7 @@ namespace SyveRen.View
         public OrdersPage()
         {
             InitializeComponent();
+            LocationListView.ItemTemplate = new DataTemplate(typeof(LocationCell));
             // If the shared OrdersViewModel is still null, ViewModel stays unset and vm stays
             // null; the page does not create a view model of its own.
             if (AppViewModels.OrdersViewModel != null)

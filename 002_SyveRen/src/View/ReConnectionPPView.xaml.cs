@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SyveRen.ViewModel;
 using SyveRen.Model;
-using SyveRen.Common;
 
 namespace SyveRen.View
 {

@@ -1,4 +1,3 @@
-using SyveRen.Common;
 using SyveRen.View.PartialView;
 using SyveRen.ViewModel;
 using MvvmCross.Forms.Views;
@@ -10,6 +9,9 @@ namespace SyveRen.View
 {
     public partial class ReportsView : MvxContentView<ReportsViewModel>
     {
+        private DatePicker StartDatePicker, EndDatePicker;
+        private Picker BrandsPicker, LocationPicker, ProvidersPicker, StaffPicker, RejectStatusPicker, PaymentPicker, SortPicker;
+
         private void InitializeComponent()
         {
             NavigationPage.SetHasNavigationBar(this, false);
@@ -122,7 +124,7 @@ namespace SyveRen.View
             };
             Grid.SetRow(tabsLayout, 1);
             tabsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "ReportTabList");
-            BindableLayout.SetItemTemplate(tabsLayout, new DataTemplate(LoadReportTabTemplate));
+            BindableLayout.SetItemTemplate(tabsLayout, CreateTabTemplate());
             rootGrid.Children.Add(tabsLayout);
 
             // Filters and report panels

@@ -6,7 +6,9 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in ReportsView.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ReportsView : MvxContentView<ReportsViewModel>
     {
         /// <summary>

@@ -1,19 +1,20 @@
 namespace SyveRen.View
 {
-    using SyveRen.CommonClasses;
     using SyveRen.ViewModel;
     using FFImageLoading.Transformations;
     using ImageCircle.Forms.Plugin.Abstractions;
     using MvvmCross.Binding.BindingContext;
     using MvvmCross.Forms.Views;
-    using Plugin.SettingsPlugin;
     using Xamarin.Forms;
     using Xamarin.Forms.Internals;
     using Xamarin.Forms.Xaml;
 
+#if false // XamlCompilation is given once, in RootTabPage.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class RootTabPage : MvxContentPage<RootTabViewModel>
     {
+#if false // constructor from another version (SettingsManager, ActiveOrdersVm, btnShowChat); RootTabPage.xaml.cs holds the constructor
         public RootTabPage()
         {
             InitializeComponent();
@@ -53,6 +54,7 @@ namespace SyveRen.View
                 SelleLioToastFrame.IsVisible = false;
             }
         }
+#endif
 
         private object LoadDataTemplate()
         {

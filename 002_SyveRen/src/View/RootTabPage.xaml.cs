@@ -8,14 +8,12 @@ using MvvmCross.ViewModels;
 using SyveRen.ViewModel;
 using System.IO;using System.Threading.Tasks;
 using SyveRen.Dependencies;
-using SyveRen.APIServices.Service;
 using SocketIOClient;
 using SyveRen.APIServices.Model;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using Newtonsoft.Json.Linq;
 using SyveRen.Utility;
-using SyveRen.VersionUpgrade;
 using Acr.UserDialogs;
 using SyveRen.Helper;
 using FFImageLoading.Forms;
@@ -31,6 +29,7 @@ namespace SyveRen.View
         public RootTabPage()
         {
             InitializeComponent();
+            ItemsListView.ItemTemplate = new DataTemplate(LoadDataTemplate);
             // The page registers itself globally so other code can reach it through AppPages.
             AppPages.RootTabPage = this;
             if (AppViewModels.Instance.RootTabViewModel != null)

@@ -1,23 +1,29 @@
+#if false // namespaces of another version, not used here
 using SyveRen.Context;
 using SyveRen.Local;
+#endif
 using SyveRen.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in ServicesPage.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ServicesPage 
     {
         bool IsScrolling = false;
         bool scrollState = false, IsOnPopupPage = false;
         double _lastY;
+#if false // repeat of the constructor in ServicesPage.xaml.cs (its title view is from another version)
         public ServicesPage()
         {
             InitializeComponent();
 
             NavigationPage.SetTitleView(this, new CustomTitleView(AppConstants.ScreenParameters.SERVICES_VIEW));
         }
+#endif
 
         private void Services_ListView_Scrolled(object sender, ScrolledEventArgs e)
         {
@@ -45,7 +51,7 @@ namespace SyveRen.View
                 // Services_ListView_Scrolled; without it no message is sent.
                 if (IsScrolling && !IsOnPopupPage)
                 {
-                    MessagingCenter.Send(commonServices, "ScrollChange", scrollState);
+                    MessagingCenter.Send(this, "ScrollChange", scrollState);
                     IsScrolling = false;
                 }
             } catch(System.Exception ex)

@@ -7,7 +7,9 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in ServicesPage.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class ServicesPage : MvxContentView<ServicesViewModel>
     {
         /// <summary>
@@ -16,6 +18,7 @@ namespace SyveRen.View
         /// </summary>
         private static readonly DataTemplate ServiceItemTemplate = new DataTemplate(CreateServiceItemCell);
 
+#if false // repeat of the constructor in ServicesPage.xaml.cs
         public ServicesPage()
         {
             InitializeComponent();
@@ -26,6 +29,7 @@ namespace SyveRen.View
             // Otherwise this call has no visible effect.
             NavigationPage.SetHasNavigationBar(this, false);
         }
+#endif
 
         private void ParseData()
         {

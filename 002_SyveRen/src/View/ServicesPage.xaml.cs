@@ -4,7 +4,6 @@ using MvvmCross.Binding.BindingContext;
 using MvvmCross.Forms.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View

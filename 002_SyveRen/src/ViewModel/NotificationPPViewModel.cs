@@ -1,4 +1,3 @@
-using SyveRen.Common;
 using SyveRen.DataBase;
 using SyveRen.Dependencies;
 using SyveRen.Helper;

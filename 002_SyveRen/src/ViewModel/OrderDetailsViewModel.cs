@@ -1526,7 +1526,7 @@ namespace SyveRen.ViewModel
                         }
 
 
-                        IList<PrinterListItem> printers = await DataBase.SqliteDB.Instance.GetPrinterListById(LocationId).ConfigureAwait(true);
+                        var printers = await DataBase.SqliteDB.Instance.GetPrinterListById(LocationId).ConfigureAwait(true);
 
                         // Preview mode 1 is used only when no printer is saved for this location.
                         if (printers.Count >= 1)
@@ -1567,7 +1567,7 @@ namespace SyveRen.ViewModel
                 CommonUtils.DisplayCustomToast(AppResource.lblPrinterNotConnected);
                 return;
             }
-            IList<PrinterListItem> printers = await DataBase.SqliteDB.Instance.GetPrinterListById(LocationId).ConfigureAwait(true);
+            var printers = await DataBase.SqliteDB.Instance.GetPrinterListById(LocationId).ConfigureAwait(true);
 
             // The loader is hidden here in case one is showing, and then the toast explains why
             // nothing printed.

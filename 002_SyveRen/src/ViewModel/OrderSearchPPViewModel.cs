@@ -17,8 +17,6 @@ using SyveRen.Helper;
 using SyveRen.Dependencies;
 using SyveRen.DataBase;
 using SyveRen.APIServices;
-using SyveRen.APIServices.Request;
-using SyveRen.APIServices.Response;
 using SyveRen.DataBase.SQLiteModel;
 using SyveRen.Model;
 
@@ -541,7 +539,7 @@ namespace SyveRen.ViewModel
                         return;
                     }
 
-                    IList<Printers> printerList = await SqliteDB.Instance.GetPrinterListById(order.LocationId).ConfigureAwait(true);
+                    var printerList = await SqliteDB.Instance.GetPrinterListById(order.LocationId).ConfigureAwait(true);
                     if (printerList.Count <= 0)
                     {
                         // The loader is hidden on this path before the toast is shown.

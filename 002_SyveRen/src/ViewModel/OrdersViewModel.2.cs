@@ -16,7 +16,6 @@ using PopupExtensions = Xamarin.CommunityToolkit.Extensions.PopupExtensions;
 using SyveRen.APIServices.Model;
 using SyveRen.Controls;
 using SyveRen.DataBase.Table;
-using System.Security.Policy;
 using SyveRen.DataBase.SQLiteModel;
 
 namespace SyveRen.ViewModel
@@ -28,7 +27,7 @@ namespace SyveRen.ViewModel
         /// into the rejected tab, keeps that tab to at most ten stored entries, and updates the
         /// counters and the bell.
         /// </summary>
-        private async void OnRejectNotification(Order order)
+        private async Task OnRejectNotification(Order order)
         {
             try
             {
@@ -60,12 +59,12 @@ namespace SyveRen.ViewModel
                 if (ExistingNewOrder != null)
                 {
                     TempNewOrderList.Remove(ExistingNewOrder);
-                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingNewOrder.ID, ExistingNewOrder.OrderId, (int)OrderStatuses.New).ConfigureAwait(true);
+                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingNewOrder.ID, ExistingNewOrder.OrderId, (int)OrderStatus.New).ConfigureAwait(true);
                     OrderModel.NewOrderCount--;
                     // The visible list holds only the current tab's items, so it is changed only
                     // while the New tab is on screen. The Temp list always keeps the tab's true
                     // contents.
-                    if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.New))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                     {
                         OrdersModelList.Remove(ExistingNewOrder);
                     }
@@ -103,7 +102,7 @@ namespace SyveRen.ViewModel
                     {
                         OrderModel.IsTotalScheduleCountVisible = true;
                     }
-                    await SqliteDB.Instance.DeleteScheduleOrderByStatusId(order.ID, order.OrderId, (int)OrderStatuses.New).ConfigureAwait(true);
+                    await SqliteDB.Instance.DeleteScheduleOrderByStatusId(order.ID, order.OrderId, (int)OrderStatus.New).ConfigureAwait(true);
                 }
                 // The rejected tab keeps at most ten stored entries, with the newest first. Once
                 // ten or more have been counted, the last (oldest) one is removed from memory and
@@ -116,7 +115,7 @@ namespace SyveRen.ViewModel
                     {
                         int delIndex = TempRejectedOrderList.Count - 1;
                         var entry = TempRejectedOrderList[delIndex];
-                        await SqliteDB.Instance.DeleteOrderByStatusId(entry.ID, entry.OrderId, (int)OrderStatuses.Rejected).ConfigureAwait(true);
+                        await SqliteDB.Instance.DeleteOrderByStatusId(entry.ID, entry.OrderId, (int)OrderStatus.Rejected).ConfigureAwait(true);
                         TempRejectedOrderList.RemoveAt(delIndex);
                     }
                 }
@@ -141,7 +140,7 @@ namespace SyveRen.ViewModel
                     SwapList.Add(item);
                 }
                 TempRejectedOrderList.Clear();
-                if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Rejected))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                 {
                     OrdersModelList.Clear();
                 }
@@ -159,7 +158,7 @@ namespace SyveRen.ViewModel
                     {
                         eng.SN = i.ToString().GetEngToArStr();
                     }
-                    if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Rejected))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                     {
                         OrdersModelList.Add(eng);
                     }
@@ -179,7 +178,7 @@ namespace SyveRen.ViewModel
                 #region DISPLAY EXCESS RECORD LOGIC OF TABS (SHOWS WHEN REACHES 10 RECORDS)
                 // The excess-record flag is raised only on the rejected tab, and only when more
                 // than ten rejections have been counted and the shown count is behind the total.
-                if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Rejected) && !OrderModel.RejectedOrderCount.Equals(OrderModel.TotalRejectedCount) && OrderModel.TotalRejectedCount > 10)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected) && !OrderModel.RejectedOrderCount.Equals(OrderModel.TotalRejectedCount) && OrderModel.TotalRejectedCount > 10)
                 {
                     IsBusy = true;
                 }
@@ -201,7 +200,7 @@ namespace SyveRen.ViewModel
         /// ten-entry limit and duplicate guard as the reject handler, but does not touch the bell
         /// or the schedule counts.
         /// </summary>
-        private async void OnCompleteNotification(Order order)
+        private async Task OnCompleteNotification(Order order)
         {
             try
             {
@@ -211,9 +210,9 @@ namespace SyveRen.ViewModel
                 if (ExistingOrder != null)
                 {
                     TempAcceptedOrderList.Remove(ExistingOrder);
-                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder.ID, ExistingOrder.OrderId, (int)OrderStatuses.Accepted).ConfigureAwait(true);
+                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder.ID, ExistingOrder.OrderId, (int)OrderStatus.Accepted).ConfigureAwait(true);
                     OrderModel.AcceptedOrderCount--;
-                    if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Accepted))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                     {
                         OrdersModelList.Remove(ExistingOrder);
                     }
@@ -241,7 +240,7 @@ namespace SyveRen.ViewModel
                     {
                         int delIndex = TempCompletedOrderList.Count - 1;
                         var entry = TempCompletedOrderList[delIndex];
-                        await SqliteDB.Instance.DeleteOrderByStatusId(entry.ID, entry.OrderId, (int)OrderStatuses.Completed).ConfigureAwait(true);
+                        await SqliteDB.Instance.DeleteOrderByStatusId(entry.ID, entry.OrderId, (int)OrderStatus.Completed).ConfigureAwait(true);
                         TempCompletedOrderList.RemoveAt(delIndex);
                     }
                 }
@@ -263,7 +262,7 @@ namespace SyveRen.ViewModel
                     SwapList.Add(item);
                 }
                 TempCompletedOrderList.Clear();
-                if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Completed))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                 {
                     OrdersModelList.Clear();
                 }
@@ -279,7 +278,7 @@ namespace SyveRen.ViewModel
                     {
                         eng.SN = i.ToString().GetEngToArStr();
                     }
-                    if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Completed))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                     {
                         OrdersModelList.Add(eng);
                     }
@@ -292,7 +291,7 @@ namespace SyveRen.ViewModel
                 #region DISPLAY EXCESS RECORD LOGIC OF TABS (SHOWS WHEN REACHES 10 RECORDS)
                 // Raised only on the completed tab, and only when more than ten completions have
                 // been counted and the shown count is behind the total.
-                if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.Completed) && !OrderModel.CompletedOrderCount.Equals(OrderModel.TotalCompletedCount) && OrderModel.TotalCompletedCount > 10)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed) && !OrderModel.CompletedOrderCount.Equals(OrderModel.TotalCompletedCount) && OrderModel.TotalCompletedCount > 10)
                 {
                     IsBusy = true;
                 }
@@ -319,9 +318,9 @@ namespace SyveRen.ViewModel
                 if (ExistingOrder != null)
                 {
                     TempNewOrderList.Remove(ExistingOrder);
-                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder.ID, ExistingOrder.OrderId, (int)OrderStatuses.New).ConfigureAwait(true);
+                    await SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder.ID, ExistingOrder.OrderId, (int)OrderStatus.New).ConfigureAwait(true);
                     OrderModel.NewOrderCount--;
-                    if (CommonUtils.TabStatusValue.Equals((int)OrderTabStatus.New))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                     {
                         OrdersModelList.Remove(ExistingOrder);
                     }
@@ -527,7 +526,7 @@ namespace SyveRen.ViewModel
                 }
 
                 //db
-                List<tblOrder> list = await SqliteDB.Instance.GetOrderList((int)OrderStatuses.New, "ID").ConfigureAwait(true); ;
+                List<tblOrder> list = await SqliteDB.Instance.GetOrderList((int)OrderStatus.New, "ID").ConfigureAwait(true); ;
                 // Serial numbers follow the database order by ID, starting at 1.
                 int i = 1;
                 if (list != null)
@@ -586,7 +585,7 @@ namespace SyveRen.ViewModel
                 int i = 1;
 
                 //db
-                List<tblOrder> list = await SqliteDB.Instance.GetOrderList((int)OrderStatuses.Accepted, "ID").ConfigureAwait(true); ;
+                List<tblOrder> list = await SqliteDB.Instance.GetOrderList((int)OrderStatus.Accepted, "ID").ConfigureAwait(true); ;
                 if (list != null)
                 {
                     if (list.Count > 0)
@@ -643,7 +642,7 @@ namespace SyveRen.ViewModel
                 int i = 1;
 
                 //db
-                var list = await SqliteDB.Instance.GetOrderList((int)OrderStatuses.Completed, "ID").ConfigureAwait(true);
+                var list = await SqliteDB.Instance.GetOrderList((int)OrderStatus.Completed, "ID").ConfigureAwait(true);
                 if (list != null)
                 {
                     if (list.Count > 0)
@@ -700,7 +699,7 @@ namespace SyveRen.ViewModel
                 // Serial numbers follow the database order by ID, starting at 1.
                 int i = 1;
                 //db
-                var list = await SqliteDB.Instance.GetOrderList((int)OrderStatuses.Rejected, "ID").ConfigureAwait(true);
+                var list = await SqliteDB.Instance.GetOrderList((int)OrderStatus.Rejected, "ID").ConfigureAwait(true);
                 if (list != null)
                 {
                     if (list.Count > 0)

@@ -112,6 +112,7 @@ namespace SyveRen.ViewModel
         /// <summary>
         /// Both branches open the same picker with the parsed id. Any exception is swallowed.
         /// </summary>
+#if false // from another version (LocationPickerPPView, ShowPopUpWithControl); OrdersViewModel.7.cs holds BindLocationPopup
         async Task BindLocationPopup(object orderingPlatfromId)
         {
             try
@@ -134,6 +135,7 @@ namespace SyveRen.ViewModel
             {
             }
         }
+#endif
 
         /// <summary>
         /// Clears stored orders, every in-memory list and the per-tab counts, then returns to the
@@ -276,6 +278,7 @@ namespace SyveRen.ViewModel
             }
         }
 
+#if false // from another version (opens the location picker); RejectOrderCommand runs ExecuteRejectOrder, OrdersViewModel.6.cs
         public Command RejectOrderCommand
         {
             get
@@ -299,6 +302,7 @@ namespace SyveRen.ViewModel
                 });
             }
         }
+#endif
 
         public Command FoodPrepareCommand
         {

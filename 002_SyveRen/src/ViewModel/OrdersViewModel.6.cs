@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using SyveRen.APIServices;
 using SyveRen.APIServices.Model;
-using SyveRen.APIServices.Request;
 using SyveRen.DataBase;
 using SyveRen.Dependencies;
 using SyveRen.Helper;
@@ -287,7 +286,9 @@ namespace SyveRen.ViewModel
         /// Called with an order row; async void means exceptions are caught here and never reach
         /// the caller.
         /// </summary>
-        public async void RejectOrderCommand(object newOrderModel)
+        public Command RejectOrderCommand => new Command(ExecuteRejectOrder);
+
+        public async void ExecuteRejectOrder(object newOrderModel)
         {
             try
             {

@@ -1,10 +1,8 @@
 using SyveRen.APIServices.Model;
-using SyveRen.ConstantData;
 using SyveRen.DataBase;
 using SyveRen.Dependencies;
 using SyveRen.Helper;
 using SyveRen.ListItems;
-using SyveRen.Messenger;
 using SyveRen.Model;
 using SyveRen.Utility;
 using SyveRen.View;
@@ -142,6 +140,7 @@ namespace SyveRen.ViewModel
             }
         }
 
+#if false // from another version (ConstantData.Brand); nothing calls it, BindBrandsData in OrdersViewModel.6.cs fills the brands
         private async Task BindPickerBrands()
         {
             try
@@ -204,6 +203,7 @@ namespace SyveRen.ViewModel
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs BindPickerBrands()" + ex.StackTrace.ToString(), "", "");
             }
         }
+#endif
 
 
 

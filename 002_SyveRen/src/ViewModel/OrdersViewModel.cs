@@ -621,10 +621,10 @@ namespace SyveRen.ViewModel
             {
                 if (OrderModel != null)
                 {
-                    switch (CommonUtils.EnumToInt(order.BrandId))
+                    switch (Convert.ToInt32(order.OrderStatusId))
                     {
                         case (int)OrderStatus.New:
-                            _ = OnReceivedOrder(order);
+                            _ = AddOrderList(order);
                             break;
                         case (int)OrderStatus.OrderAccepted:
                             _ = OnAcceptNotification(order);

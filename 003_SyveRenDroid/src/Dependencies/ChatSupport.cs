@@ -10,6 +10,7 @@ using Android.App;
 
 
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.Dependencies.ChatSupport))]
 namespace SyveRen.Droid.Dependencies
 {
     public class ChatSupport : IChatSupport

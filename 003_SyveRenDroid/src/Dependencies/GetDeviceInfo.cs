@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.Dependencies.GetDeviceInfo))]
 namespace SyveRen.Droid.Dependencies
 {
     using global::Android.Content;
@@ -39,7 +40,7 @@ namespace SyveRen.Droid.Dependencies
 
             catch (Exception e)
             {
-                CommonUtils.LogToServer(LogType.Crash, "GetDeviceInfo.cs GetDeviceInformation()" + e.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "GetDeviceInfo.cs GetDeviceInformation()" + e.Message.ToString(), "", "");
             }
         }
 

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.Dependencies.PopUpService))]
 namespace SyveRen.Droid.Dependencies
 {
     /// <summary>

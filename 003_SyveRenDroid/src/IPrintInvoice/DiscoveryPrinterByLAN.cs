@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.IPrintInvoice.DiscoveryPrinterByLAN))]
 namespace SyveRen.Droid.IPrintInvoice
 {
     using global::Android.App;
@@ -33,7 +34,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Epos2Exception e)
             {
                 var errorStatus = e.ErrorStatus;
-                CommonUtils.LogToServer(LogType.Crash, "DiscoveryPrinterByLAN.cs DiscoveryPrinter()" + e.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "DiscoveryPrinterByLAN.cs DiscoveryPrinter()" + e.Message.ToString(), "", "");
             }
         }
 
@@ -72,7 +73,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Exception e)
             {
                 var msg = e.Message;
-                CommonUtils.LogToServer(LogType.Crash, "DiscoveryPrinterByLAN.cs OnDiscovery()" + e.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "DiscoveryPrinterByLAN.cs OnDiscovery()" + e.Message.ToString(), "", "");
             }
         }
     }

@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.IPrintInvoice.GetDeviceID))]
 namespace SyveRen.Droid.IPrintInvoice
 {
     using global::Android.Content;
@@ -25,7 +26,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Exception e)
             {
                 deviceID = null;
-                CommonUtils.LogToServer(LogType.Crash, "GetDeviceID.cs GetDeviceId()" + e.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "GetDeviceID.cs GetDeviceId()" + e.Message.ToString(), "", "");
             }
             return deviceID;
         }

@@ -21,6 +21,7 @@ using System.Threading.Tasks;
 using static Android.Graphics.Pdf.PdfDocument;
 using static SyveRen.Controls.CircleDisplay;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.IPrintInvoice.PrinterService))]
 namespace SyveRen.Droid.IPrintInvoice
 {
     class PrinterService : Java.Lang.Object,Com.Mivolix.Epos2.Printer.IReceiveListener, Java.Util.IEventListener, IPrinterService
@@ -144,7 +145,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Exception ex)
             {
                 ex.StackTrace.ToString();
-                CommonUtils.LogToServer(LogType.Commoncatch, "PrinterService.cs PrintFromBitmap()" + ex.Message.ToString());
+                CommonUtils.LogToServer(LogType.AppException, "PrinterService.cs PrintFromBitmap()" + ex.Message.ToString());
             }
         }
 
@@ -161,7 +162,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Exception ex)
             {
                 ex.StackTrace.ToString();
-                CommonUtils.LogToServer(LogType.Commoncatch, "PrinterService.cs InvoicePrint()" + ex.Message.ToString());
+                CommonUtils.LogToServer(LogType.AppException, "PrinterService.cs InvoicePrint()" + ex.Message.ToString());
             }
 
             return true;
@@ -182,7 +183,7 @@ namespace SyveRen.Droid.IPrintInvoice
             catch (Exception ex)
             {
                 ex.StackTrace.ToString();
-                CommonUtils.LogToServer(LogType.Commoncatch, "PrinterService.cs TestPrint()" + ex.Message.ToString());
+                CommonUtils.LogToServer(LogType.AppException, "PrinterService.cs TestPrint()" + ex.Message.ToString());
             }
 
             return true;
@@ -517,11 +518,11 @@ namespace SyveRen.Droid.IPrintInvoice
                             // Invoice text is drawn only for English and Arabic. Arabic text is
                             // passed through CommonUtils.GetEngToArStr, and its width is measured
                             // on the converted string.
-                            if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                            if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             {
                                 canvas.DrawText(lineStr, xPos, yPos, paint);
                             }
-                            else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                            else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                             {
                                 var modifier_str = CommonUtils.GetEngToArStr(lineStr);
                                 centerX1 = GetCenterOffSet(modifier_str, paint, slipWidth);
@@ -553,11 +554,11 @@ namespace SyveRen.Droid.IPrintInvoice
                         }
 
                         var centerX = GetCenterOffSet(data.InvoiceText, paint, slipWidth);
-                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                         {
                             canvas.DrawText(data.InvoiceText, centerX, yPos, paint);
                         }
-                        else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                        else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                         {
                             var modifier_str = CommonUtils.GetEngToArStr(data.InvoiceText);
                             centerX = GetCenterOffSet(modifier_str, paint, slipWidth);
@@ -577,11 +578,11 @@ namespace SyveRen.Droid.IPrintInvoice
                 if(data.ShowPinCode)
                 {
                     var pincode = string.Empty;
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         pincode = data.PinCodeLabel+": "+ data.PinCodeText;
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         pincode = data.PinCodeLabel + ": " + CommonUtils.GetEngToArStr(data.PinCodeText);
                     }
@@ -600,22 +601,22 @@ namespace SyveRen.Droid.IPrintInvoice
                     NewLine(ref yPos);
                 }
 
-                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     canvas.DrawText(data.Date, xPos, yPos, paint);
                 }
-                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                 {
                     canvas.DrawText(CommonUtils.GetEngToArStr(data.Date), xPos, yPos, paint);
                 }
 
                 var timePosX = GetRightOffSet(data.Time, paint, slipWidth);
 
-                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     canvas.DrawText(data.Time, timePosX, yPos, paint);
                 }
-                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                 {
                     canvas.DrawText(CommonUtils.GetEngToArStr(data.Time), timePosX, yPos, paint);
                 }
@@ -665,13 +666,13 @@ namespace SyveRen.Droid.IPrintInvoice
                         x = priceX - priceTextWidth - 50;
                     }
 
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(cousineItem.Quantity.ToString(), x, yPos, paint);
                         canvas.DrawText(cousineItem.UnitPrice.ToString(), totalX - priceTextWidth - 10, yPos, paint);
                         canvas.DrawText(cousineItem.Price, totalPriceX, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr (cousineItem.Quantity.ToString()), x, yPos, paint);
                         canvas.DrawText(CommonUtils.GetEngToArStr(cousineItem.UnitPrice.ToString()), totalX - priceTextWidth-10, yPos, paint);
@@ -771,11 +772,11 @@ namespace SyveRen.Droid.IPrintInvoice
                 {
                     canvas.DrawText(data.SubTotalLabel, xPos, yPos, paint);
                     var subTotalPosX = GetRightOffSet(data.SubTotalText, paint, slipWidth);
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(data.SubTotalText, subTotalPosX, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr(data.SubTotalText), subTotalPosX, yPos, paint);
                     }
@@ -794,11 +795,11 @@ namespace SyveRen.Droid.IPrintInvoice
                 {
                     canvas.DrawText(data.VatLabel, xPos, yPos, paint);
                     var vatPosX = GetRightOffSet(data.VatText, paint, slipWidth);
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(data.VatText, vatPosX, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr(data.VatText), vatPosX, yPos, paint);
                     }
@@ -810,11 +811,11 @@ namespace SyveRen.Droid.IPrintInvoice
                 {
                     canvas.DrawText(data.DiscountLabel, xPos, yPos, paint);
                     float discounttotal = GetRightOffSet(data.DiscountText.ToString(), paint, slipWidth);
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(data.DiscountText.ToString(), discounttotal, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr(data.DiscountText.ToString()), discounttotal, yPos, paint);
                     }
@@ -829,11 +830,11 @@ namespace SyveRen.Droid.IPrintInvoice
                     canvas.DrawText(data.AdjustmentLabel, xPos, yPos, paint);
                     var subAdjTotal = string.Format("[({0}+{1})-{2}]", data.OldOrderTotal, data.AmountToBeAdded, data.AmountToBeSubtracted);
                     float priceadj = GetRightOffSet(subAdjTotal.ToString(), paint, slipWidth);
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(subAdjTotal.ToString(), priceadj, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr(subAdjTotal.ToString()), priceadj, yPos, paint);
                     }
@@ -852,11 +853,11 @@ namespace SyveRen.Droid.IPrintInvoice
                 {
                     canvas.DrawText(data.TotalLabel, xPos, yPos, paint);
                     var totalPosX = GetRightOffSet(data.TotalText, paint, slipWidth);
-                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.English))
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         canvas.DrawText(data.TotalText, totalPosX, yPos, paint);
                     }
-                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.Arabic))
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         canvas.DrawText(CommonUtils.GetEngToArStr(data.TotalText), totalPosX, yPos, paint);
                     }
@@ -942,7 +943,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch(Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Commoncatch, "PrinterService.cs GetInvoiceBitmap()" + ex.Message.ToString());
+                CommonUtils.LogToServer(LogType.AppException, "PrinterService.cs GetInvoiceBitmap()" + ex.Message.ToString());
             }
             // The bitmap is returned even if drawing threw partway through, so it may be only
             // partly drawn.

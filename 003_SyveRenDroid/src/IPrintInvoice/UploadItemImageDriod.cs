@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(SyveRen.Droid.IPrintInvoice.UploadItemImageDriod))]
 namespace SyveRen.Droid.IPrintInvoice
 {
     using global::Android;
@@ -81,7 +82,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "UploadItemImageDriod.cs GetCameraPermissionAsync()" + ex.Message.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs GetCameraPermissionAsync()" + ex.Message.ToString(), "", "");
             }
             return isRequestPermisson;
         }
@@ -107,7 +108,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "UploadItemImageDriod.cs CheckCameraPermissionAccessAsync()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs CheckCameraPermissionAccessAsync()" + ex.StackTrace.ToString(), "", "");
             }
 
             return isCameraPermission;
@@ -170,7 +171,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "UploadItemImageDriod.cs CameraAndroid_DelDelCameraChooserHandler()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs CameraAndroid_DelDelCameraChooserHandler()" + ex.StackTrace.ToString(), "", "");
             }
         }
 
@@ -199,7 +200,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "UploadItemImageDriod.cs OpenCamera()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs OpenCamera()" + ex.StackTrace.ToString(), "", "");
             }
             return checkopencamera;
         }
@@ -217,7 +218,7 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "UploadItemImageDriod.cs OpenPictureChooser()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs OpenPictureChooser()" + ex.StackTrace.ToString(), "", "");
             }
         }
 

@@ -3,6 +3,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(SyveRen.CustomRenderer.BorderlessEntry), typeof(SyveRen.Droid.Renderers.BorderlessEntryRenderer))]
 namespace SyveRen.Droid.Renderers
 {
     [Obsolete]

@@ -7,6 +7,7 @@ using SyveRen.Utility;
 using System;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SyveRen.CustomRenderer.CustomButton), typeof(SyveRen.Droid.Renderers.CustomButtonRenderer))]
 namespace SyveRen.Droid.Renderers
 {
     public class CustomButtonRenderer : ButtonRenderer
@@ -38,7 +39,7 @@ namespace SyveRen.Droid.Renderers
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "CurvedCornersButtonRenderer.cs OnElementChanged()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "CurvedCornersButtonRenderer.cs OnElementChanged()" + ex.StackTrace.ToString(), "", "");
             }
         }
         protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -57,7 +58,7 @@ namespace SyveRen.Droid.Renderers
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "CurvedCornersButtonRenderer.cs OnElementPropertyChanged()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "CurvedCornersButtonRenderer.cs OnElementPropertyChanged()" + ex.StackTrace.ToString(), "", "");
             }
         }
 
@@ -78,7 +79,7 @@ namespace SyveRen.Droid.Renderers
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "CurvedCornersButtonRenderer.cs Paint()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "CurvedCornersButtonRenderer.cs Paint()" + ex.StackTrace.ToString(), "", "");
             }
         }
         /// <summary>

@@ -10,6 +10,7 @@ using SyveRen.Utility;
 using System;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SyveRen.CustomRenderer.CustomEntry), typeof(SyveRen.Droid.Renderers.CustomEntryRenderer))]
 namespace SyveRen.Droid.Renderers
 {
     public class CustomEntryRenderer : EntryRenderer
@@ -70,7 +71,7 @@ namespace SyveRen.Droid.Renderers
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Exception, "CustomEntryRenderer.cs OnElementChanged()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppException, "CustomEntryRenderer.cs OnElementChanged()" + ex.StackTrace.ToString(), "", "");
             }
         }
         public static float DpToPixels(global::Android.Content.Context context, float valueInDp)

@@ -2,6 +2,7 @@ using Android.Content;
 using Android.Graphics.Drawables;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SyveRen.CustomRenderer.CustomFrame), typeof(SyveRen.Droid.Renderers.CustomFrameRenderer))]
 namespace SyveRen.Droid.Renderers
 {
     public class CustomFrameRenderer : Xamarin.Forms.Platform.Android.AppCompat.FrameRenderer

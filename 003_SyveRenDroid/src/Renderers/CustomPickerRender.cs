@@ -7,6 +7,7 @@ using SyveRen.CustomRenderer;
 using SyveRen.Droid.Renderers;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SyveRen.CustomRenderer.CustomPicker), typeof(SyveRen.Droid.Renderers.CustomPickerRender))]
 namespace SyveRen.Droid.Renderers
 {
     class CustomPickerRender : PickerRenderer

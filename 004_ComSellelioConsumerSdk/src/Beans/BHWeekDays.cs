@@ -61,7 +61,7 @@ namespace Com.Sellelio.Consumer.Sdk.Beans {
 				// Passing the runtime type instead of typeof(BHWeekDays) means a managed subclass
 				// is created through its own Java class, so Java can reach its overrides.
 				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				((global::Java.Lang.Object) this).SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after SetHandle has stored the handle. That way
 				// any override it calls back into finds this managed object already bound to its
 				// Java peer.

@@ -73,7 +73,7 @@ namespace Com.Sellelio.Consumer.Sdk.Beans {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.sellelio.consumer.sdk.beans']/class[@name='BHWorkingDays']/constructor[@name='BHWorkingDays' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BHWorkingDays () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe BHWorkingDays () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass may be constructed around a Java object that already exists. In
 			// that case a handle is already set, and creating a second Java instance here would

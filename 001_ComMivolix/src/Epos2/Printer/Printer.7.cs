@@ -4,7 +4,6 @@ using System;
 
 namespace Com.Mivolix.Epos2.Printer
 {
-	[Register ("com/mivolix/epos2/printer/Printer", DoNotGenerateAcw=true)]
 	public partial class Printer : Java.Lang.Object
 	{
 		/// <summary>

@@ -639,5 +639,17 @@ namespace Com.Mivolix.Eposdevice.Printer {
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("nativeAddTextPosition", "(JJ)I", "GetNativeAddTextPosition_JJHandler")]
+		protected unsafe virtual int NativeAddTextPosition (long p0, long p1)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("nativeAddTextPosition.(JJ)I", this, __args);
+			return __ret;
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mivolix/eposdevice/printer/Printer", typeof (Printer));
+
 	}
 }

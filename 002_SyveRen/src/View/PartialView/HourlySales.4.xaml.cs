@@ -3,7 +3,9 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View.PartialView
 {
+#if false // XamlCompilation is given once, in HourlySales.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class HourlySales : ContentView
     {
         /// <summary>
@@ -18,10 +20,12 @@ namespace SyveRen.View.PartialView
             "SixPm", "SevenPm", "EightPm", "NinePm", "TenPm", "ElevenPm"
         };
 
+#if false // repeat of the constructor in HourlySales.xaml.cs
         public HourlySales()
         {
             InitializeComponent();
         }
+#endif
 
         // Row template of the hourly sales list: serial number, date, then one column per hour.
         private static ViewCell LoadHourlyRow()

@@ -103,7 +103,7 @@ namespace SyveRen.Notification
                 else if (IsOrderInfo)
                 {
                     var jsonString = JsonConvert.SerializeObject(data);
-                    Log.Debug("TelneRiaLog", "Notification Json: " + jsonString);
+                    Android.Util.Log.Debug("TelneRiaLog", "Notification Json: " + jsonString);
                     var settings = new JsonSerializerSettings
                     {
                         NullValueHandling = NullValueHandling.Ignore,
@@ -166,7 +166,7 @@ namespace SyveRen.Notification
             }
             catch (Exception ex)
             {
-                CommonUtils.LogToServer(LogType.Crash, "MyFirebaseMessagingService.cs OnMessageReceived()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "MyFirebaseMessagingService.cs OnMessageReceived()" + ex.StackTrace.ToString(), "", "");
             }
 
         }
@@ -216,7 +216,7 @@ namespace SyveRen.Notification
             catch (Exception ex)
             {
                 var eror = ex.StackTrace.ToString();
-                CommonUtils.LogToServer(LogType.Crash, "MyFirebaseMessagingService.cs AppInForeground()" + ex.StackTrace.ToString(), "", "");
+                CommonUtils.LogToServer(LogType.AppCrash, "MyFirebaseMessagingService.cs AppInForeground()" + ex.StackTrace.ToString(), "", "");
                 return false;
             }
         }

@@ -1,0 +1,20 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace SyveRen.View.PartialView
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class TopSellingItem : ContentView
+    {
+        public TopSellingItem()
+        {
+            InitializeComponent();
+        }
+
+        private void ListView_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            // Clearing the selection keeps a tapped row from staying highlighted.
+            ((ListView)sender).SelectedItem = null;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for Xam.Plugins.Forms.ImageCircle (ImageCircle.Forms.Plugin.Abstractions.CircleImage): an Image
+// whose source is shown clipped to a circle, with the border and fill a renderer would draw.
+using Xamarin.Forms;
+
+namespace ImageCircle.Forms.Plugin.Abstractions
+{
+    public class CircleImage : Image
+    {
+        public static readonly BindableProperty BorderThicknessProperty =
+            BindableProperty.Create(nameof(BorderThickness), typeof(float), typeof(CircleImage), 0f);
+
+        public static readonly BindableProperty BorderColorProperty =
+            BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(CircleImage), Color.White);
+
+        public static readonly BindableProperty FillColorProperty =
+            BindableProperty.Create(nameof(FillColor), typeof(Color), typeof(CircleImage), Color.Transparent);
+
+        public float BorderThickness
+        {
+            get => (float)GetValue(BorderThicknessProperty);
+            set => SetValue(BorderThicknessProperty, value);
+        }
+
+        public Color BorderColor
+        {
+            get => (Color)GetValue(BorderColorProperty);
+            set => SetValue(BorderColorProperty, value);
+        }
+
+        public Color FillColor
+        {
+            get => (Color)GetValue(FillColorProperty);
+            set => SetValue(FillColorProperty, value);
+        }
+    }
+}
