@@ -88,6 +88,8 @@ namespace AndroidHost
 		void Wire ()
 		{
 			Loop.Crashed += e => Print ("crash: " + e.GetType ().Name + ": " + e.Message, e.ToString ());
+			// An exception nobody catches on another thread ends the process, as it ends the app on a device.
+			AppDomain.CurrentDomain.UnhandledException += (s, e) => Print ("crash (fatal): " + e.ExceptionObject.GetType ().Name + ": " + (e.ExceptionObject as Exception)?.Message, e.ExceptionObject.ToString ());
 			AndroidDevice.ActivityStartRequested += (from, intent, requestCode) => Loop.Post (() => Activities.Start (from, intent, requestCode));
 			AndroidDevice.ActivityFinished += activity => Loop.Post (() => Activities.Finished (activity));
 			AndroidDevice.DialogsChanged += DialogsChanged;

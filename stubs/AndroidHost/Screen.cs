@@ -415,28 +415,13 @@ namespace AndroidHost
 		}
 	}
 
-	/// <summary>Reads the toolkit's TouchEffect attached properties (the stand-in of Xamarin.CommunityToolkit).</summary>
+	/// <summary>The toolkit's TouchEffect attached to an element: the command a touch runs.</summary>
 	public static partial class TouchEffect
 	{
-		static Type type;
-		static int assembliesSeen;
-
-		static BindableProperty Property (string name)
-		{
-			if (type == null) {
-				var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
-				if (assemblies.Length != assembliesSeen) {
-					assembliesSeen = assemblies.Length;
-					type = assemblies.Select (a => a.GetType ("Xamarin.CommunityToolkit.Effects.TouchEffect")).FirstOrDefault (t => t != null);
-				}
-			}
-			return type?.GetField (name, BindingFlags.Public | BindingFlags.Static)?.GetValue (null) as BindableProperty;
-		}
-
 		public static System.Windows.Input.ICommand CommandOf (BindableObject element) =>
-			Property ("CommandProperty") is BindableProperty p ? element.GetValue (p) as System.Windows.Input.ICommand : null;
+			element.GetValue (Xamarin.CommunityToolkit.Effects.TouchEffect.CommandProperty) as System.Windows.Input.ICommand;
 
 		public static object ParameterOf (BindableObject element) =>
-			Property ("CommandParameterProperty") is BindableProperty p ? element.GetValue (p) : null;
+			element.GetValue (Xamarin.CommunityToolkit.Effects.TouchEffect.CommandParameterProperty);
 	}
 }

@@ -15,6 +15,8 @@ namespace SyveRen.View
         public ServicesPage()
         {
             InitializeComponent();
+            Modifiers_ListView.ItemTemplate = Services_ListView.ItemTemplate;
+            Providers_ListView.ItemTemplate = ServiceItemTemplate;
             if (AppViewModels.ServicesViewModel != null)
             {
                 // Only assigned when the shared view model exists; otherwise vm stays null and

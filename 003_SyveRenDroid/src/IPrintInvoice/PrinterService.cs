@@ -375,6 +375,9 @@ namespace SyveRen.Droid.IPrintInvoice
             {
                 bitmapheight += 30;
             }
+            // The provider, VAT, discount and delivery rows are drawn only when present, so each
+            // adds its own 30 px row.
+            bitmapheight += 30 * new[] { data.IsShowProvider, data.IsShowVat, data.DiscountText > 0, data.IsShowDelivery }.Count(shown => shown);
 
             int rowCount = 0;
             foreach (CousineItem cousineItem in data.items)

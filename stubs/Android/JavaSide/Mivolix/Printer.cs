@@ -86,7 +86,7 @@ namespace JavaSide.Mivolix {
 		object connection_listener;
 		bool in_transaction;
 		bool monitoring;
-		int interval = 3000;
+		int interval;
 
 		public int Series { get; private set; }
 		public int Lang { get; private set; }
