@@ -1,6 +1,6 @@
 // The user's commands (one a line on standard input):
 //   screen                          print the screen again
-//   tap <name|text|index>           tap an element of the top layer
+//   tap <name|text|index>           tap an element of the top layer (also found by its type or image)
 //   type <name|placeholder|index> <text>   type into an Entry/Editor/SearchBar (replaces its text)
 //   pick <name|index> <item>        choose an item of a Picker (its text, else its position)
 //   back                            the device's back button
@@ -149,7 +149,8 @@ namespace AndroidHost
 				(a, b) => a != null && a.IndexOf (b, StringComparison.OrdinalIgnoreCase) >= 0,
 			};
 			foreach (var match in matches) {
-				var found = top.FirstOrDefault (i => match (i.Name, key)) ?? top.FirstOrDefault (i => match (i.Text, key)) ?? top.FirstOrDefault (i => match (i.Placeholder, key));
+				var found = top.FirstOrDefault (i => match (i.Name, key)) ?? top.FirstOrDefault (i => match (i.Text, key)) ?? top.FirstOrDefault (i => match (i.Placeholder, key))
+					?? top.FirstOrDefault (i => match (i.Image, key));
 				if (found != null)
 					return found;
 			}

@@ -2,6 +2,9 @@
 // launcher activity, follows the activities, prints what is on screen after each change, and reads the user's
 // commands from standard input (see Commands.cs). Piped input gives a repeatable run: the commands run in order,
 // each after the app has settled, and the host ends when the input ends.
+// Options: --app <assembly name or path> (the app with the launcher activity; default SyveRen.Droid, or
+// SYVEREN_HOST_APP), --resources <folder with AndroidManifest.xml> (default beside the program, else found under
+// 003_SyveRenDroid), --network off (the device starts without a connection).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -48,10 +51,14 @@ namespace AndroidHost
 					appName = args [++i];
 				else if (args [i] == "--resources" && i + 1 < args.Length)
 					AndroidDevice.ResourceRoot = args [++i];
+				else if (args [i] == "--network" && i + 1 < args.Length)
+					Plugin.Connectivity.CrossConnectivity.SetConnected (args [++i] != "off");
 			}
 			if (!File.Exists (Path.Combine (AndroidDevice.ResourceRoot, "AndroidManifest.xml")))
 				AndroidDevice.ResourceRoot = FindResourceRoot () ?? AndroidDevice.ResourceRoot;
 
+			// The app's own files folder (MyDocuments: the SQLite file) is there on a device; under HOME here, else .NET gives "".
+			Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
 			FormsHost.MainThread = Loop;
 			FormsHost.MainThreadThread = Thread.CurrentThread;
 			AndroidDevice.PostToUiThread = Loop.Post;
@@ -250,10 +257,11 @@ namespace AndroidHost
 				return;
 			}
 			lock (output) {
+				// The same text means the same indices; the newest build holds the elements now shown.
+				Shown = screen;
 				if (!always && screen.Text == lastScreen)
 					return;
 				lastScreen = screen.Text;
-				Shown = screen;
 				Console.Out.Write ("== screen ==\n" + screen.Text + "== end ==\n");
 				Console.Out.Flush ();
 			}

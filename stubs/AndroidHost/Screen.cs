@@ -23,6 +23,8 @@ namespace AndroidHost
 		public string Name;
 		public string Text;
 		public string Placeholder;
+		/// <summary>The image it shows (file name or URI), to find it by.</summary>
+		public string Image;
 		/// <summary>For a ListView/CollectionView row: the list and the item.</summary>
 		public object List;
 		public object Item;
@@ -210,7 +212,7 @@ namespace AndroidHost
 				Add (element, type, name, button.Text ?? "", Join (ImageOf (button.ImageSource), disabled));
 				return true;
 			case ImageButton imageButton:
-				Add (element, type, name, null, Join (ImageOf (imageButton.Source), disabled));
+				Add (element, type, name, null, Join (ImageOf (imageButton.Source), disabled)).Image = ImageOf (imageButton.Source)?.Substring (6);
 				return true;
 			case Entry entry:
 				Add (element, type, name, entry.IsPassword ? new string ('*', (entry.Text ?? "").Length) : entry.Text ?? "",
@@ -253,7 +255,7 @@ namespace AndroidHost
 				Add (element, type, name, null, busy.IsRunning ? "(running)" : "(stopped)");
 				return true;
 			case Image image:
-				Add (element, type, name, null, Join (ImageOf (image.Source), Tappable (element) ? "(tappable)" : null));
+				Add (element, type, name, null, Join (ImageOf (image.Source), Tappable (element) ? "(tappable)" : null)).Image = ImageOf (image.Source)?.Substring (6);
 				return true;
 			case ListView _:
 			case ItemsView _:

@@ -158,6 +158,11 @@ namespace Xamarin.Forms.Platform.Android
 	/// <summary>A landscape 10-inch tablet.</summary>
 	internal partial class AndroidDeviceInfo : DeviceInfo
 	{
+		public AndroidDeviceInfo ()
+		{
+			CurrentOrientation = DeviceOrientation.Landscape;
+		}
+
 		public override Size PixelScreenSize => new Size (1920, 1200);
 
 		public override Size ScaledScreenSize => new Size (PixelScreenSize.Width / ScalingFactor, PixelScreenSize.Height / ScalingFactor);
