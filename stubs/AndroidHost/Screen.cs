@@ -295,6 +295,14 @@ namespace AndroidHost
 
 		void WalkListView (ListView list)
 		{
+			// A header or footer view (e.g. a "load more" button) shows around the rows.
+			Walk (list.HeaderElement as View);
+			WalkRows (list);
+			Walk (list.FooterElement as View);
+		}
+
+		void WalkRows (ListView list)
+		{
 			var templated = (ITemplatedItemsList<Cell>) list.TemplatedItems;
 			if (list.IsGroupingEnabled) {
 				for (int g = 0; g < templated.Count; g++) {

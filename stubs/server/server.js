@@ -1207,7 +1207,8 @@ const testRoutes = {
     sessions: [...sessions.values()].map(s => ({ userId: s.userId, deviceId: s.deviceId })),
     sockets: [...userSockets.entries()].map(([u, s]) => ({ userId: u, count: s.size })),
     socketOn: !!socketHttp,
-    logs: logs.length
+    logs: logs.length,
+    printers
   }],
   // The last OTP made for an e-mail, so a test can read it like a user reading the mail.
   'GET /test/otp': async (b, q) => {
