@@ -1,6 +1,7 @@
 // The user's commands (one a line on standard input):
 //   screen                          print the screen again
 //   tap <name|text|index>           tap an element of the top layer (also found by its type or image)
+//   tap outside                     tap the background around the top popup
 //   type <name|placeholder|index> <text>   type into an Entry/Editor/SearchBar (replaces its text)
 //   pick <name|index> <item>        choose an item of a Picker (its text, else its position)
 //   back                            the device's back button
@@ -8,6 +9,7 @@
 //   network on|off                  the device's connection
 //   image <file>                    answer the picture chooser (or "image none" to cancel it)
 //   wait <seconds> [text]           let time pass (until the text shows, when given)
+//   device                          the front activity's orientation, window and system UI flags, volume, permissions asked
 //   quit                            end
 using System;
 using System.Collections.Generic;
@@ -49,6 +51,11 @@ namespace AndroidHost
 					return;
 				case "push":
 					host.Print (Push.Send (host, args) ?? "ok");
+					return;
+				case "device":
+					string state = null;
+					host.Loop.Send (_ => state = Device.Describe (host), null);
+					host.Print (state);
 					return;
 				case "tap":
 				case "type":
@@ -101,6 +108,8 @@ namespace AndroidHost
 			case "tap":
 				if (args.Count == 0)
 					return "error: tap <name|text|index>";
+				if (args.Count == 1 && args [0] == "outside")
+					return Plugins.Popups ().LastOrDefault () is Rg.Plugins.Popup.Pages.PopupPage popup ? (popup.SendBackgroundClick () ? null : "ok (the popup stays)") : "error: no popup shown";
 				return Tap (host, Find (host, string.Join (" ", args), null));
 			case "type":
 				if (args.Count == 0)

@@ -102,6 +102,8 @@ namespace AndroidHost
 			AndroidDevice.DialogsChanged += DialogsChanged;
 			AndroidDevice.ToastShown += (text, isLong) => Note ("toast: " + text);
 			AndroidDevice.NotificationPosted += (id, n) => Note ("notification: " + n);
+			AndroidDevice.SoundStarted += s => Note ("sound: " + s);
+			AndroidDevice.SoundStopped += source => Note ("sound stopped: " + source);
 			FormsHost.ApplicationLoaded += app => {
 				Changed ();
 				ThreadPool.QueueUserWorkItem (_ => {
@@ -183,6 +185,14 @@ namespace AndroidHost
 						texts.Add (dialog.Message);
 					texts.AddRange (dialog.Texts);
 					Print ("dialog: " + string.Join (" | ", texts.Select (Screen.Quote)));
+					// A shown dialog whose text changes (the app's loader takes a new title) is noted again.
+					foreach (var view in dialog.ContentView?.SelfAndDescendants ().OfType<Android.Widget.TextView> () ?? Enumerable.Empty<Android.Widget.TextView> ()) {
+						var shownDialog = dialog;
+						view.TextChanged += (s, e) => {
+							if (shownDialog.IsShowing && !string.IsNullOrEmpty (((Android.Widget.TextView) s).Text))
+								Print ("dialog: " + Screen.Quote (((Android.Widget.TextView) s).Text));
+						};
+					}
 				}
 				dialogsSeen.IntersectWith (shown);
 			}

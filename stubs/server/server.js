@@ -62,6 +62,7 @@ const itemProvState = new Map();   // `${loc}:i${itemId}:${prov}` or `${loc}:m${
 (data.providerStatus || []).forEach(p => provState.set(`${p.location_id}:${p.provider_id}`, { status: String(p.status), InActiveTime: p.InActiveTime || '' }));
 
 let nextPrinterId = printers.reduce((m, p) => Math.max(m, p.Id), 0) + 1;
+const faults = new Map();           // API route (lower case) -> HTTP status it fails with (POST /test/fail)
 const orders = [];
 let nextOrderId = 1;
 
@@ -426,9 +427,15 @@ function setState(st, status) {
 }
 function itemProvKey(loc, kind, id, prov) { return `${loc}:${kind}${id}:${prov}`; }
 
+// The providers an item or modifier is mapped to at a location: the location's providers, or only those
+// the item lists in its own `providers` (an empty list: mapped to none).
+function mappedProviders(l, obj) {
+  return (l ? l.providers : []).filter(p => !Array.isArray(obj.providers) || obj.providers.includes(p));
+}
+
 function singleData(kind, loc, obj, parentStatus) {
   const l = locationById(loc);
-  const provs = (l ? l.providers : []).map(providerById).filter(Boolean);
+  const provs = mappedProviders(l, obj).map(providerById).filter(Boolean);
   const id = kind === 'i' ? obj.ID : obj.ModifierItemID;
   return {
     item_id: String(kind === 'i' ? obj.ID : obj.ItemID),
@@ -503,10 +510,10 @@ function printData(o, template, lang) {
     IsShowDelivery: o.DeliveryFee > 0, DeliveryLabel: ar ? 'رسوم التوصيل' : 'Delivery', DeliveryText: money(o.DeliveryFee),
     IsShowQRCode: false, QRCodeUrl: '',
     AdjustmentLabel: adj ? (ar ? 'تعديل' : 'Adjustment') : '',
-    amountToBeAdded: adj ? String(adj.amountToBeAdded) : '',
-    amountToBeSubtracted: adj ? String(adj.amountToBeSubtracted) : '',
-    oldOrderTotal: adj ? String(adj.oldOrderTotal) : '',
-    newOrderTotal: adj ? String(adj.newOrderTotal) : '',
+    amountToBeAdded: adj ? String(adj.amountToBeAdded) : '0',
+    amountToBeSubtracted: adj ? String(adj.amountToBeSubtracted) : '0',
+    oldOrderTotal: adj ? String(adj.oldOrderTotal) : '0',
+    newOrderTotal: adj ? String(adj.newOrderTotal) : '0',
     items: o.lines.map(li => ({
       Name: ar ? li.Name_ar : li.Name, Quantity: li.Quantity, UnitPrice: Math.round(li.UnitPrice),
       Price: round2(li.Total).toFixed(2), Options: ar ? li.Cousines_ar : li.Cousines, ItemNote: li.ItemNote
@@ -520,6 +527,9 @@ function printData(o, template, lang) {
 // Routes that answer without a valid bearer token. logout answers 200 whatever the token (a 401
 // there would send the app back into its own logout), and the two log routes take logs from any
 // state of the app.
+let maintenance = null;
+// Providers that refuse every per-provider change (POST /test/provider-fail), as failed_on does for one request.
+const failingProviders = new Set();
 const PUBLIC = new Set(['login', 'sendotp', 'verifyotp', 'logout', 'user/mobile-app-logs', 'order/notificaiton/log']);
 
 const routes = {
@@ -728,7 +738,7 @@ const routes = {
     o.TabNo = prev === STATUS.ACCEPTED ? 2 : 1;
     o.StaffID = staffId;
     o.statusChangedAt = now;
-    log(`order ${o.ID}: ${prev} -> ${o.OrderStatusID} (${o.FoodStatus})`);
+    log(`order ${o.ID}: ${prev} -> ${o.OrderStatusID} (${o.FoodStatus})${b.ptime ? ' ptime ' + b.ptime : ''}${target === STATUS.REJECTED ? ' reason ' + o.RejectReason : ''}`);
     pushOrderUpdateLater(o);
     return { success: true, isTimeOut: false, IsScheduledForNow: o.isScheduledForNow, message: 'Order updated', msg: '' };
   },
@@ -1117,8 +1127,9 @@ function singleUpdate(ctx, kind) {
   const parent = kind === 'i' ? stateOf(itemState, `${loc}:${obj.ID}`, obj) : stateOf(modState, `${loc}:${obj.ModifierItemID}`, obj);
   const l = locationById(loc);
   const pid = parseInt(b.provider_id, 10) || 0;
-  const failedOn = String(b.failed_on || '').split(',').map(x => parseInt(x, 10)).filter(x => !isNaN(x));
-  const targets = pid ? [pid] : l.providers.slice();
+  const failedOn = String(b.failed_on || '').split(',').map(x => parseInt(x, 10)).filter(x => !isNaN(x)).concat([...failingProviders]);
+  const mapped = mappedProviders(l, obj);
+  const targets = pid ? [pid] : mapped;
   const now = fmtDateTime(new Date());
   for (const p of targets) {
     const key = itemProvKey(loc, kind, id, p);
@@ -1129,9 +1140,10 @@ function singleUpdate(ctx, kind) {
       itemProvState.set(key, { status: String(status), datetime: status === 0 ? now : '', response: 'Success' });
     }
   }
-  // The item's own status follows the providers once all of them hold the requested status.
-  const all = l.providers.map(p => (itemProvState.get(itemProvKey(loc, kind, id, p)) || { status: parent.status }).status);
-  if (all.every(s => String(s) === String(status))) setState(parent, status);
+  // A change for all providers sets the item's own status (providers that failed then differ from it and
+  // can be retried one by one); a single provider's change sets it once all of them hold that status.
+  const all = mapped.map(p => (itemProvState.get(itemProvKey(loc, kind, id, p)) || { status: parent.status }).status);
+  if (!pid || all.every(s => String(s) === String(status))) setState(parent, status);
   const d = singleData(kind, loc, obj, parent);
   if (pid) d.providers = d.providers.filter(p => p.id === pid);
   return { success: true, msg: '', data: d };
@@ -1197,14 +1209,79 @@ const testRoutes = {
     ended.forEach(([t]) => sessions.delete(t));
     return [200, { success: true, endedSessions: ended.length, pushedTo: sent }];
   },
+  // A new release of the app: the version the server reports (versionno) from now on.
+  'POST /test/version': async (b) => {
+    const v = String(b.version == null ? '' : b.version).trim();
+    if (!/^\d+(\.\d+)*$/.test(v)) return [400, { success: false, message: 'version (digits and dots) is required' }];
+    data.appVersion = v;
+    log('app version', v);
+    return [200, { success: true, versionno: data.appVersion }];
+  },
+  // The back office deletes an invoice template; printers that use it keep its id.
+  'POST /test/template/delete': async (b) => {
+    const i = templates.findIndex(t => t.ID === parseInt(b.ID, 10));
+    if (i < 0) return [404, { success: false, message: 'template not found' }];
+    const [t] = templates.splice(i, 1);
+    return [200, { success: true, deleted: t.Name }];
+  },
+  // A server fault: the API route answers with this HTTP status from now on (status 0 ends it).
+  'POST /test/fail': async (b) => {
+    const route = String(b.route || '').replace(/^\/+|\/+$/g, '').toLowerCase();
+    if (!route) return [400, { success: false, message: 'route is required' }];
+    const status = parseInt(b.status, 10) || 0;
+    if (status) faults.set(route, status); else faults.delete(route);
+    return [200, { success: true, route, status }];
+  },
   'POST /test/socket': async (b) => {
     const on = !(b.on === false || b.on === 'false' || b.on === 0 || b.on === '0');
     const changed = on ? await startSocket() : await stopSocket();
     return [200, { success: true, on: !!socketHttp, changed }];
   },
+  // The backend going into (on) or out of maintenance: POST routes then answer under_maintenance with the message.
+  'POST /test/maintenance': async (b) => {
+    const on = !(b.on === false || b.on === 'false' || b.on === 0 || b.on === '0');
+    maintenance = on ? { msgEn: String(b.msgEn || 'Under maintenance'), msgAr: String(b.msgAr || b.msgEn || 'Under maintenance') } : null;
+    log('maintenance', on ? maintenance.msgEn : 'off');
+    return [200, { success: true, on }];
+  },
+  // Menu availability as stored: items, modifiers and providers per location (`loc:id`), and per provider (`loc:i|m id:provider`).
+  'GET /test/services': async () => [200, {
+    success: true,
+    items: Object.fromEntries(itemState), modifiers: Object.fromEntries(modState),
+    providers: Object.fromEntries(provState), perProvider: Object.fromEntries(itemProvState)
+  }],
+  // Delivery providers (ids) whose side refuses every per-provider item/modifier change until set again ([] clears).
+  'POST /test/provider-fail': async (b) => {
+    failingProviders.clear();
+    (Array.isArray(b.ids) ? b.ids : []).map(x => parseInt(x, 10)).filter(x => !isNaN(x)).forEach(x => failingProviders.add(x));
+    return [200, { success: true, ids: [...failingProviders] }];
+  },
+  // An admin changing the actions a role has on one tab (role, Name, Actions: comma list), e.g. taking PAUSE_ITEM away.
+  'POST /test/role': async (b) => {
+    const perm = ((data.roles || {})[b.role] || []).find(p => p.Name === b.Name);
+    if (!perm || b.Actions == null) return [400, { success: false, message: 'role, Name of one of its permissions and Actions are required' }];
+    perm.Actions = String(b.Actions);
+    return [200, { success: true, role: b.role, permission: perm }];
+  },
+  // An admin changing which locations a menu is served at (Id, locations: [location ids]).
+  'POST /test/menu': async (b) => {
+    const m = menus.find(x => x.Id === parseInt(b.Id, 10));
+    if (!m || !Array.isArray(b.locations)) return [400, { success: false, message: 'Id of a menu and locations (array) are required' }];
+    m.locations = b.locations.map(x => parseInt(x, 10)).filter(x => !isNaN(x));
+    return [200, { success: true, Id: m.Id, locations: m.locations }];
+  },
+  // An admin changing a role's permission row (role, Name, Actions, IsShow); the app reads it at its next login.
+  'POST /test/permission': async (b) => {
+    const rows = data.roles && data.roles[b.role];
+    const row = rows && rows.find(r => r.Name === b.Name);
+    if (!row) return [400, { success: false, message: 'role and Name of one of its permission rows are required' }];
+    if (b.Actions != null) row.Actions = String(b.Actions);
+    if (b.IsShow != null) row.IsShow = !!b.IsShow;
+    return [200, { success: true, permission: row }];
+  },
   'GET /test/state': async () => [200, {
     success: true,
-    sessions: [...sessions.values()].map(s => ({ userId: s.userId, deviceId: s.deviceId })),
+    sessions: [...sessions.values()].map(s => ({ userId: s.userId, deviceId: s.deviceId, fcmToken: s.fcmToken, selleLioId: (userById(s.userId) || {}).SelleLioId })),
     sockets: [...userSockets.entries()].map(([u, s]) => ({ userId: u, count: s.size })),
     socketOn: !!socketHttp,
     logs: logs.length,
@@ -1248,6 +1325,7 @@ async function handle(req, res) {
       log('no route', key);
       return send(res, 404, { success: false, message: `No route ${req.method} ${route}` });
     }
+    if (faults.has(route)) return send(res, faults.get(route), { success: false, message: 'Server error' });
     const ctx = { req, q, body: req.method === 'POST' ? await readBody(req) : {} };
     if (!PUBLIC.has(route)) {
       const a = authUser(req);
@@ -1258,6 +1336,8 @@ async function handle(req, res) {
       ctx.user = a.user; ctx.session = a.session; ctx.token = a.token;
     }
     if (ctx.body && ctx.body.__invalid !== undefined) return send(res, 400, { success: false, message: 'Invalid body' });
+    // While the backend is under maintenance (POST /test/maintenance) every change is refused with its message.
+    if (maintenance && req.method === 'POST' && !PUBLIC.has(route)) return send(res, 200, Object.assign({ success: false, under_maintenance: true }, maintenance));
     const out = await h(ctx);
     log(req.method, route, ctx.user ? `user ${ctx.user.ID}` : '', out && out.success === false ? '-> success:false' : '');
     return send(res, 200, out);

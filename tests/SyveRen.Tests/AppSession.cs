@@ -71,6 +71,7 @@ namespace SyveRen.Tests
             info.Environment["SYVEREN_API_URL"] = $"http://127.0.0.1:{ApiPort}/api/v1/";
             info.Environment["SYVEREN_SOCKET_URL"] = $"http://127.0.0.1:{SocketPort}/";
             info.Environment["SYVEREN_RECEIPTS"] = Receipts;
+            foreach (var setting in hostEnvironment) info.Environment[setting.Key] = setting.Value;
             host = Process.Start(info);
             host.OutputDataReceived += (s, e) => Append(e.Data);
             host.ErrorDataReceived += (s, e) => Append("[err] " + e.Data);
@@ -78,6 +79,22 @@ namespace SyveRen.Tests
             host.BeginErrorReadLine();
             Expect(until);
             return this;
+        }
+
+        readonly System.Collections.Generic.Dictionary<string, string> hostEnvironment = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>
+        /// Starts the app with extra environment for the host, "NAME=value" each (for example
+        /// "SYVEREN_PRINTERS=TCP:10.0.0.9": the printers the host's network has).
+        /// </summary>
+        public AppSession Start(string until, params string[] environment)
+        {
+            foreach (var setting in environment)
+            {
+                int eq = setting.IndexOf('=');
+                hostEnvironment[setting.Substring(0, eq)] = setting.Substring(eq + 1);
+            }
+            return Start(until);
         }
 
         void Append(string line)

@@ -156,6 +156,7 @@ namespace SyveRen.View
             detailsGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             detailsGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             detailsGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            detailsGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 
             var modelCaptionLabel = new Label
             {
@@ -182,6 +183,20 @@ namespace SyveRen.View
             Grid.SetRow(modelLabel, 0);
             modelLabel.SetBinding(Label.TextProperty, "PrintSettingsPopUpModel.PrinterModel");
             detailsGrid.Children.Add(modelLabel);
+
+            // Shown when saving without a searched printer.
+            var printerSearchMessageLabel = new Label
+            {
+                Margin = new Thickness(0, 10, 0, 0),
+                TextColor = Color.Red,
+                FontSize = 11,
+                HorizontalOptions = LayoutOptions.End,
+                VerticalOptions = LayoutOptions.Center
+            };
+            Grid.SetRow(printerSearchMessageLabel, 0);
+            printerSearchMessageLabel.SetBinding(VisualElement.IsVisibleProperty, "PrintSettingsPopUpModel.PrinterSearchValidMsg");
+            printerSearchMessageLabel.SetBinding(Label.TextProperty, "PrintSettingsPopUpModel.PrinterSearchMsg");
+            detailsGrid.Children.Add(printerSearchMessageLabel);
 
             // Invoice template
             var templateLayout = new StackLayout
@@ -377,6 +392,20 @@ namespace SyveRen.View
             var printerIpRow = CreateInfoRow("LabelPrinterIP", "PrintSettingsPopUpModel.PrinterIP");
             Grid.SetRow(printerIpRow, 4);
             detailsGrid.Children.Add(printerIpRow);
+
+            // Shown when the searched printer is already mapped to this location.
+            var validatePrinterMessageLabel = new Label
+            {
+                Margin = new Thickness(2, 5, 0, 0),
+                TextColor = Color.Red,
+                FontSize = 11,
+                HorizontalOptions = LayoutOptions.Fill,
+                HorizontalTextAlignment = TextAlignment.Start
+            };
+            Grid.SetRow(validatePrinterMessageLabel, 5);
+            validatePrinterMessageLabel.SetBinding(VisualElement.IsVisibleProperty, "PrintSettingsPopUpModel.IsvalidatePrinter");
+            validatePrinterMessageLabel.SetBinding(Label.TextProperty, "PrintSettingsPopUpModel.ValidatePrinterMessage");
+            detailsGrid.Children.Add(validatePrinterMessageLabel);
 
             detailsScrollView.Content = detailsGrid;
             mainGrid.Children.Add(detailsScrollView);

@@ -315,6 +315,9 @@ namespace SyveRen.ViewModel
             try
             {
                 var ExistingOrder = TempNewOrderList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
+                // An acceptance already stored in the schedule store (made on this device) is not counted twice.
+                if (ExistingOrder == null && (await SqliteDB.Instance.GetScheduleOrderList().ConfigureAwait(true)).Any(x => x.ID == order.ID && x.OrderId == order.OrderId))
+                    return;
                 if (ExistingOrder != null)
                 {
                     TempNewOrderList.Remove(ExistingOrder);

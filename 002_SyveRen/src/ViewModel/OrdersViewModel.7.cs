@@ -66,6 +66,9 @@ namespace SyveRen.ViewModel
                 OrderModel.IsCompletedOrderCircle = true;
 
                 IsBusy = false;
+                // The location filter and the brand picker are filled from the stored general data.
+                await BindUserLocations().ConfigureAwait(true);
+                BindBrandsData();
             }
             catch (Exception ex)
             {

@@ -2736,9 +2736,9 @@ namespace SyveRen.ViewModel
                     _viewBy = "sale";
                 }
 
-                // The viewby parameter carries the sort picker's Id, 1 or 2. SortBySelectedItem
-                // must be set before this line runs.
-                var uri = string.Format("report/hourlyRate?start_date={0}&end_date={1}&brand={2}&location={3}&provider={4}&viewby={5}&user_id={6}&page={7}", _formattedstartDate, _formattedendDate, _brandid, _locationid, _providerid, SortBySelectedItem.Id, AppSettings.UserID, PageNo);
+                // The viewby parameter carries the sort picker's Id, 1 or 2; with no selection yet
+                // (the first tab opens while the pickers bind) it is 1, as for _viewBy above.
+                var uri = string.Format("report/hourlyRate?start_date={0}&end_date={1}&brand={2}&location={3}&provider={4}&viewby={5}&user_id={6}&page={7}", _formattedstartDate, _formattedendDate, _brandid, _locationid, _providerid, SortBySelectedItem?.Id ?? 1, AppSettings.UserID, PageNo);
                 var result = await RestClient.Instance.ExecuteRequest<HourlySalesResponseModel>(ApiType.GET, uri).ConfigureAwait(true);
                 _hourlySalesResponse = result;
                 if (_hourlySalesResponse == null || _hourlySalesResponse.Success == false || _hourlySalesResponse.HourlyList == null)

@@ -1018,6 +1018,7 @@ namespace SyveRen.ViewModel
                     {
                         //Account Expired
                         CommonUtils.DisplayCustomToast(AppResource.lblYourAccountExpired);
+                        DependencyService.Get<IPopUp>().HideLoader();
                     }
                     else if (orderscountresult.TotalRemainingDays > 0)
                     {

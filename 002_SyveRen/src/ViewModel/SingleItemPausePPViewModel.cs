@@ -540,14 +540,15 @@ namespace SyveRen.ViewModel
 
                         // Only rows whose ProviderId matches a provider in the reply are updated.
                         // Providers missing from the reply keep their old values, and new ones are
-                        // ignored. Row.Status is not updated in this loop, so a later retry flips
-                        // from the row's older status.
+                        // ignored. Row.Status follows the reply, so a later retry flips from the
+                        // status shown.
                         foreach (var res in response.Data.Providers)
                         {
                             CentralPausingListItem listItem = CentralPausingList.Where(x => x.ProviderId == res.ID).FirstOrDefault();
                             if (listItem != null)
                             {
                                 listItem.DateTime = res.Datetime;
+                                listItem.Status = res.ItemStatus;
 
                                 if (!string.IsNullOrEmpty(res.ResponseText))
                                     listItem.ResponseText = $"[ {res.ResponseText} ]";
@@ -710,7 +711,7 @@ namespace SyveRen.ViewModel
                             return;
 
                         currentRow.DateTime = res.Datetime;
-                        // Unlike the all-providers toggle, this updates the row's Status, so the
+                        // As in the all-providers toggle, this updates the row's Status, so the
                         // next retry flips from the status the server returned.
                         currentRow.Status = res.ItemStatus;
 

@@ -481,8 +481,6 @@ namespace SyveRen.ViewModel
                     UserProfile.IsMobileValidation = false;
                 }
 
-                // The flag is set back to false after a failed format check, so the mobile error
-                // text never shows. Even so, _IsValid stays false and blocks the save.
                 if (!string.IsNullOrEmpty(UserProfile.Mobile))
                 {
                     UserProfile.IsMobileValidation = false;
@@ -492,7 +490,6 @@ namespace SyveRen.ViewModel
                         UserProfile.IsMobileValidation = true;
                         _IsValid = false;
                     }
-                    UserProfile.IsMobileValidation = false;
                 }
                 #endregion
 

@@ -189,6 +189,7 @@ namespace Android.App {
 		public void RequestPermissions (string [] permissions, int requestCode)
 		{
 			var granted = permissions.Select (_ => Permission.Granted).ToArray ();
+			AndroidDevice.WriteLog ("ActivityManager", $"requestPermissions {requestCode}: {string.Join (" ", permissions)}");
 			AndroidDevice.Post (() => OnRequestPermissionsResult (requestCode, permissions, granted));
 		}
 

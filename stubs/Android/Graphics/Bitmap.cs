@@ -2,8 +2,9 @@
 // stand-in. A bitmap keeps its size, its pixels (filled rectangles and bitmaps drawn onto it; text is not
 // rasterised) and the text its canvases drew, with positions and sizes. Bitmap.DrawnText gives that text back
 // in reading order (top to bottom, left to right, laid out in columns), clipped to the bitmap as on paper: what
-// a printer stand-in prints. BitmapFactory reads the size of a PNG or JPEG and keeps its bytes; Compress writes
-// those bytes back when the format matches, else the pixels as a PNG (this stand-in has no JPEG encoder).
+// a printer stand-in prints. BitmapFactory reads a PNG or JPEG (its size, its pixels where it can decode them) and
+// keeps its bytes; Compress writes JPEG from the pixels at the quality asked (LibJpeg.NET), PNG as the kept bytes
+// when they are PNG, else the pixels as a PNG.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -220,7 +221,8 @@ namespace Android.Graphics {
 		}
 
 		internal static Bitmap Decoded (int width, int height, byte [] bytes, CompressFormat format) =>
-			new Bitmap (width, height, Config.Argb8888) { encoded = bytes, encodedFormat = format };
+			new Bitmap (width, height, Config.Argb8888) { encoded = bytes, encodedFormat = format,
+				pixels = format == CompressFormat.Png ? Png.Read (bytes, width, height) : Jpeg.Read (bytes, width, height) };
 
 		public Bitmap Copy (Config config, bool isMutable)
 		{
@@ -236,6 +238,10 @@ namespace Android.Graphics {
 				throw new Java.Lang.IllegalStateException ("Can't compress a recycled bitmap");
 			if (quality < 0 || quality > 100)
 				throw new Java.Lang.IllegalArgumentException ("quality must be 0..100");
+			if (format == CompressFormat.Jpeg) {
+				Jpeg.Write (stream, Width, Height, pixels, config == Config.Rgb565 ? unchecked ((int) 0xff000000) : 0, quality);
+				return true;
+			}
 			if (encoded != null && encodedFormat == format) {
 				stream.Write (encoded, 0, encoded.Length);
 				return true;
@@ -256,9 +262,118 @@ namespace Android.Graphics {
 		}
 	}
 
-	/// <summary>A small PNG writer (RGBA, no filtering).</summary>
+	/// <summary>JPEG through LibJpeg.NET: the pixels as RGB at a quality, and back.</summary>
+	static partial class Jpeg {
+		internal static void Write (Stream stream, int width, int height, int [] pixels, int background, int quality)
+		{
+			var rows = new BitMiracle.LibJpeg.SampleRow [height];
+			for (int y = 0; y < height; y++) {
+				var row = new byte [width * 3];
+				for (int x = 0; x < width; x++) {
+					int c = pixels == null ? background : pixels [y * width + x];
+					row [x * 3] = (byte) (c >> 16);
+					row [x * 3 + 1] = (byte) (c >> 8);
+					row [x * 3 + 2] = (byte) c;
+				}
+				rows [y] = new BitMiracle.LibJpeg.SampleRow (row, width, 8, 3);
+			}
+			using (var image = new BitMiracle.LibJpeg.JpegImage (rows, BitMiracle.LibJpeg.Colorspace.RGB))
+				image.WriteJpeg (stream, new BitMiracle.LibJpeg.CompressionParameters { Quality = Math.Max (1, quality) });
+		}
+
+		/// <summary>The pixels (opaque ARGB), or null when the bytes can't be decoded.</summary>
+		internal static int [] Read (byte [] bytes, int width, int height)
+		{
+			try {
+				using (var image = new BitMiracle.LibJpeg.JpegImage (new MemoryStream (bytes))) {
+					if (image.Width != width || image.Height != height)
+						return null;
+					var p = new int [width * height];
+					for (int y = 0; y < height; y++) {
+						var row = image.GetRow (y);
+						for (int x = 0; x < width; x++) {
+							var s = row.GetAt (x);
+							int r = s.GetComponent (0), g = s.ComponentCount >= 3 ? s.GetComponent (1) : r, b = s.ComponentCount >= 3 ? s.GetComponent (2) : r;
+							p [y * width + x] = unchecked ((int) 0xff000000) | (r << 16) | (g << 8) | b;
+						}
+					}
+					return p;
+				}
+			} catch (Exception) {
+				return null;
+			}
+		}
+	}
+
+	/// <summary>A small PNG writer (RGBA, no filtering) and reader (8-bit, not interlaced).</summary>
 	static partial class Png {
 		static uint [] crcTable;
+
+		/// <summary>The pixels (ARGB) of an 8-bit, non-interlaced PNG, or null for any other.</summary>
+		internal static int [] Read (byte [] b, int width, int height)
+		{
+			try {
+				int depth = b [24], type = b [25], interlace = b [28];
+				int channels = type == 0 ? 1 : type == 2 ? 3 : type == 3 ? 1 : type == 4 ? 2 : type == 6 ? 4 : 0;
+				if (depth != 8 || interlace != 0 || channels == 0)
+					return null;
+				var idat = new MemoryStream ();
+				byte [] palette = null, alphas = null;
+				for (int i = 8; i + 8 <= b.Length;) {
+					int len = (b [i] << 24) | (b [i + 1] << 16) | (b [i + 2] << 8) | b [i + 3];
+					string kind = Encoding.ASCII.GetString (b, i + 4, 4);
+					if (kind == "IDAT") idat.Write (b, i + 8, len);
+					else if (kind == "PLTE") palette = b.Skip (i + 8).Take (len).ToArray ();
+					else if (kind == "tRNS") alphas = b.Skip (i + 8).Take (len).ToArray ();
+					i += 12 + len;
+				}
+				idat.Position = 0;
+				var raw = new MemoryStream ();
+				using (var z = new ZLibStream (idat, CompressionMode.Decompress))
+					z.CopyTo (raw);
+				var data = raw.ToArray ();
+				int stride = width * channels;
+				var prev = new byte [stride];
+				var cur = new byte [stride];
+				var p = new int [width * height];
+				for (int y = 0; y < height; y++) {
+					int at = y * (stride + 1), filter = data [at];
+					for (int x = 0; x < stride; x++) {
+						int a = x >= channels ? cur [x - channels] : 0, up = prev [x], c = x >= channels ? prev [x - channels] : 0;
+						int v = data [at + 1 + x];
+						switch (filter) {
+						case 1: v += a; break;
+						case 2: v += up; break;
+						case 3: v += (a + up) / 2; break;
+						case 4:
+							int pa = Math.Abs (up - c), pb = Math.Abs (a - c), pc = Math.Abs (a + up - 2 * c);
+							v += pa <= pb && pa <= pc ? a : pb <= pc ? up : c;
+							break;
+						}
+						cur [x] = (byte) v;
+					}
+					for (int x = 0; x < width; x++) {
+						int o = x * channels, r, g, bl, al = 255;
+						if (type == 3) {
+							int k = cur [o];
+							r = palette [k * 3]; g = palette [k * 3 + 1]; bl = palette [k * 3 + 2];
+							al = alphas != null && k < alphas.Length ? alphas [k] : 255;
+						} else if (channels <= 2) {
+							r = g = bl = cur [o];
+							if (channels == 2) al = cur [o + 1];
+						} else {
+							r = cur [o]; g = cur [o + 1]; bl = cur [o + 2];
+							if (channels == 4) al = cur [o + 3];
+						}
+						p [y * width + x] = (al << 24) | (r << 16) | (g << 8) | bl;
+					}
+					(prev, cur) = (cur, prev);
+				}
+				return p;
+			} catch (Exception) {
+				return null;
+			}
+		}
 
 		internal static void Write (Stream stream, int width, int height, int [] pixels, int background)
 		{

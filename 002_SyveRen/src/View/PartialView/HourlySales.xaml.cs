@@ -11,6 +11,7 @@ namespace SyveRen.View.PartialView
         {
             // Must run before the XAML-named controls are used.
             InitializeComponent();
+            HourlyListView.ItemTemplate = new DataTemplate(LoadHourlyRow);
 		}
 		/// <summary>
 		/// Clears the selection on each tap so the tapped row is not left highlighted.

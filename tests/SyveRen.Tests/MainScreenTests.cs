@@ -1,0 +1,298 @@
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace SyveRen.Tests
+{
+    /// <summary>Main-screen jobs (B1-B11, B13, B14), from the program's start in the host.</summary>
+    public class MainScreenTests
+    {
+        const string Owner = "owner@demo.test";
+        const string Expired = "Your account has expired. Please contact admin";
+
+        static AppSession LogIn(string email = Owner, string password = "secret1", int days = 30)
+        {
+            var app = new AppSession();
+            app.GiveDays(email, days);
+            app.Start("LoginPage");
+            app.Do("type txtEmail " + email).Expect(email);
+            app.Do("type txtPassword " + password);
+            app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            return app;
+        }
+
+        /// <summary>The host's own wait: passes once its current screen shows the text; returns what was printed.</summary>
+        static string Shows(AppSession app, string text, int seconds = 30)
+        {
+            var seen = app.Do($"wait {seconds} {text}").Expect("\nok\n", seconds + 10);
+            return seen;
+        }
+
+        /// <summary>Looks at the screen until it matches the pattern (for what a single line cannot say).</summary>
+        static string ShowsMatch(AppSession app, string pattern, int seconds = 30)
+        {
+            var until = System.DateTime.UtcNow.AddSeconds(seconds);
+            string screen;
+            while (!Regex.IsMatch(screen = Screen(app), pattern))
+            {
+                if (System.DateTime.UtcNow > until)
+                    throw new Xunit.Sdk.XunitException($"'{pattern}' did not show; the screen was:\n{screen}");
+                Thread.Sleep(500);
+            }
+            return screen;
+        }
+
+        /// <summary>Lets the in-app toast (about 3 s) go, so the same message can show again.</summary>
+        static void ToastGone(AppSession app) => app.Do("wait 4").Expect("\nok\n", 15);
+
+        /// <summary>The screen as it is now.</summary>
+        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+
+        /// <summary>Quits the app (the session stays on the device) and starts it again: the path through the saved session.</summary>
+        static void Restart(AppSession app)
+        {
+            app.Do("quit").Expect("> quit");
+            Thread.Sleep(1500);
+            app.Start("Getting User Profile");
+        }
+
+        // ---- one test per job ----
+
+        [Theory]
+        [InlineData(Owner, "secret1", true)]
+        [InlineData("staff@demo.test", "secret2", false)]
+        public void B1_LoginShowsTheTabsThePermissionsAllow(string email, string password, bool reports)
+        {
+            using var app = LogIn(email, password);
+            var load = app.Expect("== end ==");
+            foreach (var loader in new[] { "\"Permissions\"", "\"Getting Locations\"", "\"Invoice Printers\"", "\"ORDERS\"" })
+                Assert.Contains("dialog: " + loader, load);
+            var screen = Screen(app);
+            Assert.Contains("Label \"Orders\"", screen);
+            Assert.Contains("Label \"MENU/PRINT SETTING****\"", screen);
+            Assert.Contains("Label \"Services\"", screen);
+            Assert.Equal(reports, screen.Contains("Label \"Detailed Sales Report\""));
+            Assert.Contains("#OrdersContentPanel", screen);
+            Assert.Contains("30 days remaining for your ", screen);
+            app.Do("tap Services").Expect("#ServicesContentPanel");
+        }
+
+        [Fact]
+        public void B2_SyncReloadsPermissionsAndOrders()
+        {
+            using var app = LogIn();
+            app.Expect("You have 5 orders");
+            app.Do("tap imgSync").Expect("dialog: \"Syncing\"");
+            app.Expect("GET users/getmenupermission user 101");
+            app.Expect("GET users/orders user 101");
+            app.Expect("You have 5 orders");
+            Assert.Contains("Label \"Orders\"", Screen(app));
+        }
+
+        /// <summary>
+        /// The refresh counts down on screen; at zero the counts come from the server. An order the app was not told of
+        /// (the socket is down) makes the counts differ: a sync follows. The server's newer version offers the update.
+        /// </summary>
+        [Fact]
+        public void B3_B10_PeriodicRefreshSyncsChangedCountsAndOffersTheUpdate()
+        {
+            using var app = LogIn();
+            app.Expect("You have 5 orders");
+            app.Post("test/socket", "{\"on\":false}");
+            app.Expect("ReConnectionPPView");
+            Assert.Contains("\"pushedTo\":0", app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1}"));
+            app.Post("test/version", "{\"version\":\"9.0.3\"}");
+            app.Expect("Label \"100\"", 40);
+            app.Expect("Label \"Syncing\"", 120);
+            app.Expect("GET gettotalordercounts user 101");
+            app.Expect("You have 6 orders", 30);
+            var screen = Screen(app);
+            Assert.Contains("popup: AppUpdatePPView", screen);
+            Assert.Contains("Version Available 9.0.3", screen);
+            Assert.Contains("UPDATE AVAILABLE 9.0.3", screen);
+            app.Do("tap UPDATE NOW").Expect("open uri: https://play.google.com/store/apps/details?id=com.SyveRen");
+            app.Post("test/socket", "{\"on\":true}");
+        }
+
+        [Fact]
+        public void B4_NewOrderRingsTheBellAndTheNotificationPanelListsIt()
+        {
+            using var app = LogIn();
+            app.Expect("You have 5 orders");
+            var reply = app.Post("test/order", "{\"LocationID\":2,\"ProviderID\":1}");
+            var orderId = Regex.Match(reply, "\"OrderID\":\"([^\"]+)\"").Groups[1].Value;
+            Assert.NotEmpty(orderId);
+            const string bell = "#imgBell image=notification_top_icon.png \\(tappable\\)\\n\\[\\d+\\] Label \"6\"";
+            ShowsMatch(app, bell);
+            app.Do("tap imgBell").Expect("popup: NotificationPPView");
+            var panel = Screen(app);
+            Assert.Contains("Label \"Order No " + orderId + "\"", panel);
+            Assert.Equal(6, Regex.Matches(panel, "Label \"Order No ").Count);
+            Assert.DoesNotMatch(bell, panel);
+            app.Do("tap outside");
+            Assert.DoesNotContain("NotificationPPView", Screen(app));
+        }
+
+        /// <summary>Staff starts with sound off on the server; the icon after a restart comes from the server's profile.</summary>
+        [Fact]
+        public void B5_SoundSwitchIsSavedOnTheServer()
+        {
+            using var app = LogIn("staff@demo.test", "secret2");
+            Shows(app, "#imgSound image=soundoff.png");
+            app.Do("tap imgSound").Expect("dialog: \"Sound On\"");
+            app.Expect("#imgSound image=soundon.png");
+            Restart(app);
+            Shows(app, "#imgSound image=soundon.png");
+            app.Do("tap imgSound").Expect("dialog: \"Sound Off\"");
+            app.Expect("#imgSound image=soundoff.png");
+        }
+
+        [Fact]
+        public void B7_LanguageSwitchRelabelsTheScreenAndIsKept()
+        {
+            using var app = LogIn();
+            Shows(app, "#lblLanguage \"عربى\"");
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
+            var screen = Screen(app);
+            Assert.Contains("۳٠ days remaining for your ", screen);
+            Assert.Contains("Label \"Orders\"", screen);
+            Assert.Contains("Label \"Services\"", screen);
+            Restart(app);
+            Shows(app, "#lblLanguage \"English\"");
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
+            Assert.Contains("30 days remaining for your ", Screen(app));
+        }
+
+        [Fact]
+        public void B8_ProfileOpensInTheDetailPanel()
+        {
+            using var app = LogIn();
+            app.Do("tap lblLoggedUserName").Expect("#DetailViewPanel");
+            var screen = Screen(app);
+            Assert.Contains("Label \"User profile\"", screen);
+            Assert.Contains("#txtFirstName \"Sara\"", screen);
+            Assert.DoesNotContain("#OrdersContentPanel", screen);
+        }
+
+        [Fact]
+        public void B9_SelectPlanOpensTheAccountPage()
+        {
+            using var app = LogIn();
+            Shows(app, "#lblSelectPlan \"SELECT PLAN\"");
+            app.Do("tap lblSelectPlan").Expect($"open uri: http://127.0.0.1:{app.ApiPort}/api/v1/myAccount/create?tab=1");
+        }
+
+        [Fact]
+        public void B11_ContactUsShowsTheSupportContacts()
+        {
+            using var app = LogIn();
+            app.Do("tap imgChat").Expect("popup: ContactUsPPView");
+            var screen = Screen(app);
+            Assert.Contains("\"+1 555 010 0100,\"", screen);
+            Assert.Contains("\"800 555 0100\"", screen);
+            Assert.Contains("\"support@helpdesk.example\"", screen);
+            app.Do("tap Close");
+            Assert.DoesNotContain("ContactUsPPView", Screen(app));
+        }
+
+        /// <summary>Socket up: connected status. Server's socket stopped: the reconnection popup and the disconnected
+        /// status. Started again: the popup goes and a sync brings the order made meanwhile.</summary>
+        [Fact]
+        public void B13_SocketDropShowsTheReconnectionPopupAndReconnectSyncs()
+        {
+            using var app = LogIn();
+            Shows(app, "Label \"Server: Connected\"", 20);
+            app.Post("test/socket", "{\"on\":false}");
+            app.Expect("popup: ReConnectionPPView");
+            var screen = Screen(app);
+            Assert.Contains("Label \"Server: Disconnected\"", screen);
+            Assert.Contains("\"No internet connection !\"", screen);
+            app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1}");
+            app.Post("test/socket", "{\"on\":true}");
+            app.Expect("dialog: \"Syncing\"", 30);
+            app.Expect("You have 6 orders");
+            screen = Screen(app);
+            Assert.DoesNotContain("ReConnectionPPView", screen);
+            Assert.Contains("Label \"Server: Connected\"", screen);
+        }
+
+        /// <summary>Paid days gone while the session stays: the next start builds no menu and shows the expiry.</summary>
+        [Fact]
+        public void B14_ExpiredAccountGetsNoMenu()
+        {
+            using var app = LogIn();
+            app.GiveDays(Owner, 0);
+            Restart(app);
+            Shows(app, "Label \"Your Account Has Expired !\"");
+            var screen = Screen(app);
+            Assert.Contains("#lblSelectPlan \"SELECT PLAN\"", screen);
+            Assert.DoesNotContain("Label \"Orders\"", screen);
+            Assert.DoesNotContain("#OrdersContentPanel", screen);
+        }
+
+        // ---- rules, branches and error paths ----
+
+        /// <summary>With no paid days every header command shows the expiry message and changes nothing; sync re-checks
+        /// the days, and once they are back it builds the menu.</summary>
+        [Fact]
+        public void ExpiredAccountRefusesCommandsUntilSyncFindsPaidDays()
+        {
+            using var app = LogIn();
+            app.GiveDays(Owner, 0);
+            Restart(app);
+            Shows(app, "Label \"Your Account Has Expired !\"");
+            foreach (var command in new[] { "imgSound", "imgBell", "lblLanguage", "lblLoggedUserName", "imgPrinterStatus" })
+            {
+                app.Do("tap " + command).Expect(Expired);
+                ToastGone(app);
+            }
+            var screen = Screen(app);
+            Assert.Contains("#imgSound image=soundon.png", screen);
+            Assert.Contains("#lblLanguage \"عربى\"", screen);
+            Assert.DoesNotContain("popup:", screen);
+            Assert.DoesNotContain("#DetailViewPanel", screen);
+            // Sync while still expired: the message, and the loader goes (the screen stays usable).
+            app.Do("tap imgSync").Expect(Expired);
+            ToastGone(app);
+            Assert.DoesNotContain("dialog:", Screen(app));
+            app.GiveDays(Owner, 5);
+            app.Do("tap imgSync").Expect("dialog: \"Permissions\"");
+            Shows(app, "Label \"5 days remaining for your \"");
+            screen = Screen(app);
+            Assert.Contains("Label \"Orders\"", screen);
+            Assert.Contains("#OrdersContentPanel", screen);
+        }
+
+        /// <summary>A version above the installed one in the profile makes the update required: the store opens and the
+        /// screen alerts.</summary>
+        [Fact]
+        public void ProfileVersionAboveTheInstalledOneRequiresTheUpdate()
+        {
+            using var app = LogIn();
+            app.Post("test/version", "{\"version\":\"9.1.0\"}");
+            Restart(app);
+            app.Expect("open uri: https://play.google.com/store/apps/details?id=com.SyveRen");
+            app.Expect("App update is required !");
+        }
+
+        /// <summary>Without a connection, sync and sound ask for the internet and leave the screen and the server as they
+        /// were; with it back, sync runs.</summary>
+        [Fact]
+        public void CommandsWithoutNetworkAskForTheConnection()
+        {
+            using var app = LogIn();
+            app.Expect("You have 5 orders");
+            app.Do("network off").Expect("network: off");
+            app.Do("tap imgSync").Expect("Check internet connection");
+            ToastGone(app);
+            app.Do("tap imgSound").Expect("Check internet connection");
+            var screen = Screen(app);
+            Assert.Contains("#imgSound image=soundon.png", screen);
+            Assert.Contains("Label \"Orders\"", screen);
+            Assert.DoesNotContain("dialog:", screen);
+            app.Do("network on").Expect("network: on");
+            app.Do("tap imgSync").Expect("dialog: \"Syncing\"");
+            app.Expect("GET users/getmenupermission user 101");
+        }
+    }
+}

@@ -1,0 +1,315 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Threading;
+using Xunit;
+
+namespace SyveRen.Tests
+{
+    /// <summary>
+    /// Printer and invoice jobs (D1-D6, B6, C17, C18), from the program's start in the host, on the receipt-printer
+    /// stand-in: the host's printers come from SYVEREN_PRINTERS (default TCP:127.0.0.1), printed receipts land as
+    /// text files in the session's receipts folder. The server's data gives the owner one printer, "Kitchen Olaya"
+    /// (TM-m30 at TCP:127.0.0.1, template "Olaya Standard") at Olaya; Tahlia and Malqa have none.
+    /// </summary>
+    public class PrinterTests
+    {
+        const string Owner = "owner@demo.test";
+
+        static AppSession LogIn(params string[] environment)
+        {
+            var app = new AppSession();
+            app.GiveDays(Owner, 30);
+            app.Start("LoginPage", environment);
+            app.Do("type txtEmail " + Owner).Expect(Owner);
+            app.Do("type txtPassword secret1");
+            app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            return app;
+        }
+
+        static AppSession LogInAndWaitForTheSocket(params string[] environment)
+        {
+            var app = LogIn(environment);
+            app.Do("wait 20 Server: Connected").Expect("Server: Connected", 30);
+            return app;
+        }
+
+        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+
+        static void OpenPrinterTab(AppSession app) =>
+            app.Do("tap MENU/PRINT SETTING****").Expect("ADD NEW PRINTER");
+
+        static JsonElement ServerPrinters(AppSession app) =>
+            JsonDocument.Parse(app.Get("test/state")).RootElement.GetProperty("printers");
+
+        /// <summary>An aggregator brings in a new order; waits until its row shows (first in the list).</summary>
+        static JsonElement NewOrder(AppSession app, string json)
+        {
+            var order = JsonDocument.Parse(app.Post("test/order", json)).RootElement.GetProperty("order");
+            app.Do("wait 15 " + order.GetProperty("DisplayOrderID").GetString()).Expect(order.GetProperty("DisplayOrderID").GetString());
+            app.Do("wait 1");
+            return order;
+        }
+
+        /// <summary>The text of the first printed receipt that holds the text (waits for it).</summary>
+        static string Receipt(AppSession app, string text, int seconds = 20)
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                if (Directory.Exists(app.Receipts))
+                    foreach (var file in Directory.GetFiles(app.Receipts).OrderBy(f => f))
+                    {
+                        var content = File.ReadAllText(file);
+                        if (content.Contains(text)) return content;
+                    }
+                if (DateTime.UtcNow > until)
+                    throw new Xunit.Sdk.XunitException($"no receipt holds '{text}'; printed: " +
+                        (Directory.Exists(app.Receipts) ? string.Join("\n----\n", Directory.GetFiles(app.Receipts).Select(File.ReadAllText)) : "nothing"));
+                Thread.Sleep(200);
+            }
+        }
+
+        static int ReceiptCount(AppSession app) => Directory.Exists(app.Receipts) ? Directory.GetFiles(app.Receipts).Length : 0;
+
+        static string Money(JsonElement order, string property) =>
+            order.GetProperty(property).GetDouble().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " SAR";
+
+        // ---- one test a job ----
+
+        [Fact] // D1
+        public void PrinterTabListsThePrintersPerLocation()
+        {
+            using var app = LogIn();
+            OpenPrinterTab(app);
+            var shown = Screen(app);
+            Assert.Contains("\"Kitchen Olaya\"", shown);
+            Assert.Contains("\"TM-m30\"", shown);
+            Assert.Contains("\"TCP:127.0.0.1\"", shown);
+            Assert.Contains("\"Olaya Standard\"", shown);
+
+            app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
+            Assert.DoesNotContain("Kitchen Olaya", Screen(app));
+            app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
+        }
+
+        [Fact] // D2, D3
+        public void AddingAPrinterFoundOnTheLanStoresItOnTheServer()
+        {
+            using var app = LogIn("SYVEREN_PRINTERS=TCP:127.0.0.1,TCP:192.168.7.20=TM-T20");
+            OpenPrinterTab(app);
+            app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
+            app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
+            app.Do("tap lan.png");
+            app.Do("tap go.png").Expect("\"TM-T20\"");
+            app.Do("wait 3 Receipt printer 1").Expect("\"TCP:192.168.7.20\"");
+            app.Do("tap TM-T20").Expect("\"TCP:192.168.7.20\"");
+            app.Do("pick locationPicker Tahlia Standard").Expect("\"Tahlia Standard\"");
+            app.Do("type \"Printer Name\" Front Desk").Expect("\"Front Desk\"");
+            app.Do("tap Save");
+            app.Do("wait 5 Front Desk").Expect("\"Front Desk\"");
+            var shown = Screen(app);
+            Assert.DoesNotContain("AddPrinterPopUpPage", shown);
+            Assert.Contains("\"TCP:192.168.7.20\"", shown);
+
+            var added = ServerPrinters(app).EnumerateArray().Single(p => p.GetProperty("Printer_alies").GetString() == "Front Desk");
+            Assert.Equal(2, added.GetProperty("Location_id").GetInt32());
+            Assert.Equal("TCP:192.168.7.20", added.GetProperty("Printer_ip").GetString());
+            Assert.Equal("TM-T20", added.GetProperty("Printer_name").GetString());
+            Assert.Equal(2, added.GetProperty("Invoice_template_id").GetInt32());
+        }
+
+        [Fact] // D4
+        public void EditingAPrinterChangesItOnTheServer()
+        {
+            using var app = LogIn();
+            OpenPrinterTab(app);
+            app.Do("tap editbutton").Expect("Update Printer");
+            app.Do("type \"Printer Name\" Kitchen Main").Expect("\"Kitchen Main\"");
+            app.Do("tap Update");
+            app.Do("wait 5 Kitchen Main").Expect("\"Kitchen Main\"");
+            Assert.DoesNotContain("AddPrinterPopUpPage", Screen(app));
+
+            var printer = ServerPrinters(app).EnumerateArray().Single();
+            Assert.Equal(1, printer.GetProperty("Id").GetInt32());
+            Assert.Equal("Kitchen Main", printer.GetProperty("Printer_alies").GetString());
+            Assert.Equal("TCP:127.0.0.1", printer.GetProperty("Printer_ip").GetString());
+        }
+
+        [Fact] // D5
+        public void DeletingAPrinterAsksFirstThenRemovesIt()
+        {
+            using var app = LogIn();
+            OpenPrinterTab(app);
+            app.Do("tap deletebutton").Expect("Are you sure to want to delete this printer ?");
+            app.Do("tap No");
+            Assert.Contains("\"Kitchen Olaya\"", Screen(app));
+            Assert.Equal(1, ServerPrinters(app).GetArrayLength());
+
+            app.Do("tap deletebutton").Expect("Are you sure to want to delete this printer ?");
+            app.Do("tap Yes").Expect("Successfully saved.");
+            var shown = Screen(app);
+            Assert.DoesNotContain("Kitchen Olaya", shown);
+            Assert.Contains("printeroffline.png", shown);
+            Assert.Equal(0, ServerPrinters(app).GetArrayLength());
+
+            // With no printer left, the test print and the connection check say so.
+            app.Do("tap Test Connection").Expect("Info: Please add printer first !");
+            app.Do("wait 4");
+            app.Do("tap imgPrinterStatus").Expect("No Printer Added");
+        }
+
+        [Fact] // D6
+        public void TestPrintPrintsOnEachAddedPrinter()
+        {
+            using var app = LogIn();
+            OpenPrinterTab(app);
+            app.Do("tap Test Connection").Expect("Test Printing...");
+            var receipt = Receipt(app, "is working...");
+            Assert.Contains("Kitchen Olaya: is working...", receipt);
+        }
+
+        [Fact] // B6
+        public void CheckPrinterConnectionFindsTheDeclaredPrinter()
+        {
+            using var app = LogIn();
+            app.Do("wait 10 printeronline.png").Expect("#imgPrinterStatus image=printeronline.png");
+            app.Do("tap imgPrinterStatus").Expect("Printer already connected.");
+        }
+
+        [Fact] // C17
+        public void PrintingAnOrderSendsItsInvoiceToThePrinter()
+        {
+            using var app = LogInAndWaitForTheSocket();
+            var order = NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Customer\":\"Lina Faris\",\"PaymentMode\":\"Cash\"," +
+                "\"Items\":[{\"ID\":11,\"Quantity\":2,\"modifiers\":[5011]},{\"ID\":14,\"Quantity\":3}],\"DeliveryFee\":7}");
+            app.Do("tap printerIcon").Expect("Printing");
+            var receipt = Receipt(app, order.GetProperty("DisplayOrderID").GetString());
+            Assert.Contains("Demo Burgers - Olaya", receipt);
+            Assert.Matches(@"Classic Burger\s+2\s+31\s+62\.00", receipt);
+            Assert.Contains("- Extra Cheese", receipt);
+            Assert.Matches(@"French Fries\s+3\s+9\s+27\.00", receipt);
+            Assert.Matches(@"Subtotal\s+89\.00 SAR", receipt);
+            Assert.Matches(@"Payment\s+Cash", receipt);
+            Assert.Matches(@"Delivery\s+7\.00 SAR", receipt);
+            Assert.Matches(@"Total\s+" + System.Text.RegularExpressions.Regex.Escape(Money(order, "Amount")), receipt);
+            Assert.Contains("Thank you for your order", receipt);
+        }
+
+        [Fact] // C17 (after C8): accepting an order prints its invoice when its location's printer is online
+        public void AcceptingAnOrderPrintsItsInvoice()
+        {
+            using var app = LogInAndWaitForTheSocket();
+            var order = NewOrder(app, "{\"LocationID\":1,\"ProviderID\":2,\"Items\":[{\"ID\":12,\"Quantity\":1}],\"OrderNote\":\"Ring twice\"}");
+            app.Do("tap Accept");
+            var receipt = Receipt(app, order.GetProperty("DisplayOrderID").GetString());
+            Assert.Matches(@"Cheese Burger\s+1\s+32\s+32\.00", receipt);
+            Assert.Matches(@"Provider\s+Jahez", receipt);
+            Assert.Contains("Ring twice", receipt);
+            Assert.Matches(@"Total\s+" + System.Text.RegularExpressions.Regex.Escape(Money(order, "Amount")), receipt);
+        }
+
+        [Fact] // C18
+        public void PreviewShowsTheInvoiceAndItsPrintButtonPrintsIt()
+        {
+            using var app = LogInAndWaitForTheSocket();
+            var order = NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":13,\"Quantity\":4}]}");
+            app.Do("tap zoom").Expect("#lblPreview");
+            app.Do("tap lblPreview").Expect("#btnSubmit \"Print\"");
+            Assert.Contains("#imgInvoice image=580x", Screen(app));
+            Assert.Equal(0, ReceiptCount(app));
+            app.Do("tap btnSubmit");
+            var receipt = Receipt(app, order.GetProperty("DisplayOrderID").GetString());
+            Assert.Matches(@"Chicken Burger\s+4\s+26\s+104\.00", receipt);
+            Assert.DoesNotContain("#imgInvoice", Screen(app));
+        }
+
+        // ---- rules, branches and error paths ----
+
+        [Fact] // D2: the checks before the popup opens and before the printer is saved
+        public void AddingAPrinterRefusesWhatItMust()
+        {
+            using var app = LogIn();
+            app.Post("test/template/delete", "{\"ID\":3}"); // Malqa's only invoice template, gone before the app's sync
+            OpenPrinterTab(app);
+            app.Do("tap ADD NEW PRINTER").Expect("Please  select location !");
+            app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
+            app.Do("tap ADD NEW PRINTER").Expect("TM-m30Location is already mapped.");
+            app.Do("pick locationPicker Malqa").Expect("\"Malqa\"");
+            app.Do("tap ADD NEW PRINTER").Expect("Info: Invoice Template Not Found!");
+            Assert.DoesNotContain("AddPrinterPopUpPage", Screen(app));
+
+            app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
+            app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
+            var refused = app.Do("tap Save").Expect("Printer alias is required!");
+            Assert.Contains("Please search printer", refused);
+            Assert.Contains("Kindly Enter Template !", refused);
+
+            app.Do("tap lan.png");
+            app.Do("tap go.png").Expect("\"Receipt printer 1\"");
+            app.Do("tap Receipt printer 1").Expect("\"TCP:127.0.0.1\"");
+            app.Do("type \"Printer Name\" Bar");
+            var still = app.Do("tap Save").Expect("Kindly Enter Template !");
+            Assert.DoesNotContain("Please search printer", still);
+            Assert.DoesNotContain("Printer alias is required!", still);
+
+            app.Post("test/fail", "{\"route\":\"printer/addPrinter\",\"status\":500}");
+            app.Do("pick locationPicker Tahlia Standard").Expect("\"Tahlia Standard\"");
+            app.Do("tap Save").Expect("Server Error: AddPrinter API !");
+            Assert.Equal(1, ServerPrinters(app).GetArrayLength());
+            Assert.Contains("AddPrinterPopUpPage", Screen(app));
+        }
+
+        [Fact] // B6, D3, D6, C17, C18 when the stored printer does not answer (the LAN has only a Bluetooth printer)
+        public void WithTheStoredPrinterOfflineNothingPrints()
+        {
+            using var app = LogInAndWaitForTheSocket("SYVEREN_PRINTERS=BT:00:11:22:33:44:55");
+            var shown = Screen(app);
+            Assert.Contains("#imgPrinterStatus image=printeroffline.png", shown);
+            app.Do("wait 4");
+            app.Do("tap imgPrinterStatus").Expect("Printer not connected.");
+
+            app.Do("tap printerIcon").Expect("Printer not connected.");
+            app.Do("tap zoom").Expect("#lblPreview");
+            app.Do("tap lblPreview").Expect("Bill Printer not connected.");
+            app.Do("tap imgCancel");
+
+            OpenPrinterTab(app);
+            app.Do("wait 4");
+            app.Do("tap Test Connection").Expect("Printer not connected.");
+            app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
+            app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
+            app.Do("tap lan.png");
+            app.Do("tap go.png").Expect("PrinterListPopUpPage");
+            app.Do("wait 4 No Printer Found").Expect("No Printer Found");
+            Assert.Equal(0, ReceiptCount(app));
+        }
+
+        [Fact] // C17, C18: no printer at the order's location, an invalid template, a server error
+        public void InvoiceMessagesWhenItCannotPrint()
+        {
+            using var app = LogInAndWaitForTheSocket();
+            app.Do("wait 10 printeronline.png");
+            NewOrder(app, "{\"LocationID\":2,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
+            app.Do("tap printerIcon").Expect("Please make Sure at  least one printer is added to all locations.");
+            app.Do("tap zoom").Expect("#lblPreview");
+            app.Do("tap lblPreview").Expect("Please make sure to Bill Printer at least in one location.");
+            Assert.DoesNotContain("#btnSubmit", Screen(app));
+            app.Do("tap imgCancel");
+            app.Do("tap lblBack").Expect("tabNewOrders");
+
+            NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
+            app.Post("test/fail", "{\"route\":\"invoice\",\"status\":500}");
+            app.Do("wait 4");
+            app.Do("tap printerIcon").Expect("Server Error: GetInvoice API !");
+
+            app.Post("test/fail", "{\"route\":\"invoice\",\"status\":0}");
+            app.Post("test/template/delete", "{\"ID\":1}"); // the Olaya printer's template, deleted in the back office
+            app.Do("wait 4");
+            app.Do("tap printerIcon").Expect("Info: Invalid template in server");
+            app.Do("wait 2");
+            Assert.Equal(0, ReceiptCount(app));
+        }
+    }
+}
