@@ -1,5 +1,5 @@
-// The `device` command: what the device's own screen and settings show for the activity in front — its
-// orientation (from its [Activity] attribute), the window flags and system UI flags it set (full screen,
+// Plays what the device itself would show of its state (settings, status and navigation bars), for the
+// `device` command: the front activity's orientation (from its [Activity] attribute), the window flags and system UI flags it set (full screen,
 // keep screen on, hidden bars), the ringer mode and music volume of the AudioManager, the runtime
 // permissions asked (as the permission dialog would show them; all granted) and the Bluetooth adapter.
 using System;

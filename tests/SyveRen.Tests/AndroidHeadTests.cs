@@ -42,7 +42,20 @@ namespace SyveRen.Tests
             return int.Parse(m.Groups[1].Value);
         }
 
-        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+        /// <summary>The screen printed by a `screen` command, whole.</summary>
+        static string Screen(AppSession app)
+        {
+            app.Do("screen");
+            for (int i = 0; ; i++)
+            {
+                var seen = app.Expect("== end ==");
+                int start = seen.LastIndexOf("== screen ==", StringComparison.Ordinal);
+                if (start >= 0 && seen.IndexOf("== end ==", start, StringComparison.Ordinal) > 0)
+                    return seen.Substring(start);
+                if (i > 100) throw new Xunit.Sdk.XunitException("no whole screen printed:\n" + seen);
+                Thread.Sleep(100);
+            }
+        }
 
         /// <summary>Waits until the server's log routes hold a log with the text.</summary>
         static string ServerLogs(AppSession app, string text, int seconds = 20)
@@ -159,18 +172,30 @@ namespace SyveRen.Tests
             Assert.Equal(newOrders + 1, TabCount(Screen(app), "tabNewOrders"));
             app.Do(OrderPush("9201", "New", 1)).Expect("ok");
             Thread.Sleep(1500);
-            Assert.Equal(newOrders + 1, TabCount(Screen(app), "tabNewOrders"));
+            var repeated = Screen(app);
+            Assert.Equal(newOrders + 1, TabCount(repeated, "tabNewOrders"));
+            Assert.DoesNotContain("#tvTitleLoader", repeated);
 
-            // The aggregator cancels it: an Update with status rejected.
+            // The aggregator cancels it (once the toast of its arrival has gone): an Update with status rejected.
+            app.Do("wait 4").Expect("ok");
+
             var update = app.Do(OrderPush("9201", "Update", 3)).Expect("Order ID: 9201 is rejected !");
             Assert.Contains("Updating List", update);
             var after = Screen(app);
             Assert.Equal(newOrders, TabCount(after, "tabNewOrders"));
             Assert.Equal(rejected + 1, TabCount(after, "tabRejectedOrders"));
-            var repeat = app.Do(OrderPush("9201", "Update", 3)).Expect("ok");
+            app.Do(OrderPush("9201", "Update", 3)).Expect("ok");
             Thread.Sleep(1500);
+            var repeat = app.Expect("ok");
             Assert.DoesNotContain("Updating List", repeat);
             Assert.Equal(rejected + 1, TabCount(Screen(app), "tabRejectedOrders"));
+
+            // Updates from provider 14 skip the repeat check: the list is updated again.
+            app.Do(OrderPush("9203", "New", 1, providerId: "14")).Expect("Label \"D9203\"");
+            app.Do("wait 4").Expect("ok");
+            app.Do(OrderPush("9203", "Update", 3, providerId: "14")).Expect("Order ID: 9203 is rejected !");
+            app.Do(OrderPush("9203", "Update", 3, providerId: "14")).Expect("Updating List");
+            Assert.Equal(rejected + 2, TabCount(Screen(app), "tabRejectedOrders"));
 
             // Another status is reported to the server but changes no list.
             app.Do(OrderPush("9202", "Seen", 1)).Expect("ok");
@@ -230,6 +255,20 @@ namespace SyveRen.Tests
             back += Screen(app);
             Assert.DoesNotContain("SelleLioToastFrame", back);
             Assert.DoesNotMatch(@"#imgChat[^\n]*\n\[\d+\] Label ""\d+""", back);
+        }
+
+        /// <summary>An account whose sound setting is off hears no bell, though a new order waits.</summary>
+        [Fact]
+        public void H3_NoBellWhenTheAccountHasSoundOff()
+        {
+            // staff@demo.test has sound off and one new order (1003).
+            using var app = LoggedIn("staff@demo.test", "secret2");
+            var seen = Screen(app);
+            Assert.Contains("#imgSound image=soundoff.png", seen);
+            Assert.Equal(1, TabCount(seen, "tabNewOrders"));
+            seen = app.Do(OrderPush("9403", "New", 1)).Expect("Label \"D9403\"");
+            seen += app.Do("wait 1").Expect("ok");
+            Assert.DoesNotContain("sound: desk_bell", seen);
         }
 
         /// <summary>The bell: sound off stops it, sound on starts it again, a new order rings it, logout stops it.</summary>

@@ -132,6 +132,38 @@ namespace SyveRen.Tests
 
         static string Tail(string s) => s.Length > 6000 ? s.Substring(s.Length - 6000) : s;
 
+        /// <summary>
+        /// Quits the host if it runs and starts it again in the same HOME against the same server (the app closed
+        /// and opened again on the same device), with extra host arguments such as "--network off"; waits for the text.
+        /// </summary>
+        public AppSession Restart(string until, string hostArgs = null)
+        {
+            if (host != null && !host.HasExited)
+            {
+                host.StandardInput.WriteLine("quit");
+                if (!host.WaitForExit(10000)) host.Kill(true);
+            }
+            lock (output) mark = output.Length;
+            var dll = Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll");
+            var info = new ProcessStartInfo("dotnet", $"\"{dll}\" {hostArgs}")
+            {
+                RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+                UseShellExecute = false, WorkingDirectory = Root
+            };
+            info.Environment["HOME"] = Home;
+            info.Environment["SYVEREN_API_URL"] = $"http://127.0.0.1:{ApiPort}/api/v1/";
+            info.Environment["SYVEREN_SOCKET_URL"] = $"http://127.0.0.1:{SocketPort}/";
+            info.Environment["SYVEREN_RECEIPTS"] = Receipts;
+            foreach (var setting in hostEnvironment) info.Environment[setting.Key] = setting.Value;
+            host = Process.Start(info);
+            host.OutputDataReceived += (s, e) => Append(e.Data);
+            host.ErrorDataReceived += (s, e) => Append("[err] " + e.Data);
+            host.BeginOutputReadLine();
+            host.BeginErrorReadLine();
+            Expect(until);
+            return this;
+        }
+
         public void Dispose()
         {
             try { if (host != null && !host.HasExited) { host.StandardInput.WriteLine("quit"); if (!host.WaitForExit(3000)) host.Kill(true); } } catch { }

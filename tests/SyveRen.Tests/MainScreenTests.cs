@@ -24,7 +24,7 @@ namespace SyveRen.Tests
         /// <summary>The host's own wait: passes once its current screen shows the text; returns what was printed.</summary>
         static string Shows(AppSession app, string text, int seconds = 30)
         {
-            var seen = app.Do($"wait {seconds} {text}").Expect("\nok\n", seconds + 10);
+            var seen = app.Do($"wait {seconds} '{text}'").Expect("\nok\n", seconds + 10);
             return seen;
         }
 
@@ -45,8 +45,31 @@ namespace SyveRen.Tests
         /// <summary>Lets the in-app toast (about 3 s) go, so the same message can show again.</summary>
         static void ToastGone(AppSession app) => app.Do("wait 4").Expect("\nok\n", 15);
 
+        /// <summary>Asserts the screen shows (or not) the text; a failure prints the whole screen.</summary>
+        static void Sees(string screen, string text, bool shown = true)
+        {
+            if (screen.Contains(text) != shown)
+                throw new Xunit.Sdk.XunitException($"'{text}' was {(shown ? "not " : "")}on the screen:\n{screen}");
+        }
+
         /// <summary>The screen as it is now.</summary>
-        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+        static string Screen(AppSession app)
+        {
+            app.Do("screen");
+            var until = System.DateTime.UtcNow.AddSeconds(30);
+            while (true)
+            {
+                // Output may join mid-way through an earlier print: the screen is the one after the command.
+                var seen = app.Expect("> screen");
+                int start = seen.IndexOf("> screen");
+                int end = seen.IndexOf("== end ==", start);
+                if (end >= 0)
+                    return seen.Substring(start, end - start);
+                if (System.DateTime.UtcNow > until)
+                    throw new Xunit.Sdk.XunitException("no screen came; the output was:\n" + seen);
+                Thread.Sleep(100);
+            }
+        }
 
         /// <summary>Quits the app (the session stays on the device) and starts it again: the path through the saved session.</summary>
         static void Restart(AppSession app)
@@ -66,14 +89,14 @@ namespace SyveRen.Tests
             using var app = LogIn(email, password);
             var load = app.Expect("== end ==");
             foreach (var loader in new[] { "\"Permissions\"", "\"Getting Locations\"", "\"Invoice Printers\"", "\"ORDERS\"" })
-                Assert.Contains("dialog: " + loader, load);
+                Sees(load, "dialog: " + loader);
             var screen = Screen(app);
-            Assert.Contains("Label \"Orders\"", screen);
-            Assert.Contains("Label \"MENU/PRINT SETTING****\"", screen);
-            Assert.Contains("Label \"Services\"", screen);
+            Sees(screen, "Label \"Orders\"");
+            Sees(screen, "Label \"MENU/PRINT SETTING****\"");
+            Sees(screen, "Label \"Services\"");
             Assert.Equal(reports, screen.Contains("Label \"Detailed Sales Report\""));
-            Assert.Contains("#OrdersContentPanel", screen);
-            Assert.Contains("30 days remaining for your ", screen);
+            Sees(screen, "#OrdersContentPanel");
+            Sees(screen, "30 days remaining for your ");
             app.Do("tap Services").Expect("#ServicesContentPanel");
         }
 
@@ -86,7 +109,7 @@ namespace SyveRen.Tests
             app.Expect("GET users/getmenupermission user 101");
             app.Expect("GET users/orders user 101");
             app.Expect("You have 5 orders");
-            Assert.Contains("Label \"Orders\"", Screen(app));
+            Sees(Screen(app), "Label \"Orders\"");
         }
 
         /// <summary>
@@ -103,13 +126,13 @@ namespace SyveRen.Tests
             Assert.Contains("\"pushedTo\":0", app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1}"));
             app.Post("test/version", "{\"version\":\"9.0.3\"}");
             app.Expect("Label \"100\"", 40);
-            app.Expect("Label \"Syncing\"", 120);
-            app.Expect("GET gettotalordercounts user 101");
+            app.Expect("GET gettotalordercounts user 101", 120);
+            app.Expect("dialog: \"Syncing\"", 30);
             app.Expect("You have 6 orders", 30);
             var screen = Screen(app);
-            Assert.Contains("popup: AppUpdatePPView", screen);
-            Assert.Contains("Version Available 9.0.3", screen);
-            Assert.Contains("UPDATE AVAILABLE 9.0.3", screen);
+            Sees(screen, "popup: AppUpdatePPView");
+            Sees(screen, "Version Available 9.0.3");
+            Sees(screen, "UPDATE AVAILABLE 9.0.3");
             app.Do("tap UPDATE NOW").Expect("open uri: https://play.google.com/store/apps/details?id=com.SyveRen");
             app.Post("test/socket", "{\"on\":true}");
         }
@@ -126,11 +149,11 @@ namespace SyveRen.Tests
             ShowsMatch(app, bell);
             app.Do("tap imgBell").Expect("popup: NotificationPPView");
             var panel = Screen(app);
-            Assert.Contains("Label \"Order No " + orderId + "\"", panel);
+            Sees(panel, "Label \"Order No " + orderId + "\"");
             Assert.Equal(6, Regex.Matches(panel, "Label \"Order No ").Count);
             Assert.DoesNotMatch(bell, panel);
             app.Do("tap outside");
-            Assert.DoesNotContain("NotificationPPView", Screen(app));
+            Sees(Screen(app), "NotificationPPView", false);
         }
 
         /// <summary>Staff starts with sound off on the server; the icon after a restart comes from the server's profile.</summary>
@@ -154,13 +177,13 @@ namespace SyveRen.Tests
             Shows(app, "#lblLanguage \"عربى\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
             var screen = Screen(app);
-            Assert.Contains("۳٠ days remaining for your ", screen);
-            Assert.Contains("Label \"Orders\"", screen);
-            Assert.Contains("Label \"Services\"", screen);
+            Sees(screen, "۳٠ days remaining for your ");
+            Sees(screen, "Label \"Orders\"");
+            Sees(screen, "Label \"Services\"");
             Restart(app);
             Shows(app, "#lblLanguage \"English\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
-            Assert.Contains("30 days remaining for your ", Screen(app));
+            Sees(Screen(app), "30 days remaining for your ");
         }
 
         [Fact]
@@ -169,9 +192,9 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap lblLoggedUserName").Expect("#DetailViewPanel");
             var screen = Screen(app);
-            Assert.Contains("Label \"User profile\"", screen);
-            Assert.Contains("#txtFirstName \"Sara\"", screen);
-            Assert.DoesNotContain("#OrdersContentPanel", screen);
+            Sees(screen, "Label \"User profile\"");
+            Sees(screen, "#txtFirstName \"Sara\"");
+            Sees(screen, "#OrdersContentPanel", false);
         }
 
         [Fact]
@@ -186,13 +209,13 @@ namespace SyveRen.Tests
         public void B11_ContactUsShowsTheSupportContacts()
         {
             using var app = LogIn();
-            app.Do("tap imgChat").Expect("popup: ContactUsPPView");
+            app.Do("tap imgContactUs").Expect("popup: ContactUsPPView");
             var screen = Screen(app);
-            Assert.Contains("\"+1 555 010 0100,\"", screen);
-            Assert.Contains("\"800 555 0100\"", screen);
-            Assert.Contains("\"support@helpdesk.example\"", screen);
+            Sees(screen, "\"+1 555 010 0100,\"");
+            Sees(screen, "\"800 555 0100\"");
+            Sees(screen, "\"support@helpdesk.example\"");
             app.Do("tap Close");
-            Assert.DoesNotContain("ContactUsPPView", Screen(app));
+            Sees(Screen(app), "ContactUsPPView", false);
         }
 
         /// <summary>Socket up: connected status. Server's socket stopped: the reconnection popup and the disconnected
@@ -205,15 +228,15 @@ namespace SyveRen.Tests
             app.Post("test/socket", "{\"on\":false}");
             app.Expect("popup: ReConnectionPPView");
             var screen = Screen(app);
-            Assert.Contains("Label \"Server: Disconnected\"", screen);
-            Assert.Contains("\"No internet connection !\"", screen);
+            Sees(screen, "Label \"Server: Disconnected\"");
+            Sees(screen, "\"No internet connection !\"");
             app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1}");
             app.Post("test/socket", "{\"on\":true}");
             app.Expect("dialog: \"Syncing\"", 30);
             app.Expect("You have 6 orders");
             screen = Screen(app);
-            Assert.DoesNotContain("ReConnectionPPView", screen);
-            Assert.Contains("Label \"Server: Connected\"", screen);
+            Sees(screen, "ReConnectionPPView", false);
+            Sees(screen, "Label \"Server: Connected\"");
         }
 
         /// <summary>Paid days gone while the session stays: the next start builds no menu and shows the expiry.</summary>
@@ -225,9 +248,9 @@ namespace SyveRen.Tests
             Restart(app);
             Shows(app, "Label \"Your Account Has Expired !\"");
             var screen = Screen(app);
-            Assert.Contains("#lblSelectPlan \"SELECT PLAN\"", screen);
-            Assert.DoesNotContain("Label \"Orders\"", screen);
-            Assert.DoesNotContain("#OrdersContentPanel", screen);
+            Sees(screen, "#lblSelectPlan \"SELECT PLAN\"");
+            Sees(screen, "Label \"Orders\"", false);
+            Sees(screen, "#OrdersContentPanel", false);
         }
 
         // ---- rules, branches and error paths ----
@@ -247,20 +270,20 @@ namespace SyveRen.Tests
                 ToastGone(app);
             }
             var screen = Screen(app);
-            Assert.Contains("#imgSound image=soundon.png", screen);
-            Assert.Contains("#lblLanguage \"عربى\"", screen);
-            Assert.DoesNotContain("popup:", screen);
-            Assert.DoesNotContain("#DetailViewPanel", screen);
+            Sees(screen, "#imgSound image=soundon.png");
+            Sees(screen, "#lblLanguage \"عربى\"");
+            Sees(screen, "popup:", false);
+            Sees(screen, "#DetailViewPanel", false);
             // Sync while still expired: the message, and the loader goes (the screen stays usable).
             app.Do("tap imgSync").Expect(Expired);
             ToastGone(app);
-            Assert.DoesNotContain("dialog:", Screen(app));
+            Sees(Screen(app), "dialog:", false);
             app.GiveDays(Owner, 5);
             app.Do("tap imgSync").Expect("dialog: \"Permissions\"");
             Shows(app, "Label \"5 days remaining for your \"");
             screen = Screen(app);
-            Assert.Contains("Label \"Orders\"", screen);
-            Assert.Contains("#OrdersContentPanel", screen);
+            Sees(screen, "Label \"Orders\"");
+            Sees(screen, "#OrdersContentPanel");
         }
 
         /// <summary>A version above the installed one in the profile makes the update required: the store opens and the
@@ -282,14 +305,15 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Expect("You have 5 orders");
+            ToastGone(app);
             app.Do("network off").Expect("network: off");
             app.Do("tap imgSync").Expect("Check internet connection");
             ToastGone(app);
             app.Do("tap imgSound").Expect("Check internet connection");
             var screen = Screen(app);
-            Assert.Contains("#imgSound image=soundon.png", screen);
-            Assert.Contains("Label \"Orders\"", screen);
-            Assert.DoesNotContain("dialog:", screen);
+            Sees(screen, "#imgSound image=soundon.png");
+            Sees(screen, "Label \"Orders\"");
+            Sees(screen, "dialog:", false);
             app.Do("network on").Expect("network: on");
             app.Do("tap imgSync").Expect("dialog: \"Syncing\"");
             app.Expect("GET users/getmenupermission user 101");

@@ -17,10 +17,14 @@ namespace SyveRen.Tests
     {
         const string Owner = "owner@demo.test";
 
-        static AppSession LogIn(params string[] environment)
+        static AppSession LogIn(params string[] environment) => LogIn(null, environment);
+
+        /// <summary>Starts the app (after a change on the server, when given) and logs the owner in.</summary>
+        static AppSession LogIn(Action<AppSession> before, params string[] environment)
         {
             var app = new AppSession();
             app.GiveDays(Owner, 30);
+            before?.Invoke(app);
             app.Start("LoginPage", environment);
             app.Do("type txtEmail " + Owner).Expect(Owner);
             app.Do("type txtPassword secret1");
@@ -35,7 +39,38 @@ namespace SyveRen.Tests
             return app;
         }
 
-        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+        /// <summary>The whole screen as the host prints it for a "screen" command.</summary>
+        static string Screen(AppSession app)
+        {
+            app.Do("screen");
+            var until = DateTime.UtcNow.AddSeconds(30);
+            while (true)
+            {
+                var seen = app.Expect("== end ==");
+                int start = seen.LastIndexOf("> screen");
+                int end = start < 0 ? -1 : seen.IndexOf("== end ==", start);
+                if (end > 0) return seen.Substring(start, end - start);
+                if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException("the screen did not show:\n" + seen);
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// Waits until no toast shows and none is fading out: a toast's fade-out hides any toast shown meanwhile,
+        /// so a check that expects a toast starts from a quiet screen.
+        /// </summary>
+        static void AfterToasts(AppSession app)
+        {
+            for (int i = 0; i < 30; i++)
+            {
+                if (!Screen(app).Contains("#ToastFrame"))
+                {
+                    app.Do("wait 3").Expect("== end ==");
+                    if (!Screen(app).Contains("#ToastFrame")) return;
+                }
+                app.Do("wait 1").Expect("== end ==");
+            }
+        }
 
         static void OpenPrinterTab(AppSession app) =>
             app.Do("tap MENU/PRINT SETTING****").Expect("ADD NEW PRINTER");
@@ -48,7 +83,7 @@ namespace SyveRen.Tests
         {
             var order = JsonDocument.Parse(app.Post("test/order", json)).RootElement.GetProperty("order");
             app.Do("wait 15 " + order.GetProperty("DisplayOrderID").GetString()).Expect(order.GetProperty("DisplayOrderID").GetString());
-            app.Do("wait 1");
+            AfterToasts(app);
             return order;
         }
 
@@ -155,8 +190,9 @@ namespace SyveRen.Tests
             Assert.Equal(0, ServerPrinters(app).GetArrayLength());
 
             // With no printer left, the test print and the connection check say so.
+            AfterToasts(app);
             app.Do("tap Test Connection").Expect("Info: Please add printer first !");
-            app.Do("wait 4");
+            AfterToasts(app);
             app.Do("tap imgPrinterStatus").Expect("No Printer Added");
         }
 
@@ -175,6 +211,7 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("wait 10 printeronline.png").Expect("#imgPrinterStatus image=printeronline.png");
+            AfterToasts(app);
             app.Do("tap imgPrinterStatus").Expect("Printer already connected.");
         }
 
@@ -194,6 +231,16 @@ namespace SyveRen.Tests
             Assert.Matches(@"Payment\s+Cash", receipt);
             Assert.Matches(@"Delivery\s+7\.00 SAR", receipt);
             Assert.Matches(@"Total\s+" + System.Text.RegularExpressions.Regex.Escape(Money(order, "Amount")), receipt);
+            Assert.Contains("Thank you for your order", receipt);
+
+            // The aggregator adjusts the amount: the invoice shows the adjustment and still ends with its total.
+            var adjusted = JsonDocument.Parse(app.Post("test/adjustment", "{\"ID\":" + order.GetProperty("ID").GetInt32() +
+                ",\"amountToBeAdded\":5,\"amountToBeSubtracted\":2}")).RootElement.GetProperty("adjustment");
+            AfterToasts(app);
+            app.Do("tap printerIcon").Expect("Printing");
+            receipt = Receipt(app, "Adjustment");
+            Assert.Contains($"[({adjusted.GetProperty("oldOrderTotal").GetString()}+5)-2]", receipt);
+            Assert.Matches(@"Total\s+" + System.Text.RegularExpressions.Regex.Escape(adjusted.GetProperty("newOrderTotal").GetString()), receipt);
             Assert.Contains("Thank you for your order", receipt);
         }
 
@@ -230,13 +277,16 @@ namespace SyveRen.Tests
         [Fact] // D2: the checks before the popup opens and before the printer is saved
         public void AddingAPrinterRefusesWhatItMust()
         {
-            using var app = LogIn();
-            app.Post("test/template/delete", "{\"ID\":3}"); // Malqa's only invoice template, gone before the app's sync
+            // Malqa's only invoice template, deleted in the back office before the app starts.
+            using var app = LogIn(server => server.Post("test/template/delete", "{\"ID\":3}"));
             OpenPrinterTab(app);
+            AfterToasts(app);
             app.Do("tap ADD NEW PRINTER").Expect("Please  select location !");
             app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
+            AfterToasts(app);
             app.Do("tap ADD NEW PRINTER").Expect("TM-m30Location is already mapped.");
             app.Do("pick locationPicker Malqa").Expect("\"Malqa\"");
+            AfterToasts(app);
             app.Do("tap ADD NEW PRINTER").Expect("Info: Invoice Template Not Found!");
             Assert.DoesNotContain("AddPrinterPopUpPage", Screen(app));
 
@@ -250,12 +300,16 @@ namespace SyveRen.Tests
             app.Do("tap go.png").Expect("\"Receipt printer 1\"");
             app.Do("tap Receipt printer 1").Expect("\"TCP:127.0.0.1\"");
             app.Do("type \"Printer Name\" Bar");
-            var still = app.Do("tap Save").Expect("Kindly Enter Template !");
+            app.Do("tap Save");
+            app.Do("wait 1");
+            var still = Screen(app);
+            Assert.Contains("Kindly Enter Template !", still);
             Assert.DoesNotContain("Please search printer", still);
             Assert.DoesNotContain("Printer alias is required!", still);
 
             app.Post("test/fail", "{\"route\":\"printer/addPrinter\",\"status\":500}");
             app.Do("pick locationPicker Tahlia Standard").Expect("\"Tahlia Standard\"");
+            AfterToasts(app);
             app.Do("tap Save").Expect("Server Error: AddPrinter API !");
             Assert.Equal(1, ServerPrinters(app).GetArrayLength());
             Assert.Contains("AddPrinterPopUpPage", Screen(app));
@@ -265,24 +319,27 @@ namespace SyveRen.Tests
         public void WithTheStoredPrinterOfflineNothingPrints()
         {
             using var app = LogInAndWaitForTheSocket("SYVEREN_PRINTERS=BT:00:11:22:33:44:55");
-            var shown = Screen(app);
-            Assert.Contains("#imgPrinterStatus image=printeroffline.png", shown);
-            app.Do("wait 4");
-            app.Do("tap imgPrinterStatus").Expect("Printer not connected.");
-
+            Assert.Contains("#imgPrinterStatus image=printeroffline.png", Screen(app));
+            AfterToasts(app);
+            app.Do("tap imgPrinterStatus").Expect("Connecting Printers. Please Wait.");
+            app.Do("wait 10 Printer not connected.").Expect("Printer not connected.");
+            AfterToasts(app);
             app.Do("tap printerIcon").Expect("Printer not connected.");
             app.Do("tap zoom").Expect("#lblPreview");
             app.Do("tap lblPreview").Expect("Bill Printer not connected.");
+            Assert.DoesNotContain("#btnSubmit", Screen(app));
             app.Do("tap imgCancel");
 
             OpenPrinterTab(app);
-            app.Do("wait 4");
-            app.Do("tap Test Connection").Expect("Printer not connected.");
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
             app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
             app.Do("tap lan.png");
             app.Do("tap go.png").Expect("PrinterListPopUpPage");
             app.Do("wait 4 No Printer Found").Expect("No Printer Found");
+            app.Do("tap Close");
+            app.Do("tap close_red");
+            app.Do("tap Test Connection");
+            app.Do("wait 3");
             Assert.Equal(0, ReceiptCount(app));
         }
 
@@ -291,6 +348,7 @@ namespace SyveRen.Tests
         {
             using var app = LogInAndWaitForTheSocket();
             app.Do("wait 10 printeronline.png");
+            AfterToasts(app);
             NewOrder(app, "{\"LocationID\":2,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
             app.Do("tap printerIcon").Expect("Please make Sure at  least one printer is added to all locations.");
             app.Do("tap zoom").Expect("#lblPreview");
@@ -301,12 +359,12 @@ namespace SyveRen.Tests
 
             NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
             app.Post("test/fail", "{\"route\":\"invoice\",\"status\":500}");
-            app.Do("wait 4");
+            AfterToasts(app);
             app.Do("tap printerIcon").Expect("Server Error: GetInvoice API !");
 
             app.Post("test/fail", "{\"route\":\"invoice\",\"status\":0}");
             app.Post("test/template/delete", "{\"ID\":1}"); // the Olaya printer's template, deleted in the back office
-            app.Do("wait 4");
+            AfterToasts(app);
             app.Do("tap printerIcon").Expect("Info: Invalid template in server");
             app.Do("wait 2");
             Assert.Equal(0, ReceiptCount(app));

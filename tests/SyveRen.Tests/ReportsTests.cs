@@ -53,7 +53,7 @@ namespace SyveRen.Tests
                 var screen = Screen(app);
                 if (check(screen)) return screen;
                 if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException(what + " did not show; the screen was:\n" + screen);
-                Thread.Sleep(500);
+                Thread.Sleep(300);
             }
         }
 
@@ -241,14 +241,18 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
+            // (A toast shows for a few seconds, and the end of one hides the next: the login's goes first.)
+            Until(app, s => !s.Contains("#ToastFrame"), "the screen without a toast");
             // The start date cannot go before the report start date the permission data gives.
-            app.Do("pick StartDatePicker 2023-05-01").Expect("Info: Start Date cannot be less then 01/01/2024");
-            Assert.Contains("DatePicker #StartDatePicker \"01-01-2024\"", Screen(app));
+            app.Do("pick StartDatePicker 2023-05-01");
+            var screen = Until(app, s => s.Contains("Info: Start Date cannot be less then 01/01/2024"), "the start date message");
+            Assert.Contains("DatePicker #StartDatePicker \"01-01-2024\"", screen);
+            Until(app, s => !s.Contains("#ToastFrame"), "the screen without a toast");
 
             app.Do("pick StartDatePicker 2026-12-20");
             app.Do("pick EndDatePicker 2026-12-25");
-            app.Do("tap filter_icon").Expect("No Records Found");
-            Assert.Empty(Rows(Screen(app)));
+            app.Do("tap filter_icon");
+            Assert.Empty(Rows(Until(app, s => s.Contains("No Records Found"), "No Records Found")));
 
             // A range holding only yesterday.
             var yesterday = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -285,21 +289,40 @@ namespace SyveRen.Tests
         public void OrdersAcceptedOrRejectedInTheAppShowInTheNextReport()
         {
             using var app = LogIn();
-            app.Do("tap Accept").Expect("Updating List");
-            app.Do("tap reject").Expect("RejectionPopUpPage");
-            app.Do("pick RejectionPicker Closing soon");
+            // Two new orders come in from Hungerstation at Olaya; one is accepted, the other rejected, in the app.
+            app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1,\"DisplayOrderID\":\"990001\",\"Customer\":\"Test One\",\"PaymentMode\":\"Card\"}");
+            app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1,\"DisplayOrderID\":\"990002\",\"Customer\":\"Test Two\",\"PaymentMode\":\"Cash\"}");
+            var screen = Until(app, s => s.Contains("\"990001\"") && s.Contains("\"990002\""), "the two new orders");
+            app.Do("tap " + IndexInRow(screen, "990001", "Accept")).Expect("Updating List");
+            screen = Until(app, s => !s.Contains("\"990001\""), "the accepted order leaving the new orders");
+            app.Do("tap " + IndexInRow(screen, "990002", "reject")).Expect("RejectionPopUpPage");
+            app.Do("pick RejectionPicker Item not available");
             app.Do("type Enter kitchen closing");
-            app.Do("tap Reject Order").Expect("Updating List");
-            app.Do("wait 2");
+            app.Do("tap Reject Order");
+            Until(app, s => !s.Contains("\"990002\""), "the rejected order leaving the new orders");
+
             // One more accepted and one more rejected than the data file's 9 and 3.
             app.Do("tap Detailed Sales Report");
-            var screen = Until(app, s => s.Contains("Label \"TOTAL\""), "the summary");
+            screen = Until(app, s => s.Contains("Label \"TOTAL\""), "the summary");
             Assert.Matches("Label \"TOTAL\"\\s+\\[\\d+\\] Label \"10\"\\s+\\[\\d+\\] Label \"4\"", screen);
-            app.Do("tap Rejected Orders").Expect("Closing soon");
-            var rows = Rows(Screen(app));
+            Assert.Equal(new[] { "3", "1" }, RowWith(Rows(screen), "Olaya", "Hungerstation").Skip(4).Take(2));
+            app.Do("tap Rejected Orders");
+            var rows = Rows(Until(app, s => s.Contains("\"990002\""), "the rejected order in its report"));
             Assert.Equal(4, rows.Count);
-            var rejected = RowWith(rows, "Closing soon");
-            Assert.Equal(new[] { "Sara Haddad", "REJECTED" }, new[] { rejected[6], rejected.Last() });
+            var rejected = RowWith(rows, "990002");
+            Assert.Equal(new[] { "Sara Haddad", "Cash", "Item not available", "REJECTED" }, new[] { rejected[6], rejected[8], rejected[9], rejected[10] });
+            app.Do("tap Daily Sales");
+            Until(app, s => s.Contains("\"990001\"") && s.Contains("Test One"), "the accepted order in the daily sales");
+        }
+
+        /// <summary>The index of the element showing the text, in the list row holding the order id.</summary>
+        static string IndexInRow(string screen, string orderId, string text)
+        {
+            var at = screen.IndexOf("Label \"" + orderId + "\"", StringComparison.Ordinal);
+            Assert.True(at >= 0, orderId + " is not on the screen:\n" + screen);
+            var m = new Regex(@"\[(\d+)\] Label """ + text + @"""").Match(screen, at);
+            Assert.True(m.Success, text + " is not on the row of " + orderId);
+            return m.Groups[1].Value;
         }
 
         [Fact]
@@ -307,10 +330,11 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
+            Until(app, s => !s.Contains("#ToastFrame"), "the screen without a toast");
             app.Do("network off");
             app.Do("pick BrandsPicker Demo Pizza");
-            app.Do("tap filter_icon").Expect("Check internet connection");
-            Assert.Empty(Rows(Screen(app)));
+            app.Do("tap filter_icon");
+            Assert.Empty(Rows(Until(app, s => s.Contains("Check internet connection"), "the network message")));
             app.Do("network on");
             app.Do("tap filter_icon").Expect("SAR 164.65");
             Assert.Equal(2, Rows(Screen(app)).Count);

@@ -28,10 +28,24 @@ namespace SyveRen.Tests
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
             app.Do("wait 20 Services").Expect("Label \"Services\"");
             app.Do("tap Services").Expect("Classic Burger");
+            Quiet(app);
             return app;
         }
 
-        static string Screen(AppSession app) => app.Do("screen").Expect("== end ==");
+        /// <summary>Waits for the toast shown to end (the next one with the same text would not show again).</summary>
+        static void Quiet(AppSession app) => app.Do("wait 4").Expect("\nok", 15);
+
+        /// <summary>The screen as the host prints it now (a whole print: one the app was printing may end first).</summary>
+        static string Screen(AppSession app)
+        {
+            var seen = app.Do("screen").Expect("== screen ==");
+            while (!Regex.IsMatch(seen.Substring(seen.LastIndexOf("== screen ==", StringComparison.Ordinal)), "== end =="))
+            {
+                System.Threading.Thread.Sleep(50);
+                seen = app.Expect("== screen ==");
+            }
+            return seen.Substring(seen.LastIndexOf("== screen ==", StringComparison.Ordinal));
+        }
 
         static void PickMenu(AppSession app, string menu, string firstItem)
         {
@@ -39,6 +53,9 @@ namespace SyveRen.Tests
             app.Do("tap " + menu).Expect(firstItem);
             app.Do("wait 1");
         }
+
+        /// <summary>The rows of the Services tab's list shown (the side menu's rows are less indented).</summary>
+        static int ListRows(string screen) => Regex.Matches(screen, @"^    \[\d+\] Row", RegexOptions.Multiline).Count;
 
         /// <summary>The last screen's lines of the row (list row or popup row) that shows the text.</summary>
         static string Row(string screen, string text)
@@ -97,11 +114,13 @@ namespace SyveRen.Tests
             using var app = OpenServices();
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
             var page1 = Screen(app);
-            Assert.Contains("#lblItemsTotal \"10\"", page1);
+            Assert.Contains("#lblItemsTotal \"12\"", page1);
+            Assert.Equal(10, ListRows(page1));
+            Assert.Contains("#lblItemsLoadMore \"Show More\"", page1);
             Assert.DoesNotContain("Honey Waffles", page1);
             app.Do("tap lblItemsLoadMore").Expect("Honey Waffles");
             var all = Screen(app);
-            Assert.Contains("#lblItemsTotal \"12\"", all);
+            Assert.Equal(12, ListRows(all));
             Assert.DoesNotContain("lblItemsLoadMore", all);
 
             app.Do("type txtServicesSearch coffee").Expect("lblCloseServicesSearch");
@@ -110,9 +129,10 @@ namespace SyveRen.Tests
             Assert.Contains("Black Coffee", found);
             Assert.DoesNotContain("Egg Muffin", found);
 
-            app.Do("tap lblCloseServicesSearch").Expect("#lblItemsTotal \"10\"");
+            app.Do("tap lblCloseServicesSearch").Expect("#lblItemsTotal \"12\"");
             var closed = Screen(app);
             Assert.Contains("Egg Muffin", closed);
+            Assert.Equal(10, ListRows(closed));
             Assert.Contains("#txtServicesSearch \"\"", closed);
 
             app.Do("tap lblItemsRefresh").Expect("Refresh Completed");
@@ -132,6 +152,7 @@ namespace SyveRen.Tests
             Assert.Contains("\"Not Available\"", paused);
             Assert.Contains(stored.GetProperty("InActiveTime").GetString(), paused);
 
+            Quiet(app);
             app.Do("tap " + Tappable(Screen(app), "Egg Muffin")).Expect("ITEM HAS UPDATED");
             var resumed = Row(Screen(app), "Egg Muffin");
             Assert.Equal("1", Status(app, "items", "1:21"));
@@ -151,6 +172,7 @@ namespace SyveRen.Tests
             app.Do("tap " + Tappable(list, "Extra Egg")).Expect("Modifier updated.");
             Assert.Contains("\"Not Available\"", Row(Screen(app), "Extra Egg"));
             Assert.Equal("0", Status(app, "modifiers", "1:5041"));
+            Quiet(app);
             app.Do("tap " + Tappable(Screen(app), "Extra Egg")).Expect("Modifier updated.");
             Assert.Contains("\"Available\"", Row(Screen(app), "Extra Egg"));
             Assert.Equal("1", Status(app, "modifiers", "1:5041"));
@@ -169,6 +191,7 @@ namespace SyveRen.Tests
             Assert.Contains("\"Busy\"", busy.Replace("\" Busy\"", "\"Busy\""));
             Assert.Equal("0", Status(app, "providers", "1:2"));
             Assert.Contains(Stored(app, "providers", "1:2").GetProperty("InActiveTime").GetString(), busy);
+            Quiet(app);
             app.Do("tap " + Tappable(Screen(app), "Jahez")).Expect("Service Provider updated.");
             Assert.Contains("\"Not Busy\"", Row(Screen(app), "Jahez"));
             Assert.Equal("1", Status(app, "providers", "1:2"));
@@ -246,6 +269,7 @@ namespace SyveRen.Tests
             Assert.DoesNotContain("ddlMenu", none);
             Assert.DoesNotContain("txtServicesSearch", none);
             Assert.Contains("#lblItemsTotal \"0\"", none);
+            Quiet(app);
             app.Do("tap lblItemsRefresh").Expect("Menu Not Available");
         }
 
@@ -281,12 +305,14 @@ namespace SyveRen.Tests
             Assert.Equal("1", Status(app, "items", "1:22"));
             Assert.DoesNotContain("ITEM HAS UPDATED", Screen(app));
 
+            Quiet(app);
             app.Do("tap tabServiceProviders").Expect("Swift");
             app.Do("tap " + Tappable(Screen(app), "Swift")).Expect("Info: Back at noon");
             Assert.Contains("\"Not Busy\"", Row(Screen(app), "Swift"));
             Assert.Equal("1", Status(app, "providers", "1:14"));
 
             app.Post("test/maintenance", "{\"on\":false}");
+            Quiet(app);
             app.Do("tap " + Tappable(Screen(app), "Swift")).Expect("Service Provider updated.");
             Assert.Equal("0", Status(app, "providers", "1:14"));
         }

@@ -318,11 +318,16 @@ namespace SyveRen.ViewModel
                             popUp = DependencyService.Get<IPopUp>();
                             popUp.HideLoader();
                         }
+                        else
+                        {
+                            // An order already listed is dropped; its loader goes too.
+                            popUp.HideLoader();
+                        }
                     }
                     catch (Exception ex)
                     {
                         // The loader is shown before the duplicate check. It is hidden here on
-                        // failure and at the end of the success path.
+                        // failure, for a duplicate and at the end of the success path.
                         IPopUp popUp = DependencyService.Get<IPopUp>();
                         popUp.HideLoader();
                         CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs AddOrderList()" + ex.StackTrace.ToString(), "", "");

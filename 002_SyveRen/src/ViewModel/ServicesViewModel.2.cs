@@ -2347,16 +2347,14 @@ namespace SyveRen.ViewModel
                     if (request.Status == "0")
                     {
                         pauseProvider.Action = "toggleoff.png";
-                        // The labels set here are the item texts (available or not available), not
-                        // the busy texts used when the provider list is bound. A language change
-                        // puts the busy texts back.
-                        pauseProvider.ActionMessage = AppResource.LblNotAvailableText;
+                        // The busy texts, as when the provider list is bound.
+                        pauseProvider.ActionMessage = AppResource.LblBusyText;
                         pauseProvider.LabelTextColor = "#b0a9a7";
                     }
                     else if (request.Status == "1")
                     {
                         pauseProvider.Action = "toggleon.png";
-                        pauseProvider.ActionMessage = AppResource.LblAvailableText;
+                        pauseProvider.ActionMessage = AppResource.LblNotBusyText;
                         pauseProvider.LabelTextColor = "#b2e24a";
                     }
                     pauseProvider.DataAndTime = ApiResponse.Datetime;

@@ -825,10 +825,11 @@ namespace SyveRen.Droid.IPrintInvoice
                     NewLine(ref yPos);
                 }
 
-                // The adjustment line appears only when all three amounts are above zero after
-                // Convert.ToInt32. For example, the values 100, 20 and 10 render as
-                // "[(100+20)-10]".
-                if (Convert.ToInt32(data.OldOrderTotal) > 0 && Convert.ToInt32(data.AmountToBeAdded) > 0 && Convert.ToInt32(data.AmountToBeSubtracted) > 0)
+                // The adjustment line appears only when all three amounts are above zero. For
+                // example, the values 100, 20 and 10 render as "[(100+20)-10]". The amounts are
+                // read as decimals (an order total such as "36.8" is one), so that parsing them
+                // never ends the drawing before the total.
+                if (Convert.ToDouble(data.OldOrderTotal, System.Globalization.CultureInfo.InvariantCulture) > 0 && Convert.ToDouble(data.AmountToBeAdded, System.Globalization.CultureInfo.InvariantCulture) > 0 && Convert.ToDouble(data.AmountToBeSubtracted, System.Globalization.CultureInfo.InvariantCulture) > 0)
                 {
                     canvas.DrawText(data.AdjustmentLabel, xPos, yPos, paint);
                     var subAdjTotal = string.Format("[({0}+{1})-{2}]", data.OldOrderTotal, data.AmountToBeAdded, data.AmountToBeSubtracted);
