@@ -106,6 +106,20 @@ namespace SyveRen.Tests
         static List<string> Row(string screen, string label) =>
             Rows(screen).Find(r => r.Exists(l => l.Contains("Label \"" + label + "\"")));
 
+        /// <summary>The screen once a list row shows the label.</summary>
+        static string WithRow(AppSession app, string label, int seconds = 30)
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            string screen;
+            while (Row(screen = Screen(app), label) == null)
+            {
+                if (DateTime.UtcNow > until)
+                    throw new Xunit.Sdk.XunitException($"no row shows {label}:\n{screen}");
+                Thread.Sleep(300);
+            }
+            return screen;
+        }
+
         /// <summary>The index of the element (its line holds <paramref name="element"/>) in the row showing <paramref name="label"/>.</summary>
         static string IndexIn(string screen, string label, string element)
         {
@@ -518,8 +532,7 @@ namespace SyveRen.Tests
             var reply = app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":6,\"Customer\":\"Adjusted\",\"DeliveryFee\":7,\"Items\":[{\"ID\":11,\"Quantity\":1,\"UnitPrice\":20}]}");
             var id = Regex.Match(reply, "\"ID\":(\\d+)").Groups[1].Value;
             app.Do("tap tabNewOrders");
-            Shows(app, "Adjusted");
-            Assert.Contains("Label \"30\"", string.Join("\n", Row(Screen(app), id)));
+            Assert.Contains("Label \"30\"", string.Join("\n", Row(WithRow(app, id), id)));
             TapIn(app, id, "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
             app.Post("test/adjustment", "{\"ID\":" + id + ",\"amountToBeAdded\":10,\"amountToBeSubtracted\":3}");

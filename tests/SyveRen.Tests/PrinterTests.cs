@@ -194,6 +194,8 @@ namespace SyveRen.Tests
             app.Do("tap Test Connection").Expect("Info: Please add printer first !");
             AfterToasts(app);
             app.Do("tap imgPrinterStatus").Expect("No Printer Added");
+            AfterToasts(app);
+            app.Do("tap imgPrinterStatus").Expect("No Printer Added"); // the check can be run again
         }
 
         [Fact] // D6

@@ -411,8 +411,8 @@ namespace SyveRen.ViewModel
             {
                 CommonUtils.IsPrinterAvailable = false;
                 var list = await SqliteDB.Instance.GetPrinterList().ConfigureAwait(true);
-                // With no printers stored, the status icon and IsPrinterConnecting are left
-                // untouched. Only a toast is shown.
+                // With no printers stored, the status icon is left untouched. Only a toast is
+                // shown.
                 if (list.Count > 0)
                 {
 
@@ -467,13 +467,13 @@ namespace SyveRen.ViewModel
                         CommonUtils.DisplayCustomToast(AppResource.lblPrinterNotConnected);
                     }
                     // Clears the flag that ExecuteCheckPrinterCommand sets, so the printer button
-                    // accepts a new check. The flag is reset only on the path where printers
-                    // exist.
+                    // accepts a new check.
                     CommonUtils.IsPrinterConnecting = false;
                     DependencyService.Get<IPopUp>().HideLoader();
                 }
                 else
                 {
+                    CommonUtils.IsPrinterConnecting = false;
                     DependencyService.Get<IPopUp>().HideLoader();
                     CommonUtils.DisplayCustomToast(AppResource.lblNoPrinterAdded);
                 }
