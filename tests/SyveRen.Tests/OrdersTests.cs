@@ -432,7 +432,8 @@ namespace SyveRen.Tests
         [Fact]
         public void OrderDetailsRefreshPincodeAndDriverInfo()
         {
-            using var app = LogIn();
+            // 1019: the aggregator says a driver is assigned but gives none.
+            using var app = LogIn(s => s.Post("test/order", "{\"LocationID\":1,\"ProviderID\":2,\"Customer\":\"No Driver\",\"HasDriverInfo\":true}"));
             TapIn(app, "1001", "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
             var screen = Screen(app);
@@ -452,6 +453,8 @@ namespace SyveRen.Tests
             Assert.Contains("\"0559990001\"", popup);
             app.Do("tap Close").Expect("\nok\n");
             TapIn(app, "1004", "driver_icon", "DRIVER INFO NOT AVAILABLE");
+            Settle(app);
+            TapIn(app, "1019", "driver_icon", "Driver info not found, Call here");
             Settle(app);
 
             // Toyou offers a refresh of the details.
