@@ -42,20 +42,6 @@ namespace SyveRen.Tests
             return int.Parse(m.Groups[1].Value);
         }
 
-        /// <summary>The screen printed by a `screen` command, whole.</summary>
-        static string Screen(AppSession app)
-        {
-            app.Do("screen");
-            for (int i = 0; ; i++)
-            {
-                var seen = app.Expect("== end ==");
-                int start = seen.LastIndexOf("== screen ==", StringComparison.Ordinal);
-                if (start >= 0 && seen.IndexOf("== end ==", start, StringComparison.Ordinal) > 0)
-                    return seen.Substring(start);
-                if (i > 100) throw new Xunit.Sdk.XunitException("no whole screen printed:\n" + seen);
-                Thread.Sleep(100);
-            }
-        }
 
         /// <summary>Waits until the server's log routes hold a log with the text.</summary>
         static string ServerLogs(AppSession app, string text, int seconds = 20)
@@ -76,10 +62,10 @@ namespace SyveRen.Tests
         public void H1_OrderPushReachesTheNewOrdersList()
         {
             using var app = LoggedIn();
-            int before = TabCount(Screen(app), "tabNewOrders");
+            int before = TabCount(app.Screen(), "tabNewOrders");
             app.Do(OrderPush("9101", "New", 1)).Expect("Label \"D9101\"");
             ServerLogs(app, "\"DisplayOrderID\":\"D9101\"");
-            Assert.Equal(before + 1, TabCount(Screen(app), "tabNewOrders"));
+            Assert.Equal(before + 1, TabCount(app.Screen(), "tabNewOrders"));
         }
 
         [Fact]
@@ -165,14 +151,14 @@ namespace SyveRen.Tests
         public void H1_OrderPushRules()
         {
             using var app = LoggedIn();
-            int newOrders = TabCount(Screen(app), "tabNewOrders");
-            int rejected = TabCount(Screen(app), "tabRejectedOrders");
+            int newOrders = TabCount(app.Screen(), "tabNewOrders");
+            int rejected = TabCount(app.Screen(), "tabRejectedOrders");
 
             app.Do(OrderPush("9201", "New", 1)).Expect("Label \"D9201\"");
-            Assert.Equal(newOrders + 1, TabCount(Screen(app), "tabNewOrders"));
+            Assert.Equal(newOrders + 1, TabCount(app.Screen(), "tabNewOrders"));
             app.Do(OrderPush("9201", "New", 1)).Expect("ok");
             Thread.Sleep(1500);
-            var repeated = Screen(app);
+            var repeated = app.Screen();
             Assert.Equal(newOrders + 1, TabCount(repeated, "tabNewOrders"));
             Assert.DoesNotContain("#tvTitleLoader", repeated);
 
@@ -181,27 +167,27 @@ namespace SyveRen.Tests
 
             var update = app.Do(OrderPush("9201", "Update", 3)).Expect("Order ID: 9201 is rejected !");
             Assert.Contains("Updating List", update);
-            var after = Screen(app);
+            var after = app.Screen();
             Assert.Equal(newOrders, TabCount(after, "tabNewOrders"));
             Assert.Equal(rejected + 1, TabCount(after, "tabRejectedOrders"));
             app.Do(OrderPush("9201", "Update", 3)).Expect("ok");
             Thread.Sleep(1500);
             var repeat = app.Expect("ok");
             Assert.DoesNotContain("Updating List", repeat);
-            Assert.Equal(rejected + 1, TabCount(Screen(app), "tabRejectedOrders"));
+            Assert.Equal(rejected + 1, TabCount(app.Screen(), "tabRejectedOrders"));
 
             // Updates from provider 14 skip the repeat check: the list is updated again.
             app.Do(OrderPush("9203", "New", 1, providerId: "14")).Expect("Label \"D9203\"");
             app.Do("wait 4").Expect("ok");
             app.Do(OrderPush("9203", "Update", 3, providerId: "14")).Expect("Order ID: 9203 is rejected !");
             app.Do(OrderPush("9203", "Update", 3, providerId: "14")).Expect("Updating List");
-            Assert.Equal(rejected + 2, TabCount(Screen(app), "tabRejectedOrders"));
+            Assert.Equal(rejected + 2, TabCount(app.Screen(), "tabRejectedOrders"));
 
             // Another status is reported to the server but changes no list.
             app.Do(OrderPush("9202", "Seen", 1)).Expect("ok");
             ServerLogs(app, "\"Status\":\"Seen\"");
             Thread.Sleep(1000);
-            var last = Screen(app);
+            var last = app.Screen();
             Assert.DoesNotContain("Label \"D9202\"", last);
             Assert.Equal(newOrders, TabCount(last, "tabNewOrders"));
         }
@@ -244,7 +230,7 @@ namespace SyveRen.Tests
             app.Do(ChatPush).Expect("SelleLioToastFrame");
             var two = app.Do("push source=sellelio body=\"Second\" user_name=Mona").Expect("Label \"Second\"");
             app.Do("wait 2").Expect("ok");
-            Assert.Matches(@"#imgChat image=chat_icon_enabled.png \(tappable\)\s*\n\[\d+\] Label ""2""", Screen(app));
+            Assert.Matches(@"#imgChat image=chat_icon_enabled.png \(tappable\)\s*\n\[\d+\] Label ""2""", app.Screen());
 
             var open = app.Do("tap imgChat").Expect("#Mona \"Second\"");
             Assert.Contains("#Mona \"Is the kitchen open?\"", open);
@@ -252,7 +238,7 @@ namespace SyveRen.Tests
             Assert.Contains("sound: iphone14.mp3", inChat);
             Assert.Contains("notification: [com.SyveRen] TelneRia Support Team (Sami): Third", inChat);
             var back = app.Do("back").Expect("RootTabPage");
-            back += Screen(app);
+            back += app.Screen();
             Assert.DoesNotContain("SelleLioToastFrame", back);
             Assert.DoesNotMatch(@"#imgChat[^\n]*\n\[\d+\] Label ""\d+""", back);
         }
@@ -263,7 +249,7 @@ namespace SyveRen.Tests
         {
             // staff@demo.test has sound off and one new order (1003).
             using var app = LoggedIn("staff@demo.test", "secret2");
-            var seen = Screen(app);
+            var seen = app.Screen();
             Assert.Contains("#imgSound image=soundoff.png", seen);
             Assert.Equal(1, TabCount(seen, "tabNewOrders"));
             seen = app.Do(OrderPush("9403", "New", 1)).Expect("Label \"D9403\"");

@@ -130,6 +130,22 @@ namespace SyveRen.Tests
             }
         }
 
+        /// <summary>Prints the screen and returns that print, the first whole one after the command.</summary>
+        public string Screen()
+        {
+            Do("screen");
+            var until = DateTime.UtcNow.AddSeconds(30);
+            while (true)
+            {
+                var seen = Expect("> screen");
+                int start = seen.IndexOf("== screen ==", seen.IndexOf("> screen", StringComparison.Ordinal), StringComparison.Ordinal);
+                int end = start < 0 ? -1 : seen.IndexOf("== end ==", start, StringComparison.Ordinal);
+                if (end > 0) return seen.Substring(start, end - start);
+                if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException("no screen was printed:\n" + Tail(seen));
+                Thread.Sleep(100);
+            }
+        }
+
         static string Tail(string s) => s.Length > 6000 ? s.Substring(s.Length - 6000) : s;
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace SyveRen.Tests
         {
             var until = System.DateTime.UtcNow.AddSeconds(seconds);
             string screen;
-            while (!Regex.IsMatch(screen = Screen(app), pattern))
+            while (!Regex.IsMatch(screen = app.Screen(), pattern))
             {
                 if (System.DateTime.UtcNow > until)
                     throw new Xunit.Sdk.XunitException($"'{pattern}' did not show; the screen was:\n{screen}");
@@ -52,24 +52,6 @@ namespace SyveRen.Tests
                 throw new Xunit.Sdk.XunitException($"'{text}' was {(shown ? "not " : "")}on the screen:\n{screen}");
         }
 
-        /// <summary>The screen as it is now.</summary>
-        static string Screen(AppSession app)
-        {
-            app.Do("screen");
-            var until = System.DateTime.UtcNow.AddSeconds(30);
-            while (true)
-            {
-                // Output may join mid-way through an earlier print: the screen is the one after the command.
-                var seen = app.Expect("> screen");
-                int start = seen.IndexOf("> screen");
-                int end = seen.IndexOf("== end ==", start);
-                if (end >= 0)
-                    return seen.Substring(start, end - start);
-                if (System.DateTime.UtcNow > until)
-                    throw new Xunit.Sdk.XunitException("no screen came; the output was:\n" + seen);
-                Thread.Sleep(100);
-            }
-        }
 
         /// <summary>Quits the app (the session stays on the device) and starts it again: the path through the saved session.</summary>
         static void Restart(AppSession app)
@@ -90,7 +72,7 @@ namespace SyveRen.Tests
             var load = app.Expect("== end ==");
             foreach (var loader in new[] { "\"Permissions\"", "\"Getting Locations\"", "\"Invoice Printers\"", "\"ORDERS\"" })
                 Sees(load, "dialog: " + loader);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "Label \"Orders\"");
             Sees(screen, "Label \"MENU/PRINT SETTING****\"");
             Sees(screen, "Label \"Services\"");
@@ -109,7 +91,7 @@ namespace SyveRen.Tests
             app.Expect("GET users/getmenupermission user 101");
             app.Expect("GET users/orders user 101");
             app.Expect("You have 5 orders");
-            Sees(Screen(app), "Label \"Orders\"");
+            Sees(app.Screen(), "Label \"Orders\"");
         }
 
         /// <summary>
@@ -129,7 +111,7 @@ namespace SyveRen.Tests
             app.Expect("GET gettotalordercounts user 101", 120);
             app.Expect("dialog: \"Syncing\"", 30);
             app.Expect("You have 6 orders", 30);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "popup: AppUpdatePPView");
             Sees(screen, "Version Available 9.0.3");
             Sees(screen, "UPDATE AVAILABLE 9.0.3");
@@ -148,12 +130,12 @@ namespace SyveRen.Tests
             const string bell = "#imgBell image=notification_top_icon.png \\(tappable\\)\\n\\[\\d+\\] Label \"6\"";
             ShowsMatch(app, bell);
             app.Do("tap imgBell").Expect("popup: NotificationPPView");
-            var panel = Screen(app);
+            var panel = app.Screen();
             Sees(panel, "Label \"Order No " + orderId + "\"");
             Assert.Equal(6, Regex.Matches(panel, "Label \"Order No ").Count);
             Assert.DoesNotMatch(bell, panel);
             app.Do("tap outside");
-            Sees(Screen(app), "NotificationPPView", false);
+            Sees(app.Screen(), "NotificationPPView", false);
         }
 
         /// <summary>Staff starts with sound off on the server; the icon after a restart comes from the server's profile.</summary>
@@ -176,14 +158,14 @@ namespace SyveRen.Tests
             using var app = LogIn();
             Shows(app, "#lblLanguage \"عربى\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "۳٠ days remaining for your ");
             Sees(screen, "Label \"Orders\"");
             Sees(screen, "Label \"Services\"");
             Restart(app);
             Shows(app, "#lblLanguage \"English\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
-            Sees(Screen(app), "30 days remaining for your ");
+            Sees(app.Screen(), "30 days remaining for your ");
         }
 
         [Fact]
@@ -191,7 +173,7 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("tap lblLoggedUserName").Expect("#DetailViewPanel");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "Label \"User profile\"");
             Sees(screen, "#txtFirstName \"Sara\"");
             Sees(screen, "#OrdersContentPanel", false);
@@ -210,12 +192,12 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("tap imgContactUs").Expect("popup: ContactUsPPView");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "\"+1 555 010 0100,\"");
             Sees(screen, "\"800 555 0100\"");
             Sees(screen, "\"support@helpdesk.example\"");
             app.Do("tap Close");
-            Sees(Screen(app), "ContactUsPPView", false);
+            Sees(app.Screen(), "ContactUsPPView", false);
         }
 
         /// <summary>Socket up: connected status. Server's socket stopped: the reconnection popup and the disconnected
@@ -227,14 +209,14 @@ namespace SyveRen.Tests
             Shows(app, "Label \"Server: Connected\"", 20);
             app.Post("test/socket", "{\"on\":false}");
             app.Expect("popup: ReConnectionPPView");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "Label \"Server: Disconnected\"");
             Sees(screen, "\"No internet connection !\"");
             app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1}");
             app.Post("test/socket", "{\"on\":true}");
             app.Expect("dialog: \"Syncing\"", 30);
             app.Expect("You have 6 orders");
-            screen = Screen(app);
+            screen = app.Screen();
             Sees(screen, "ReConnectionPPView", false);
             Sees(screen, "Label \"Server: Connected\"");
         }
@@ -247,7 +229,7 @@ namespace SyveRen.Tests
             app.GiveDays(Owner, 0);
             Restart(app);
             Shows(app, "Label \"Your Account Has Expired !\"");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "#lblSelectPlan \"SELECT PLAN\"");
             Sees(screen, "Label \"Orders\"", false);
             Sees(screen, "#OrdersContentPanel", false);
@@ -269,7 +251,7 @@ namespace SyveRen.Tests
                 app.Do("tap " + command).Expect(Expired);
                 ToastGone(app);
             }
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "#imgSound image=soundon.png");
             Sees(screen, "#lblLanguage \"عربى\"");
             Sees(screen, "popup:", false);
@@ -277,11 +259,11 @@ namespace SyveRen.Tests
             // Sync while still expired: the message, and the loader goes (the screen stays usable).
             app.Do("tap imgSync").Expect(Expired);
             ToastGone(app);
-            Sees(Screen(app), "dialog:", false);
+            Sees(app.Screen(), "dialog:", false);
             app.GiveDays(Owner, 5);
             app.Do("tap imgSync").Expect("dialog: \"Permissions\"");
             Shows(app, "Label \"5 days remaining for your \"");
-            screen = Screen(app);
+            screen = app.Screen();
             Sees(screen, "Label \"Orders\"");
             Sees(screen, "#OrdersContentPanel");
         }
@@ -310,7 +292,7 @@ namespace SyveRen.Tests
             app.Do("tap imgSync").Expect("Check internet connection");
             ToastGone(app);
             app.Do("tap imgSound").Expect("Check internet connection");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Sees(screen, "#imgSound image=soundon.png");
             Sees(screen, "Label \"Orders\"");
             Sees(screen, "dialog:", false);

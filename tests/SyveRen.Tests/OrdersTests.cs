@@ -33,31 +33,13 @@ namespace SyveRen.Tests
         static void Shows(AppSession app, string text, int seconds = 30) =>
             app.Do($"wait {seconds} {text}").Expect("\nok\n", seconds + 10);
 
-        /// <summary>The screen as it is now (the last full screen printed).</summary>
-        static string Screen(AppSession app)
-        {
-            app.Do("screen");
-            var until = DateTime.UtcNow.AddSeconds(30);
-            while (true)
-            {
-                // The screen printed after the command's echo; a print already under way is skipped.
-                var seen = app.Expect("> screen");
-                int start = seen.IndexOf("== screen ==", seen.IndexOf("> screen", StringComparison.Ordinal), StringComparison.Ordinal);
-                int end = start < 0 ? -1 : seen.IndexOf("== end ==", start, StringComparison.Ordinal);
-                if (end > 0)
-                    return seen.Substring(start, end - start);
-                if (DateTime.UtcNow > until)
-                    throw new Xunit.Sdk.XunitException("no screen was printed:\n" + seen);
-                Thread.Sleep(100);
-            }
-        }
 
         /// <summary>The screen once no loader or other Android dialog covers it.</summary>
         static string Idle(AppSession app, int seconds = 40)
         {
             var until = DateTime.UtcNow.AddSeconds(seconds);
             string screen;
-            while ((screen = Screen(app)).Contains("\ndialog: "))
+            while ((screen = app.Screen()).Contains("\ndialog: "))
             {
                 if (DateTime.UtcNow > until)
                     throw new Xunit.Sdk.XunitException("a dialog stays on the screen:\n" + screen);
@@ -111,7 +93,7 @@ namespace SyveRen.Tests
         {
             var until = DateTime.UtcNow.AddSeconds(seconds);
             string screen;
-            while (Row(screen = Screen(app), label) == null)
+            while (Row(screen = app.Screen(), label) == null)
             {
                 if (DateTime.UtcNow > until)
                     throw new Xunit.Sdk.XunitException($"no row shows {label}:\n{screen}");
@@ -158,7 +140,7 @@ namespace SyveRen.Tests
         public void TabsListTheOrdersOfEachStatusWithTheirCounts()
         {
             using var app = LogIn();
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(5, Count(screen, "New Orders"));
             Assert.Equal(4, Count(screen, "Accepted Orders"));
             Assert.Equal(4, Count(screen, "Completed Orders"));
@@ -169,20 +151,20 @@ namespace SyveRen.Tests
 
             app.Do("tap tabAcceptedOrders");
             Shows(app, "33105");
-            screen = Screen(app);
+            screen = app.Screen();
             foreach (var id in new[] { "1005", "1006", "1007", "1008" })
                 Assert.Contains("Food Prepare Time", string.Join("\n", Row(screen, id)));
             Assert.Null(Row(screen, "1001"));
 
             app.Do("tap tabCompletedOrders");
             Shows(app, "55009");
-            screen = Screen(app);
+            screen = app.Screen();
             foreach (var id in new[] { "1009", "1010", "1011", "1012" })
                 Assert.Contains("\"Completed\"", string.Join("\n", Row(screen, id)));
 
             app.Do("tap tabRejectedOrders");
             Shows(app, "784213");
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Contains("\"Cancelled\"", string.Join("\n", Row(screen, "1015")));
             Assert.NotNull(Row(screen, "1013"));
             Assert.NotNull(Row(screen, "1014"));
@@ -199,31 +181,31 @@ namespace SyveRen.Tests
                 for (int i = 0; i < 11; i++)
                     s.Post("test/order", "{\"LocationID\":3,\"ProviderID\":2,\"OrderStatusID\":6,\"scheduled\":true,\"scheduledInMinutes\":300,\"Customer\":\"Later " + i + "\"}");
             });
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(13, Count(screen, "New Orders"));
             Assert.Equal(10, Regex.Matches(screen, "Label \"Accept\"").Count);
             Assert.Contains("#btnLoadMore", screen);
             app.Do("tap btnLoadMore").Expect("GET users/orders");
             Settle(app, 3);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Equal(13, Regex.Matches(screen, "Label \"Accept\"").Count);
             Assert.DoesNotContain("#btnLoadMore", screen);
 
             // Scheduled orders: the list, the next page, then a sync that brings a newly scheduled one.
             app.Do("tap btnScheduledOrders").Expect("ScheduleOrderPopUpPage");
             Settle(app, 2);
-            var popup = Popup(Screen(app));
+            var popup = Popup(app.Screen());
             Assert.Contains("\"(12)\"", popup);
             Assert.Equal(10, Regex.Matches(popup, "Scheduled Time").Count);
             app.Do("tap btnScheduleLoadMore").Expect("GET users/scheduled-orders");
             Settle(app, 2);
-            popup = Popup(Screen(app));
+            popup = Popup(app.Screen());
             Assert.Equal(12, Regex.Matches(popup, "Scheduled Time").Count);
             Assert.DoesNotContain("btnScheduleLoadMore", popup);
             app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":1,\"OrderStatusID\":6,\"scheduled\":true,\"scheduledInMinutes\":90,\"Customer\":\"Last one\"}");
             app.Do("tap imgScheduleSync").Expect("GET users/scheduled-orders");
             Settle(app, 2);
-            popup = Popup(Screen(app));
+            popup = Popup(app.Screen());
             Assert.Contains("\"(13)\"", popup);
             Assert.Contains("Last one", popup);
             app.Do("tap lblClose");
@@ -233,34 +215,34 @@ namespace SyveRen.Tests
         public void LocationAndBrandFiltersOfferTheUsersLocationsAndBrands()
         {
             using var app = LogIn();
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Contains("#BrandsPicker \"All Brands\"", screen);
             Assert.Contains("items=\"All Brands|Demo Burgers|Demo Pizza\"", screen);
             Assert.Contains("#lblOutlets \"SELECT ALL\"", screen);
 
             app.Do("tap lblOutlets");
             Shows(app, "Tahlia");
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Contains("#LocationListView", screen);
             foreach (var name in new[] { "Olaya", "Tahlia", "Malqa" })
                 Assert.Contains("check.png", string.Join("\n", Row(screen, name)));
             // Unchecking one of three: several selected; unchecking a second: the one left is named.
             app.Do("tap " + IndexIn(screen, "Olaya", "StackLayout")).Expect("\nok\n");
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Contains("#lblOutlets \"Multi-Selected\"", screen);
             Assert.Contains("uncheck.png", string.Join("\n", Row(screen, "Olaya")));
             app.Do("tap " + IndexIn(screen, "Tahlia", "StackLayout")).Expect("\nok\n");
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Contains("#lblOutlets \"Malqa\"", screen);
             app.Do("tap btnApplyLocations").Expect("\nok\n");
             Settle(app, 2);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.DoesNotContain("#LocationListView", screen);
             Assert.NotNull(Row(screen, "1001"));
 
             app.Do("pick BrandsPicker Demo Pizza").Expect("\nok\n");
             Settle(app, 2);
-            Assert.Contains("#BrandsPicker \"Demo Pizza\"", Screen(app));
+            Assert.Contains("#BrandsPicker \"Demo Pizza\"", app.Screen());
         }
 
         [Fact]
@@ -269,7 +251,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("type txtSearch 784501");
             app.Do("tap imgSearch").Expect("OrderSearchPopUpPage");
-            var popup = Popup(Screen(app));
+            var popup = Popup(app.Screen());
             Assert.Contains("\"Search Result\"", popup);
             Assert.Contains("\"(1)\"", popup);
             Assert.NotNull(Row(popup, "1001"));
@@ -277,7 +259,7 @@ namespace SyveRen.Tests
 
             app.Do("type txtSearch 999999");
             app.Do("tap imgSearch").Expect("Info: Order not found");
-            Assert.DoesNotContain("OrderSearchPopUpPage", Screen(app));
+            Assert.DoesNotContain("OrderSearchPopUpPage", app.Screen());
             Settle(app);
             app.Do("type txtSearch").Expect("\nok\n");
             app.Do("tap imgSearch").Expect("Please enter order iD to search this order .");
@@ -289,7 +271,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             TapIn(app, "1001", "\"Accept\"", "order 1001: 1 -> 2 (Preparing)");
             Settle(app);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(4, Count(screen, "New Orders"));
             Assert.Equal(5, Count(screen, "Accepted Orders"));
             Assert.Null(Row(screen, "1001"));
@@ -297,17 +279,17 @@ namespace SyveRen.Tests
             // 1016 is scheduled three hours ahead: it leaves New for the scheduled list, counted once.
             TapIn(app, "1016", "\"Accept\"", "order 1016: 1 -> 6");
             Settle(app);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Equal(3, Count(screen, "New Orders"));
             Assert.Equal(5, Count(screen, "Accepted Orders"));
             Assert.Equal(2, Count(screen, "Scheduled"));
 
             app.Do("tap tabAcceptedOrders");
             Shows(app, "784501");
-            Assert.Contains("Food Prepare Time", string.Join("\n", Row(Screen(app), "1001")));
+            Assert.Contains("Food Prepare Time", string.Join("\n", Row(app.Screen(), "1001")));
             app.Do("tap btnScheduledOrders").Expect("ScheduleOrderPopUpPage");
             Settle(app, 2);
-            Assert.Contains("784616", Popup(Screen(app)));
+            Assert.Contains("784616", Popup(app.Screen()));
         }
 
         [Fact]
@@ -315,7 +297,7 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             TapIn(app, "1002", "\"Accept\"", "AcceptTimingPopUpPage");
-            Assert.Contains("between 10 to 45 minutes", Popup(Screen(app)));
+            Assert.Contains("between 10 to 45 minutes", Popup(app.Screen()));
             var checks = new[]
             {
                 ("", "Accept With a Preparation Time of"),
@@ -328,14 +310,14 @@ namespace SyveRen.Tests
             {
                 app.Do("type BorderlessEntry " + input).Expect("\nok\n");
                 app.Do("tap Accept Order").Expect("\nok\n");
-                var popup = Popup(Screen(app));
+                var popup = Popup(app.Screen());
                 Assert.Contains("AcceptTimingPopUpPage", popup);
                 Assert.Contains(message, popup);
             }
             app.Do("type BorderlessEntry 20").Expect("\nok\n");
             app.Do("tap Accept Order").Expect("order 1002: 1 -> 2 (Preparing) ptime 20");
             Settle(app);
-            Assert.Equal(5, Count(Screen(app), "Accepted Orders"));
+            Assert.Equal(5, Count(app.Screen(), "Accepted Orders"));
         }
 
         [Fact]
@@ -345,7 +327,7 @@ namespace SyveRen.Tests
             // 1004 came in 40 minutes ago; the server times orders out after 15.
             TapIn(app, "1004", "\"Accept\"", "Order Id 1004 Rejected On Timeout");
             Settle(app);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(4, Count(screen, "New Orders"));
             Assert.Equal(4, Count(screen, "Rejected Orders"));
             Assert.Equal(4, Count(screen, "Accepted Orders"));
@@ -360,30 +342,30 @@ namespace SyveRen.Tests
             using var app = LogIn();
             // Zomato asks for a reason and a comment.
             TapIn(app, "1003", "reject", "RejectionPopUpPage");
-            var popup = Popup(Screen(app));
+            var popup = Popup(app.Screen());
             Assert.Contains("items=\"Item out of stock|Outlet closed\"", popup);
             app.Do("tap Reject Order").Expect("\nok\n");
-            Assert.Contains("Please select your reason!!", Popup(Screen(app)));
+            Assert.Contains("Please select your reason!!", Popup(app.Screen()));
             app.Do("pick RejectionPicker Outlet closed").Expect("\nok\n");
             app.Do("tap Reject Order").Expect("\nok\n");
-            Assert.Contains("Please enter the reason!!", Popup(Screen(app)));
+            Assert.Contains("Please enter the reason!!", Popup(app.Screen()));
             app.Do("type BorderlessEntry oven broken").Expect("\nok\n");
             app.Do("tap Reject Order").Expect("order 1003: 1 -> 3 (REJECTED) reason 352#Outlet closed#oven broken");
             app.Expect("Order Id 1003 Rejected");
             Settle(app);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(4, Count(screen, "New Orders"));
             Assert.Equal(4, Count(screen, "Rejected Orders"));
 
             // Lugmety: a reason from its list, no comment.
             TapIn(app, "1002", "reject", "RejectionPopUpPage");
-            popup = Popup(Screen(app));
+            popup = Popup(app.Screen());
             Assert.Contains("items=\"Out of stock|Kitchen closed\"", popup);
             Assert.DoesNotContain("Enter Comment.", popup);
             app.Do("pick RejectionPicker Kitchen closed").Expect("\nok\n");
             app.Do("tap Reject Order").Expect("order 1002: 1 -> 3 (REJECTED) reason 62#Kitchen closed");
             Settle(app);
-            Assert.Equal(5, Count(Screen(app), "Rejected Orders"));
+            Assert.Equal(5, Count(app.Screen(), "Rejected Orders"));
         }
 
         [Fact]
@@ -392,7 +374,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap tabAcceptedOrders");
             Shows(app, "33105");
-            var screen = Screen(app);
+            var screen = app.Screen();
             // Hungerstation allows a reject after accept; Marsool does not.
             Assert.DoesNotContain("\"reject\"", string.Join("\n", Row(screen, "1005")));
             TapIn(app, "1007", "reject", "RejectionPopUpPage");
@@ -401,7 +383,7 @@ namespace SyveRen.Tests
             app.Do("tap Reject Order").Expect("order 1007: 2 -> 3 (REJECTED) reason 12#Restaurant too busy#no drivers");
             app.Expect("Order Id 1007 Rejected");
             Settle(app);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Equal(3, Count(screen, "Accepted Orders"));
             Assert.Equal(4, Count(screen, "Rejected Orders"));
             Assert.Null(Row(screen, "1007"));
@@ -421,12 +403,12 @@ namespace SyveRen.Tests
             // Taker: not picked up yet.
             TapIn(app, "1008", "Food Prepare Time", "Action not allowed");
             Settle(app);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Equal(1, Count(screen, "Accepted Orders"));
             Assert.Equal(6, Count(screen, "Completed Orders"));
             app.Do("tap tabCompletedOrders");
             Shows(app, "70106");
-            Assert.NotNull(Row(Screen(app), "1005"));
+            Assert.NotNull(Row(app.Screen(), "1005"));
         }
 
         [Fact]
@@ -436,7 +418,7 @@ namespace SyveRen.Tests
             using var app = LogIn(s => s.Post("test/order", "{\"LocationID\":1,\"ProviderID\":2,\"Customer\":\"No Driver\",\"HasDriverInfo\":true}"));
             TapIn(app, "1001", "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Contains("#DetailViewPanel", screen);
             Assert.Contains("\"Ahmed Ali\"", screen);
             var burger = string.Join("\n", Row(screen, "Classic Burger"));
@@ -448,7 +430,7 @@ namespace SyveRen.Tests
 
             // Driver info: there for 1001, none for 1004.
             TapIn(app, "1001", "driver_icon", "DriverInfoPopUpPage");
-            var popup = Popup(Screen(app));
+            var popup = Popup(app.Screen());
             Assert.Contains("\"Khalid Omar\"", popup);
             Assert.Contains("\"0559990001\"", popup);
             app.Do("tap Close").Expect("\nok\n");
@@ -462,7 +444,7 @@ namespace SyveRen.Tests
             Shows(app, "40115");
             TapIn(app, "1015", "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
-            Assert.Contains("#lblRefresh ", Screen(app));
+            Assert.Contains("#lblRefresh ", app.Screen());
             app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
             app.Do("tap Yes").Expect("Refresh Completed");
             app.Do("tap lblBack").Expect("\nok\n");
@@ -472,10 +454,10 @@ namespace SyveRen.Tests
             Shows(app, "33105");
             TapIn(app, "1005", "zoom", "GET order/detail");
             Shows(app, "Pincode");
-            Assert.Matches("Label \"Pincode\"\\s*\\n.*Label \"No Found\"", Screen(app));
+            Assert.Matches("Label \"Pincode\"\\s*\\n.*Label \"No Found\"", app.Screen());
             app.Do("tap lblRefreshPincode").Expect("Sure, want to refresh pincode !");
             app.Do("tap Yes").Expect("Pincode updated.");
-            Assert.Matches("Label \"Pincode\"\\s*\\n.*Label \"4821\"", Screen(app));
+            Assert.Matches("Label \"Pincode\"\\s*\\n.*Label \"4821\"", app.Screen());
         }
 
         [Fact]
@@ -483,12 +465,12 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             Settle(app);
-            var before = Screen(app);
+            var before = app.Screen();
             Assert.Equal(5, Count(before, "New Orders"));
             var reply = app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":2,\"Customer\":\"Pushed Person\",\"PaymentMode\":\"Card\",\"Items\":[{\"ID\":12,\"Quantity\":3}]}");
             var id = Regex.Match(reply, "\"ID\":(\\d+)").Groups[1].Value;
             app.Expect("Order Received " + id);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(6, Count(screen, "New Orders"));
             // The bell count beside its icon, and the order first in the list.
             Assert.Matches("#imgBell [^\\n]*\\n\\s*\\[\\d+\\] Label \"6\"", screen);
@@ -498,7 +480,7 @@ namespace SyveRen.Tests
             // A location the user does not have is not pushed.
             app.Post("test/order", "{\"LocationID\":4,\"ProviderID\":2,\"Customer\":\"Elsewhere\"}");
             Settle(app);
-            Assert.Equal(6, Count(Screen(app), "New Orders"));
+            Assert.Equal(6, Count(app.Screen(), "New Orders"));
         }
 
         [Fact]
@@ -509,7 +491,7 @@ namespace SyveRen.Tests
             app.Post("test/order-update", "{\"ID\":1001,\"OrderStatusID\":3,\"FoodStatus\":\"CANCELLED\",\"RejectReason\":\"Customer cancelled\"}");
             app.Expect("Order ID: 1001 is rejected !");
             Settle(app);
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Equal(4, Count(screen, "New Orders"));
             Assert.Equal(4, Count(screen, "Rejected Orders"));
             Assert.Null(Row(screen, "1001"));
@@ -520,20 +502,22 @@ namespace SyveRen.Tests
             app.Post("test/order-update", "{\"ID\":1005,\"OrderStatusID\":5,\"FoodStatus\":\"Completed\"}");
             app.Expect("Order ID: 1005 is completed !");
             Settle(app);
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Equal(3, Count(screen, "New Orders"));
             Assert.Equal(4, Count(screen, "Accepted Orders"));
             Assert.Equal(5, Count(screen, "Completed Orders"));
             app.Do("tap tabRejectedOrders");
             Shows(app, "784501");
-            Assert.Contains("\"Cancelled\"", string.Join("\n", Row(Screen(app), "1001")));
+            Assert.Contains("\"Cancelled\"", string.Join("\n", Row(app.Screen(), "1001")));
             app.Do("tap tabAcceptedOrders");
             Shows(app, "22019");
-            Assert.Null(Row(Screen(app), "1005"));
+            Assert.Null(Row(app.Screen(), "1005"));
 
             // An amount change: the row's amount and, with the details open, the adjustment line.
             var reply = app.Post("test/order", "{\"LocationID\":1,\"ProviderID\":6,\"Customer\":\"Adjusted\",\"DeliveryFee\":7,\"Items\":[{\"ID\":11,\"Quantity\":1,\"UnitPrice\":20}]}");
             var id = Regex.Match(reply, "\"ID\":(\\d+)").Groups[1].Value;
+            app.Expect("Order Received " + id);
+            Settle(app);
             app.Do("tap tabNewOrders");
             Assert.Contains("Label \"30\"", string.Join("\n", Row(WithRow(app, id), id)));
             TapIn(app, id, "zoom", "GET order/detail");
@@ -542,7 +526,7 @@ namespace SyveRen.Tests
             app.Expect("[(30+10)-3]");
             app.Do("tap lblBack").Expect("\nok\n");
             Settle(app, 2);
-            Assert.Contains("Label \"37\"", string.Join("\n", Row(Screen(app), id)));
+            Assert.Contains("Label \"37\"", string.Join("\n", Row(app.Screen(), id)));
         }
     }
 }

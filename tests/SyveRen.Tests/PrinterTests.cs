@@ -39,21 +39,6 @@ namespace SyveRen.Tests
             return app;
         }
 
-        /// <summary>The whole screen as the host prints it for a "screen" command.</summary>
-        static string Screen(AppSession app)
-        {
-            app.Do("screen");
-            var until = DateTime.UtcNow.AddSeconds(30);
-            while (true)
-            {
-                var seen = app.Expect("== end ==");
-                int start = seen.LastIndexOf("> screen");
-                int end = start < 0 ? -1 : seen.IndexOf("== end ==", start);
-                if (end > 0) return seen.Substring(start, end - start);
-                if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException("the screen did not show:\n" + seen);
-                Thread.Sleep(100);
-            }
-        }
 
         /// <summary>
         /// Waits until no toast shows and none is fading out: a toast's fade-out hides any toast shown meanwhile,
@@ -63,10 +48,10 @@ namespace SyveRen.Tests
         {
             for (int i = 0; i < 30; i++)
             {
-                if (!Screen(app).Contains("#ToastFrame"))
+                if (!app.Screen().Contains("#ToastFrame"))
                 {
                     app.Do("wait 3").Expect("== end ==");
-                    if (!Screen(app).Contains("#ToastFrame")) return;
+                    if (!app.Screen().Contains("#ToastFrame")) return;
                 }
                 app.Do("wait 1").Expect("== end ==");
             }
@@ -118,14 +103,14 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             OpenPrinterTab(app);
-            var shown = Screen(app);
+            var shown = app.Screen();
             Assert.Contains("\"Kitchen Olaya\"", shown);
             Assert.Contains("\"TM-m30\"", shown);
             Assert.Contains("\"TCP:127.0.0.1\"", shown);
             Assert.Contains("\"Olaya Standard\"", shown);
 
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
-            Assert.DoesNotContain("Kitchen Olaya", Screen(app));
+            Assert.DoesNotContain("Kitchen Olaya", app.Screen());
             app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
         }
 
@@ -144,7 +129,7 @@ namespace SyveRen.Tests
             app.Do("type \"Printer Name\" Front Desk").Expect("\"Front Desk\"");
             app.Do("tap Save");
             app.Do("wait 5 Front Desk").Expect("\"Front Desk\"");
-            var shown = Screen(app);
+            var shown = app.Screen();
             Assert.DoesNotContain("AddPrinterPopUpPage", shown);
             Assert.Contains("\"TCP:192.168.7.20\"", shown);
 
@@ -164,7 +149,7 @@ namespace SyveRen.Tests
             app.Do("type \"Printer Name\" Kitchen Main").Expect("\"Kitchen Main\"");
             app.Do("tap Update");
             app.Do("wait 5 Kitchen Main").Expect("\"Kitchen Main\"");
-            Assert.DoesNotContain("AddPrinterPopUpPage", Screen(app));
+            Assert.DoesNotContain("AddPrinterPopUpPage", app.Screen());
 
             var printer = ServerPrinters(app).EnumerateArray().Single();
             Assert.Equal(1, printer.GetProperty("Id").GetInt32());
@@ -179,12 +164,12 @@ namespace SyveRen.Tests
             OpenPrinterTab(app);
             app.Do("tap deletebutton").Expect("Are you sure to want to delete this printer ?");
             app.Do("tap No");
-            Assert.Contains("\"Kitchen Olaya\"", Screen(app));
+            Assert.Contains("\"Kitchen Olaya\"", app.Screen());
             Assert.Equal(1, ServerPrinters(app).GetArrayLength());
 
             app.Do("tap deletebutton").Expect("Are you sure to want to delete this printer ?");
             app.Do("tap Yes").Expect("Successfully saved.");
-            var shown = Screen(app);
+            var shown = app.Screen();
             Assert.DoesNotContain("Kitchen Olaya", shown);
             Assert.Contains("printeroffline.png", shown);
             Assert.Equal(0, ServerPrinters(app).GetArrayLength());
@@ -266,12 +251,12 @@ namespace SyveRen.Tests
             var order = NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":13,\"Quantity\":4}]}");
             app.Do("tap zoom").Expect("#lblPreview");
             app.Do("tap lblPreview").Expect("#btnSubmit \"Print\"");
-            Assert.Contains("#imgInvoice image=580x", Screen(app));
+            Assert.Contains("#imgInvoice image=580x", app.Screen());
             Assert.Equal(0, ReceiptCount(app));
             app.Do("tap btnSubmit");
             var receipt = Receipt(app, order.GetProperty("DisplayOrderID").GetString());
             Assert.Matches(@"Chicken Burger\s+4\s+26\s+104\.00", receipt);
-            Assert.DoesNotContain("#imgInvoice", Screen(app));
+            Assert.DoesNotContain("#imgInvoice", app.Screen());
         }
 
         // ---- rules, branches and error paths ----
@@ -290,7 +275,7 @@ namespace SyveRen.Tests
             app.Do("pick locationPicker Malqa").Expect("\"Malqa\"");
             AfterToasts(app);
             app.Do("tap ADD NEW PRINTER").Expect("Info: Invoice Template Not Found!");
-            Assert.DoesNotContain("AddPrinterPopUpPage", Screen(app));
+            Assert.DoesNotContain("AddPrinterPopUpPage", app.Screen());
 
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
             app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
@@ -304,7 +289,7 @@ namespace SyveRen.Tests
             app.Do("type \"Printer Name\" Bar");
             app.Do("tap Save");
             app.Do("wait 1");
-            var still = Screen(app);
+            var still = app.Screen();
             Assert.Contains("Kindly Enter Template !", still);
             Assert.DoesNotContain("Please search printer", still);
             Assert.DoesNotContain("Printer alias is required!", still);
@@ -314,14 +299,14 @@ namespace SyveRen.Tests
             AfterToasts(app);
             app.Do("tap Save").Expect("Server Error: AddPrinter API !");
             Assert.Equal(1, ServerPrinters(app).GetArrayLength());
-            Assert.Contains("AddPrinterPopUpPage", Screen(app));
+            Assert.Contains("AddPrinterPopUpPage", app.Screen());
         }
 
         [Fact] // B6, D3, D6, C17, C18 when the stored printer does not answer (the LAN has only a Bluetooth printer)
         public void WithTheStoredPrinterOfflineNothingPrints()
         {
             using var app = LogInAndWaitForTheSocket("SYVEREN_PRINTERS=BT:00:11:22:33:44:55");
-            Assert.Contains("#imgPrinterStatus image=printeroffline.png", Screen(app));
+            Assert.Contains("#imgPrinterStatus image=printeroffline.png", app.Screen());
             AfterToasts(app);
             app.Do("tap imgPrinterStatus").Expect("Connecting Printers. Please Wait.");
             app.Do("wait 10 Printer not connected.").Expect("Printer not connected.");
@@ -329,7 +314,7 @@ namespace SyveRen.Tests
             app.Do("tap printerIcon").Expect("Printer not connected.");
             app.Do("tap zoom").Expect("#lblPreview");
             app.Do("tap lblPreview").Expect("Bill Printer not connected.");
-            Assert.DoesNotContain("#btnSubmit", Screen(app));
+            Assert.DoesNotContain("#btnSubmit", app.Screen());
             app.Do("tap imgCancel");
 
             OpenPrinterTab(app);
@@ -355,7 +340,7 @@ namespace SyveRen.Tests
             app.Do("tap printerIcon").Expect("Please make Sure at  least one printer is added to all locations.");
             app.Do("tap zoom").Expect("#lblPreview");
             app.Do("tap lblPreview").Expect("Please make sure to Bill Printer at least in one location.");
-            Assert.DoesNotContain("#btnSubmit", Screen(app));
+            Assert.DoesNotContain("#btnSubmit", app.Screen());
             app.Do("tap imgCancel");
             app.Do("tap lblBack").Expect("tabNewOrders");
 

@@ -25,21 +25,6 @@ namespace SyveRen.Tests
             return app;
         }
 
-        /// <summary>The screen as it is now, once the commands before have run.</summary>
-        static string Shown(AppSession app)
-        {
-            app.Do("screen");
-            var until = DateTime.UtcNow.AddSeconds(30);
-            while (true)
-            {
-                var seen = app.Expect("> screen");
-                var at = seen.LastIndexOf("> screen", StringComparison.Ordinal);
-                var end = seen.IndexOf("== end ==", at, StringComparison.Ordinal);
-                if (end >= 0) return seen.Substring(at, end - at);
-                if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException("the screen did not show:\n" + seen);
-                System.Threading.Thread.Sleep(100);
-            }
-        }
 
         static void LogIn(AppSession app, string password)
         {
@@ -52,20 +37,20 @@ namespace SyveRen.Tests
         public void ViewMyProfileFromTheMainScreen()
         {
             using var app = OpenProfile();
-            var shown = Shown(app);
+            var shown = app.Screen();
             Assert.Contains("\"owner@demo.test\"", shown);
             Assert.Contains("txtLastName \"Haddad\"", shown);
             Assert.Contains("txtMobile \"501234567\"", shown);
             Assert.Contains("txtAddress \"12 Olaya Street\"", shown);
 
             app.Do("tap tabChangePassword").Expect("txtConfirmPassword");
-            shown = Shown(app);
+            shown = app.Screen();
             Assert.Contains("Label \"Change Password\"", shown);
             Assert.DoesNotContain("txtFirstName", shown);
 
             app.Do("tap tabPersonalInfo").Expect("txtFirstName \"Sara\"");
             app.Do("tap btnCancelProfile").Expect("tabNewOrders");
-            Assert.DoesNotContain("txtFirstName", Shown(app));
+            Assert.DoesNotContain("txtFirstName", app.Screen());
         }
 
         [Fact]
@@ -85,7 +70,7 @@ namespace SyveRen.Tests
             LogIn(app, "secret1");
             app.Do("screen").Expect("lblLoggedUserName \"Layla Nasser\"");
             app.Do("tap lblLoggedUserName").Expect("txtAddress \"7 King Fahd Road\"");
-            var shown = Shown(app);
+            var shown = app.Screen();
             Assert.Contains("txtMobile \"0551234567\"", shown);
         }
 
@@ -96,7 +81,7 @@ namespace SyveRen.Tests
             foreach (var field in new[] { "txtFirstName", "txtLastName", "txtMobile", "txtAddress" })
                 app.Do($"type {field} \"\"");
             app.Do("tap btnSaveProfile").Expect("Mobile Number is Required!");
-            var shown = Shown(app);
+            var shown = app.Screen();
             Assert.Contains("First Name is Required!", shown);
             Assert.Contains("Last Name is Required!", shown);
             Assert.Contains("Label \"Address\"", shown);
@@ -107,7 +92,7 @@ namespace SyveRen.Tests
             app.Do("type txtMobile 55-12");
             app.Do("type txtAddress 7 King Fahd Road");
             app.Do("tap btnSaveProfile").Expect("Mobile Number is Not Valid !");
-            shown = Shown(app);
+            shown = app.Screen();
             Assert.Contains("First Name Format is Not Valid!", shown);
             Assert.Contains("Last Name Format is Not Valid!", shown);
 
@@ -115,7 +100,7 @@ namespace SyveRen.Tests
             app.Do("type txtLastName Nasser");
             app.Do("tap btnSaveProfile").Expect("> tap btnSaveProfile");
             app.Do("wait 1").Expect("> wait 1");
-            shown = Shown(app);
+            shown = app.Screen();
             Assert.Contains("Mobile Number is Not Valid !", shown);
             Assert.DoesNotContain("Format is Not Valid", shown);
             Assert.DoesNotContain("updated Successfully", shown);
@@ -146,7 +131,7 @@ namespace SyveRen.Tests
             using var app = OpenProfile();
             app.Do("tap tabChangePassword").Expect("txtConfirmPassword");
             app.Do("tap btnChangePassword").Expect("Confirm Password is Required");
-            var shown = Shown(app);
+            var shown = app.Screen();
             Assert.Contains("Label \"Old Password\"", shown);
             Assert.Contains("New Password is Required!", shown);
 
@@ -175,7 +160,7 @@ namespace SyveRen.Tests
             app.Do("tap imageUser").Expect("chooser:");
             var url = $"127.0.0.1:{app.ApiPort}/files/profile/{OwnerId}.jpg";
             app.Do($"image {picture}").Expect($"imageUser image=http://{url}");
-            Assert.Contains($"[0] Image image=http://{url}", Shown(app));
+            Assert.Contains($"[0] Image image=http://{url}", app.Screen());
 
             // The server holds the picture compressed as a JPEG of the chosen picture's size.
             var stored = await app.Server.GetByteArrayAsync($"files/profile/{OwnerId}.jpg");
@@ -195,7 +180,7 @@ namespace SyveRen.Tests
             app.Do("tap imageUser").Expect("chooser:");
             app.Do($"image {notAPicture}").Expect("> image");
             app.Do("wait 2").Expect("> wait 2");
-            var shown = Shown(app);
+            var shown = app.Screen();
             Assert.Contains("imageUser image=businessman.png", shown);
             var reply = await app.Server.GetAsync($"files/profile/{OwnerId}.jpg");
             Assert.Equal(HttpStatusCode.NotFound, reply.StatusCode);

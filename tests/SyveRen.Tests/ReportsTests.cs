@@ -29,20 +29,6 @@ namespace SyveRen.Tests
             return app;
         }
 
-        /// <summary>The screen as it is now (the last full screen printed).</summary>
-        static string Screen(AppSession app)
-        {
-            var seen = app.Do("screen").Expect("== screen ==");
-            while (true)
-            {
-                // The output since the command may begin inside an earlier screen: take the last whole one.
-                var start = seen.LastIndexOf("== screen ==", StringComparison.Ordinal);
-                var end = seen.IndexOf("== end ==", start, StringComparison.Ordinal);
-                if (end > 0) return seen.Substring(start, end - start);
-                Thread.Sleep(50);
-                seen = app.Expect("== screen ==");
-            }
-        }
 
         /// <summary>Looks at the screen until it shows what the check wants (a report loads after the tap).</summary>
         static string Until(AppSession app, Func<string, bool> check, string what)
@@ -50,7 +36,7 @@ namespace SyveRen.Tests
             var until = DateTime.UtcNow.AddSeconds(20);
             while (true)
             {
-                var screen = Screen(app);
+                var screen = app.Screen();
                 if (check(screen)) return screen;
                 if (DateTime.UtcNow > until) throw new Xunit.Sdk.XunitException(what + " did not show; the screen was:\n" + screen);
                 Thread.Sleep(300);
@@ -97,7 +83,7 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
-            var screen = Screen(app);
+            var screen = app.Screen();
             // The banner from the permission data, and the first allowed tab opened with its count.
             Assert.Contains("Label \"Figures are computed from accepted and completed orders.\"", screen);
             Assert.Contains("DatePicker #StartDatePicker \"01-12-2026\"", screen);
@@ -115,7 +101,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
             app.Do("tap Daily Sales").Expect("Show More");
-            var screen = Screen(app);
+            var screen = app.Screen();
             Assert.Contains("Label \"(17)\"", screen);
             var rows = Rows(screen);
             Assert.Equal(10, rows.Count);
@@ -123,7 +109,7 @@ namespace SyveRen.Tests
 
             // Load more brings the second (last) page, numbered on, and the button goes.
             app.Do("tap Show More").Expect("40115");
-            screen = Screen(app);
+            screen = app.Screen();
             rows = Rows(screen);
             Assert.Equal(17, rows.Count);
             Assert.Equal("17", RowWith(rows, "40115")[0]);
@@ -131,7 +117,7 @@ namespace SyveRen.Tests
 
             // A row opens the order's details.
             app.Do("tap 784501").Expect("#DetailViewPanel");
-            screen = Screen(app);
+            screen = app.Screen();
             Assert.Contains("Label \"Ahmed Ali\"", screen);
             Assert.Contains("Label \"POS-1001\"", screen);
             Assert.Contains("Label \"No onions\"", screen);
@@ -161,7 +147,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
             app.Do("tap Top Sellers").Expect("Cheese Burger");
-            var rows = Rows(Screen(app));
+            var rows = Rows(app.Screen());
             Assert.Equal(9, rows.Count);
             Assert.Equal(new[] { "1", "Cheese Burger", "4", "128" }, rows[0]);
             Assert.Equal(new[] { "2", "Classic Burger", "4", "112" }, rows[1]);
@@ -174,7 +160,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
             app.Do("tap Rejected Orders").Expect("Customer cancelled");
-            var rows = Rows(Screen(app));
+            var rows = Rows(app.Screen());
             Assert.Equal(3, rows.Count);
             Assert.Equal(new[] { "784213", "Demo Burgers", "Tahlia", "Hungerstation", "Omar Nasser", "39.9", "Cash", "Restaurant too busy", "REJECTED" },
                 RowWith(rows, "784213").Skip(1).Where((t, i) => i != 1));
@@ -199,7 +185,7 @@ namespace SyveRen.Tests
             using var app = LogIn();
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
             app.Do("tap BEST SELLING").Expect("Swift");
-            var rows = Rows(Screen(app));
+            var rows = Rows(app.Screen());
             Assert.Equal(7, rows.Count);
             Assert.Equal(new[] { "1", "Hungerstation", "3", "217.45" }, rows[0]);
             Assert.Equal(new[] { "7", "Swift", "1", "32.2" }, rows[6]);
@@ -214,7 +200,7 @@ namespace SyveRen.Tests
 
             app.Do("pick BrandsPicker Demo Pizza");
             app.Do("tap filter_icon").Expect("SAR 164.65");
-            var rows = Rows(Screen(app));
+            var rows = Rows(app.Screen());
             Assert.Equal(2, rows.Count);
             Assert.All(rows, r => Assert.Equal("Demo Pizza", r[1]));
 
@@ -222,7 +208,7 @@ namespace SyveRen.Tests
             app.Do("pick LocationPicker Tahlia");
             app.Do("pick ProvidersPicker Hungerstation");
             app.Do("tap filter_icon").Expect("SAR 69.8");
-            Assert.Equal(new[] { "1", "Demo Burgers", "Tahlia", "Hungerstation", "1", "1", "69.8", "69.8" }, Assert.Single(Rows(Screen(app))));
+            Assert.Equal(new[] { "1", "Demo Burgers", "Tahlia", "Hungerstation", "1", "1", "69.8", "69.8" }, Assert.Single(Rows(app.Screen())));
 
             // Staff, on a tab that shows it: the orders that staff member handled.
             app.Do("pick LocationPicker All");
@@ -337,7 +323,7 @@ namespace SyveRen.Tests
             Assert.Empty(Rows(Until(app, s => s.Contains("Check internet connection"), "the network message")));
             app.Do("network on");
             app.Do("tap filter_icon").Expect("SAR 164.65");
-            Assert.Equal(2, Rows(Screen(app)).Count);
+            Assert.Equal(2, Rows(app.Screen()).Count);
         }
     }
 }

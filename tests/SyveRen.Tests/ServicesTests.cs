@@ -35,17 +35,6 @@ namespace SyveRen.Tests
         /// <summary>Waits for the toast shown to end (the next one with the same text would not show again).</summary>
         static void Quiet(AppSession app) => app.Do("wait 4").Expect("\nok", 15);
 
-        /// <summary>The screen as the host prints it now (a whole print: one the app was printing may end first).</summary>
-        static string Screen(AppSession app)
-        {
-            var seen = app.Do("screen").Expect("== screen ==");
-            while (!Regex.IsMatch(seen.Substring(seen.LastIndexOf("== screen ==", StringComparison.Ordinal)), "== end =="))
-            {
-                System.Threading.Thread.Sleep(50);
-                seen = app.Expect("== screen ==");
-            }
-            return seen.Substring(seen.LastIndexOf("== screen ==", StringComparison.Ordinal));
-        }
 
         static void PickMenu(AppSession app, string menu, string firstItem)
         {
@@ -96,14 +85,14 @@ namespace SyveRen.Tests
             using var app = OpenServices();
             app.Do("tap ddlBrands").Expect("BrandsListView");
             var shown = app.Do("tap Demo Pizza").Expect("Margherita");
-            Assert.Contains("#ddlLocations \"Malqa\"", Screen(app));
-            Assert.Contains("#ddlMenu \"Pizza Main\"", Screen(app));
+            Assert.Contains("#ddlLocations \"Malqa\"", app.Screen());
+            Assert.Contains("#ddlMenu \"Pizza Main\"", app.Screen());
             app.Do("tap ddlBrands").Expect("BrandsListView");
             app.Do("tap Demo Burgers").Expect("Classic Burger");
             app.Do("tap ddlLocations").Expect("LocationsListView");
             app.Do("tap Tahlia").Expect("#ddlLocations \"Tahlia\"");
             app.Do("tap ddlMenu").Expect("MenuListView");
-            var menus = Screen(app);
+            var menus = app.Screen();
             Assert.Contains("Burgers Main", menus.Substring(menus.IndexOf("popup:", StringComparison.Ordinal)));
             Assert.DoesNotContain("Burgers Breakfast", menus.Substring(menus.IndexOf("popup:", StringComparison.Ordinal)));
         }
@@ -113,30 +102,30 @@ namespace SyveRen.Tests
         {
             using var app = OpenServices();
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
-            var page1 = Screen(app);
+            var page1 = app.Screen();
             Assert.Contains("#lblItemsTotal \"12\"", page1);
             Assert.Equal(10, ListRows(page1));
             Assert.Contains("#lblItemsLoadMore \"Show More\"", page1);
             Assert.DoesNotContain("Honey Waffles", page1);
             app.Do("tap lblItemsLoadMore").Expect("Honey Waffles");
-            var all = Screen(app);
+            var all = app.Screen();
             Assert.Equal(12, ListRows(all));
             Assert.DoesNotContain("lblItemsLoadMore", all);
 
             app.Do("type txtServicesSearch coffee").Expect("lblCloseServicesSearch");
             app.Do("tap imgServicesSearch").Expect("#lblItemsTotal \"1\"");
-            var found = Screen(app);
+            var found = app.Screen();
             Assert.Contains("Black Coffee", found);
             Assert.DoesNotContain("Egg Muffin", found);
 
             app.Do("tap lblCloseServicesSearch").Expect("#lblItemsTotal \"12\"");
-            var closed = Screen(app);
+            var closed = app.Screen();
             Assert.Contains("Egg Muffin", closed);
             Assert.Equal(10, ListRows(closed));
             Assert.Contains("#txtServicesSearch \"\"", closed);
 
             app.Do("tap lblItemsRefresh").Expect("Refresh Completed");
-            Assert.Contains("Egg Muffin", Screen(app));
+            Assert.Contains("Egg Muffin", app.Screen());
         }
 
         [Fact]
@@ -144,8 +133,8 @@ namespace SyveRen.Tests
         {
             using var app = OpenServices();
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
-            app.Do("tap " + Tappable(Screen(app), "Egg Muffin")).Expect("ITEM HAS UPDATED");
-            var paused = Row(Screen(app), "Egg Muffin");
+            app.Do("tap " + Tappable(app.Screen(), "Egg Muffin")).Expect("ITEM HAS UPDATED");
+            var paused = Row(app.Screen(), "Egg Muffin");
             var stored = Stored(app, "items", "1:21");
             Assert.Equal("0", stored.GetProperty("status").GetString());
             Assert.Contains("toggleoff.png", paused);
@@ -153,8 +142,8 @@ namespace SyveRen.Tests
             Assert.Contains(stored.GetProperty("InActiveTime").GetString(), paused);
 
             Quiet(app);
-            app.Do("tap " + Tappable(Screen(app), "Egg Muffin")).Expect("ITEM HAS UPDATED");
-            var resumed = Row(Screen(app), "Egg Muffin");
+            app.Do("tap " + Tappable(app.Screen(), "Egg Muffin")).Expect("ITEM HAS UPDATED");
+            var resumed = Row(app.Screen(), "Egg Muffin");
             Assert.Equal("1", Status(app, "items", "1:21"));
             Assert.Contains("\"Available\"", resumed);
             Assert.Contains("toggleon.png", resumed);
@@ -166,15 +155,15 @@ namespace SyveRen.Tests
             using var app = OpenServices();
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
             app.Do("tap tabPausingModifier").Expect("Turkey Slice");
-            var list = Screen(app);
+            var list = app.Screen();
             Assert.Contains("#lblModifiersTotal \"2\"", list);
             Assert.Contains("\"Add-ons\"", Row(list, "Extra Egg"));
             app.Do("tap " + Tappable(list, "Extra Egg")).Expect("Modifier updated.");
-            Assert.Contains("\"Not Available\"", Row(Screen(app), "Extra Egg"));
+            Assert.Contains("\"Not Available\"", Row(app.Screen(), "Extra Egg"));
             Assert.Equal("0", Status(app, "modifiers", "1:5041"));
             Quiet(app);
-            app.Do("tap " + Tappable(Screen(app), "Extra Egg")).Expect("Modifier updated.");
-            Assert.Contains("\"Available\"", Row(Screen(app), "Extra Egg"));
+            app.Do("tap " + Tappable(app.Screen(), "Extra Egg")).Expect("Modifier updated.");
+            Assert.Contains("\"Available\"", Row(app.Screen(), "Extra Egg"));
             Assert.Equal("1", Status(app, "modifiers", "1:5041"));
         }
 
@@ -183,17 +172,17 @@ namespace SyveRen.Tests
         {
             using var app = OpenServices();
             app.Do("tap tabServiceProviders").Expect("Swift");
-            var list = Screen(app);
+            var list = app.Screen();
             Assert.Contains("#lblProvidersTotal \"5\"", list);
             Assert.Contains("\"Not Busy\"", Row(list, "Jahez"));
             app.Do("tap " + Tappable(list, "Jahez")).Expect("Service Provider updated.");
-            var busy = Row(Screen(app), "Jahez");
+            var busy = Row(app.Screen(), "Jahez");
             Assert.Contains("\"Busy\"", busy.Replace("\" Busy\"", "\"Busy\""));
             Assert.Equal("0", Status(app, "providers", "1:2"));
             Assert.Contains(Stored(app, "providers", "1:2").GetProperty("InActiveTime").GetString(), busy);
             Quiet(app);
-            app.Do("tap " + Tappable(Screen(app), "Jahez")).Expect("Service Provider updated.");
-            Assert.Contains("\"Not Busy\"", Row(Screen(app), "Jahez"));
+            app.Do("tap " + Tappable(app.Screen(), "Jahez")).Expect("Service Provider updated.");
+            Assert.Contains("\"Not Busy\"", Row(app.Screen(), "Jahez"));
             Assert.Equal("1", Status(app, "providers", "1:2"));
         }
 
@@ -201,14 +190,14 @@ namespace SyveRen.Tests
         public void F6_AnItemsStatusPerProvider_ToggleAllRetryRefreshClose()
         {
             using var app = OpenServices();
-            app.Do("tap " + Tappable(Screen(app), "Classic Burger")).Expect("SingleItemPausePopUpPage");
-            var popup = Screen(app);
+            app.Do("tap " + Tappable(app.Screen(), "Classic Burger")).Expect("SingleItemPausePopUpPage");
+            var popup = app.Screen();
             Assert.Contains("Swift", popup);
             Assert.Contains("\"Available\"", Row(popup, "Hungerstation"));
 
             // Pause on all providers: the item and every provider row follow.
             app.Do("tap layoutItemToggle").Expect("Not Available");
-            var paused = Screen(app);
+            var paused = app.Screen();
             foreach (var p in new[] { "Hungerstation", "Jahez", "Lugmety", "Marsool", "Swift" })
                 Assert.Contains("\"Not Available\"", Row(paused, p));
             Assert.Equal("0", Status(app, "items", "1:11"));
@@ -217,19 +206,19 @@ namespace SyveRen.Tests
             // Resume while Jahez refuses: its row keeps the old state and tells why; a retry then brings it along.
             app.Post("test/provider-fail", "{\"ids\":[2]}");
             app.Do("tap layoutItemToggle").Expect("[ Failed:");
-            var partly = Screen(app);
+            var partly = app.Screen();
             Assert.Contains("\"Not Available\"", Row(partly, "Jahez"));
             Assert.Contains("\"Available\"", Row(partly, "Swift"));
             Assert.Equal("0", Status(app, "perProvider", "1:i11:2"));
             app.Post("test/provider-fail", "{\"ids\":[]}");
             app.Do("tap " + Tappable(partly, "Jahez")).Expect("[ Success ]");
-            Assert.Contains("\"Available\"", Row(Screen(app), "Jahez"));
+            Assert.Contains("\"Available\"", Row(app.Screen(), "Jahez"));
             Assert.Equal("1", Status(app, "perProvider", "1:i11:2"));
 
             app.Do("tap lblRefresh").Expect("== end ==");
-            Assert.Contains("\"Available\"", Row(Screen(app), "Jahez"));
+            Assert.Contains("\"Available\"", Row(app.Screen(), "Jahez"));
             app.Do("tap imgClose").Expect("== end ==");
-            Assert.DoesNotContain("SingleItemPausePopUpPage", Screen(app));
+            Assert.DoesNotContain("SingleItemPausePopUpPage", app.Screen());
         }
 
         [Fact]
@@ -237,10 +226,10 @@ namespace SyveRen.Tests
         {
             using var app = OpenServices();
             app.Do("tap lblAutoAccept").Expect("LocationPopUpPage");
-            var popup = Screen(app);
+            var popup = app.Screen();
             Assert.Equal(20, Regex.Matches(popup, "Sample Branch \\(Main Street\\)").Count);
             app.Do("tap CloseButtonImg").Expect("== end ==");
-            Assert.DoesNotContain("LocationPopUpPage", Screen(app));
+            Assert.DoesNotContain("LocationPopUpPage", app.Screen());
         }
 
         // ---- rules, branches and error paths ----
@@ -254,17 +243,17 @@ namespace SyveRen.Tests
         public void MenuRules_NoMenuAtTheLocation_SingleMenuRows_UnmappedItem()
         {
             using var app = OpenServices(a => a.Post("test/menu", "{\"Id\":3,\"locations\":[]}"));
-            var single = Row(Screen(app), "Classic Burger");
+            var single = Row(app.Screen(), "Classic Burger");
             Assert.Contains("eye.png", single);
             Assert.Contains("View Central Pausing", single);
             Assert.DoesNotContain("toggleon.png", single);
 
-            app.Do("tap " + Tappable(Screen(app), "Cola")).Expect("info: Mapping not found!");
-            Assert.DoesNotContain("SingleItemPausePopUpPage", Screen(app));
+            app.Do("tap " + Tappable(app.Screen(), "Cola")).Expect("info: Mapping not found!");
+            Assert.DoesNotContain("SingleItemPausePopUpPage", app.Screen());
 
             app.Do("tap ddlBrands").Expect("BrandsListView");
             app.Do("tap Demo Pizza").Expect("Menu Not Available");
-            var none = Screen(app);
+            var none = app.Screen();
             Assert.Contains("#ddlLocations \"Malqa\"", none);
             Assert.DoesNotContain("ddlMenu", none);
             Assert.DoesNotContain("txtServicesSearch", none);
@@ -285,7 +274,7 @@ namespace SyveRen.Tests
             app.Do("type txtServicesSearch cola").Expect("lblCloseServicesSearch");
             app.Do("tap imgServicesSearch").Expect("== end ==");
             app.Do("wait 2");
-            var shown = Screen(app);
+            var shown = app.Screen();
             Assert.Contains("#lblItemsTotal \"5\"", shown);
             Assert.Contains("Classic Burger", shown);
         }
@@ -300,20 +289,20 @@ namespace SyveRen.Tests
             using var app = OpenServices();
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
             app.Post("test/maintenance", "{\"on\":true,\"msgEn\":\"Back at noon\"}");
-            app.Do("tap " + Tappable(Screen(app), "Hash Brown")).Expect("Info: Back at noon");
-            Assert.Contains("\"Available\"", Row(Screen(app), "Hash Brown"));
+            app.Do("tap " + Tappable(app.Screen(), "Hash Brown")).Expect("Info: Back at noon");
+            Assert.Contains("\"Available\"", Row(app.Screen(), "Hash Brown"));
             Assert.Equal("1", Status(app, "items", "1:22"));
-            Assert.DoesNotContain("ITEM HAS UPDATED", Screen(app));
+            Assert.DoesNotContain("ITEM HAS UPDATED", app.Screen());
 
             Quiet(app);
             app.Do("tap tabServiceProviders").Expect("Swift");
-            app.Do("tap " + Tappable(Screen(app), "Swift")).Expect("Info: Back at noon");
-            Assert.Contains("\"Not Busy\"", Row(Screen(app), "Swift"));
+            app.Do("tap " + Tappable(app.Screen(), "Swift")).Expect("Info: Back at noon");
+            Assert.Contains("\"Not Busy\"", Row(app.Screen(), "Swift"));
             Assert.Equal("1", Status(app, "providers", "1:14"));
 
             app.Post("test/maintenance", "{\"on\":false}");
             Quiet(app);
-            app.Do("tap " + Tappable(Screen(app), "Swift")).Expect("Service Provider updated.");
+            app.Do("tap " + Tappable(app.Screen(), "Swift")).Expect("Service Provider updated.");
             Assert.Equal("0", Status(app, "providers", "1:14"));
         }
 
@@ -326,17 +315,17 @@ namespace SyveRen.Tests
         {
             using var app = OpenServices(a => a.Post("test/role", "{\"role\":\"owner\",\"Name\":\"SERVICES\",\"Actions\":\"PAUSE_PROVIDER\"}"));
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
-            var item = Row(Screen(app), "Egg Muffin");
+            var item = Row(app.Screen(), "Egg Muffin");
             Assert.Contains("Action not available", item);
             Assert.DoesNotContain("toggleon.png", item);
 
             app.Do("tap tabPausingModifier").Expect("Turkey Slice");
-            var modifier = Row(Screen(app), "Extra Egg");
+            var modifier = Row(app.Screen(), "Extra Egg");
             Assert.Contains("Action not available", modifier);
             Assert.DoesNotContain("toggleon.png", modifier);
 
             app.Do("tap tabServiceProviders").Expect("Swift");
-            var provider = Row(Screen(app), "Swift");
+            var provider = Row(app.Screen(), "Swift");
             Assert.Contains("toggleon.png", provider);
             Assert.DoesNotContain("Action not available", provider);
         }

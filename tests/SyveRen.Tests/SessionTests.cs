@@ -118,7 +118,7 @@ namespace SyveRen.Tests
             using var app = new AppSession();
             app.Start("Welcome Back");
             app.Do("tap arabic_icon.png").Expect("مرحباً بعودتك");
-            var seen = app.Do("screen").Expect("== end ==");
+            var seen = app.Screen();
             Assert.Contains("engicon.png", seen);
             Assert.DoesNotContain("Log into your accounts", seen);
             // The choice is kept: the next start is in Arabic, and the icon switches back.
@@ -138,7 +138,7 @@ namespace SyveRen.Tests
             // An unknown address: the server refuses it and the page stays at the e-mail step.
             app.Do("type Email nobody@demo.test").Expect("nobody@demo.test");
             app.Do("tap Save").Expect("-> success:false", 30);
-            Assert.DoesNotContain("Resend OTP", app.Do("screen").Expect("== end =="));
+            Assert.DoesNotContain("Resend OTP", app.Screen());
             app.Do($"type Email {Staff}").Expect(Staff);
             var seen = app.Do("tap Save").Expect("OTP has sent to the Registered Number", 30);
             Assert.Contains("Resend OTP", seen);
@@ -295,7 +295,7 @@ namespace SyveRen.Tests
                 var seen = app.Expect("Try again", 40);
                 Assert.Contains("No internet connection !", seen);
                 app.Do("tap Try again");
-                Assert.Contains("ReConnectionPPView", app.Do("screen").Expect("== end =="));
+                Assert.Contains("ReConnectionPPView", app.Screen());
                 app.Do("network on").Expect("network: on");
                 app.Do("tap Try again").Expect("New Orders", 30);
                 app.Expect("GET user/getprofile");
@@ -335,7 +335,7 @@ namespace SyveRen.Tests
             app.Do("type txtEmail grill@demo.test").Expect("grill@demo.test");
             app.Do("type txtPassword secret3");
             app.Do("tap Log into your accounts").Expect("User Already Logged In!", 30);
-            Assert.DoesNotContain("RootTabPage", app.Do("screen").Expect("== end =="));
+            Assert.DoesNotContain("RootTabPage", app.Screen());
         }
 
         [Fact]
