@@ -85,7 +85,7 @@ namespace SyveRen.Tests
 
         /// <summary>
         /// Starts the app with extra environment for the host, "NAME=value" each (for example
-        /// "SYVEREN_PRINTERS=TCP:10.0.0.9": the printers the host's network has).
+        /// "SYVEREN_PRINTERS=TCP:127.0.0.9": the printers the host's network has).
         /// </summary>
         public AppSession Start(string until, params string[] environment)
         {

@@ -117,25 +117,25 @@ namespace SyveRen.Tests
         [Fact] // D2, D3
         public void AddingAPrinterFoundOnTheLanStoresItOnTheServer()
         {
-            using var app = LogIn("SYVEREN_PRINTERS=TCP:127.0.0.1,TCP:192.168.7.20=TM-T20");
+            using var app = LogIn("SYVEREN_PRINTERS=TCP:127.0.0.1,TCP:127.0.0.20=TM-T20");
             OpenPrinterTab(app);
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
             app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
             app.Do("tap lan.png");
             app.Do("tap go.png").Expect("\"TM-T20\"");
-            app.Do("wait 3 Receipt printer 1").Expect("\"TCP:192.168.7.20\"");
-            app.Do("tap TM-T20").Expect("\"TCP:192.168.7.20\"");
+            app.Do("wait 3 Receipt printer 1").Expect("\"TCP:127.0.0.20\"");
+            app.Do("tap TM-T20").Expect("\"TCP:127.0.0.20\"");
             app.Do("pick locationPicker Tahlia Standard").Expect("\"Tahlia Standard\"");
             app.Do("type \"Printer Name\" Front Desk").Expect("\"Front Desk\"");
             app.Do("tap Save");
             app.Do("wait 5 Front Desk").Expect("\"Front Desk\"");
             var shown = app.Screen();
             Assert.DoesNotContain("AddPrinterPopUpPage", shown);
-            Assert.Contains("\"TCP:192.168.7.20\"", shown);
+            Assert.Contains("\"TCP:127.0.0.20\"", shown);
 
             var added = ServerPrinters(app).EnumerateArray().Single(p => p.GetProperty("Printer_alies").GetString() == "Front Desk");
             Assert.Equal(2, added.GetProperty("Location_id").GetInt32());
-            Assert.Equal("TCP:192.168.7.20", added.GetProperty("Printer_ip").GetString());
+            Assert.Equal("TCP:127.0.0.20", added.GetProperty("Printer_ip").GetString());
             Assert.Equal("TM-T20", added.GetProperty("Printer_name").GetString());
             Assert.Equal(2, added.GetProperty("Invoice_template_id").GetInt32());
         }
