@@ -1,6 +1,7 @@
 // Plays Android's activity manager: creates the application and the launcher activity, follows StartActivity
 // (a back stack with launch modes and NoHistory), runs each activity's lifecycle, hands results back, and keeps
-// the requests that the device's own screens answer (the picture chooser, the camera).
+// the requests that the device's own screens answer (the picture chooser, the camera, the request to switch
+// Bluetooth on).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -189,6 +190,10 @@ namespace AndroidHost
 			if (action == Intent.ActionPick || action == Intent.ActionGetContent || action == "android.media.action.IMAGE_CAPTURE") {
 				Pending = (caller, target, requestCode);
 				host.Note ("chooser: " + (title ?? action) + " (answer with: image <file>)");
+				return;
+			}
+			if (action == Android.Bluetooth.BluetoothAdapter.ActionRequestEnable && caller != null) {
+				Device.AskToEnableBluetooth (caller, requestCode);
 				return;
 			}
 			if (action == Intent.ActionView && target.Data != null) {

@@ -9,7 +9,7 @@
 //   network on|off                  the device's connection
 //   image <file>                    answer the picture chooser (or "image none" to cancel it)
 //   wait <seconds> [text]           let time pass (until the text shows, when given)
-//   device                          the front activity's orientation, window and system UI flags, volume, permissions asked
+//   device                          the front activity's orientation, window and system UI flags, volume, permissions asked, Bluetooth
 //   quit                            end
 using System;
 using System.Collections.Generic;

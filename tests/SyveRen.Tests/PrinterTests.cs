@@ -302,10 +302,18 @@ namespace SyveRen.Tests
             Assert.Contains("AddPrinterPopUpPage", app.Screen());
         }
 
-        [Fact] // B6, D3, D6, C17, C18 when the stored printer does not answer (the LAN has only a Bluetooth printer)
-        public void WithTheStoredPrinterOfflineNothingPrints()
+        [Fact] // B6, D3, D6, C17, C18 when the stored printer does not answer (the LAN has only a Bluetooth printer); H4, D3, B6, C17 on that printer
+        public void WithTheStoredPrinterOfflineOnlyAnAddedBluetoothPrinterPrints()
         {
-            using var app = LogInAndWaitForTheSocket("SYVEREN_PRINTERS=BT:00:11:22:33:44:55");
+            using var app = new AppSession();
+            app.GiveDays(Owner, 30);
+            // The device has Bluetooth, switched off: the app asks to switch it on, and the user allows it.
+            app.Start("TelneRia wants to turn on Bluetooth", "SYVEREN_PRINTERS=BT:00:11:22:33:44:55=Counter");
+            app.Do("tap Allow").Expect("LoginPage");
+            app.Do("type txtEmail " + Owner).Expect(Owner);
+            app.Do("type txtPassword secret1");
+            app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            app.Do("wait 20 Server: Connected").Expect("Server: Connected", 30);
             Assert.Contains("#imgPrinterStatus image=printeroffline.png", app.Screen());
             AfterToasts(app);
             app.Do("tap imgPrinterStatus").Expect("Connecting Printers. Please Wait.");
@@ -328,6 +336,21 @@ namespace SyveRen.Tests
             app.Do("tap Test Connection");
             app.Do("wait 3");
             Assert.Equal(0, ReceiptCount(app));
+
+            // The Bluetooth search lists the paired printer; once added, the check finds it and an order there prints on it.
+            app.Do("tap ADD NEW PRINTER").Expect("AddPrinterPopUpPage");
+            app.Do("tap bluetooth.png");
+            app.Do("tap go.png").Expect("\"Counter\"");
+            app.Do("tap Counter").Expect("\"BT:00:11:22:33:44:55\"");
+            app.Do("pick locationPicker Tahlia Standard").Expect("\"Tahlia Standard\"");
+            app.Do("type \"Printer Name\" Counter BT");
+            app.Do("tap Save");
+            app.Do("wait 10 printeronline.png").Expect("#imgPrinterStatus image=printeronline.png");
+            Assert.Contains(ServerPrinters(app).EnumerateArray(), p => p.GetProperty("Printer_ip").GetString() == "BT:00:11:22:33:44:55");
+            app.Do("tap Orders").Expect("tabNewOrders");
+            var order = NewOrder(app, "{\"LocationID\":2,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
+            app.Do("tap printerIcon").Expect("Printing");
+            Assert.Contains("Demo Burgers - Tahlia", Receipt(app, order.GetProperty("DisplayOrderID").GetString()));
         }
 
         [Fact] // C17, C18: no printer at the order's location, an invalid template, a server error

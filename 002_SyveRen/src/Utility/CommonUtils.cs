@@ -995,7 +995,7 @@ namespace SyveRen.Utility
         /// <param name="deviceName"></param>
         /// <param name="ipAddress"></param>
         /// <param name="deviceType"></param>
-        public static async void SavePrinterDetails(string deviceName, string ipAddress, string deviceType)
+        public static async Task SavePrinterDetails(string deviceName, string ipAddress, string deviceType)
         {
             try
             {

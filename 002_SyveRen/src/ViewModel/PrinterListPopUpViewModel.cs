@@ -129,7 +129,7 @@ namespace SyveRen.ViewModel
         /// Bluetooth results are saved to the search table, and SearchPrinter then reads that table
         /// back. The local btPrinters list is filled but never read.
         /// </summary>
-        private void GetDeviceListSearchedByBluetooth()
+        private async Task GetDeviceListSearchedByBluetooth()
         {
             var btPrinters = new List<PrinterSearchItem>();
             try
@@ -148,7 +148,7 @@ namespace SyveRen.ViewModel
                     // list.
                     if (!string.IsNullOrEmpty(printers.Key))
                     {
-                        CommonUtils.SavePrinterDetails(deviceName, ipAddress, deviceType);
+                        await CommonUtils.SavePrinterDetails(deviceName, ipAddress, deviceType).ConfigureAwait(true);
                     }
 
                     btPrinters.Add(new PrinterSearchItem()
@@ -184,7 +184,7 @@ namespace SyveRen.ViewModel
                 // already in the table.
                 if (selectedPrinterType.ToUpper() == "BT")
                 {
-                    GetDeviceListSearchedByBluetooth();
+                    await GetDeviceListSearchedByBluetooth().ConfigureAwait(true);
                 }
                 else if (selectedPrinterType.ToUpper() == "LAN" || selectedPrinterType.ToUpper() == "WIFI")
                 {

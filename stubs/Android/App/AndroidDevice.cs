@@ -20,6 +20,8 @@
 //   ToastShown          raised by Toast.Show with the toast's text.
 //   Notifications / NotificationPosted   the posted notifications (NotificationManager(Compat).Notify).
 //   Sounds / SoundStarted / SoundStopped  what MediaPlayer would play (the asset or file it plays, looping or not).
+//   BluetoothOn         whether the Bluetooth adapter (there when the host declares Bluetooth printers) is on; it
+//                       starts off, and the host switches it on when the user allows the app's enable request.
 //   Log                 logcat lines (Android.Util.Log and the stand-ins' own notes).
 using System;
 using System.Collections.Generic;
@@ -238,6 +240,11 @@ namespace Android.App {
 			WriteLog ("MediaPlayer", "stop " + source);
 			SoundStopped?.Invoke (source);
 		}
+
+		// ---- bluetooth ----
+
+		/// <summary>Whether the Bluetooth adapter is on (it starts off).</summary>
+		public static bool BluetoothOn { get; set; }
 
 		// ---- logcat ----
 

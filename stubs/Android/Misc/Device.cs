@@ -1,5 +1,6 @@
 // Stand-in for the device-facing corners of Mono.Android the app names: Android.Manifest.Permission,
-// Android.Bluetooth (this device has no Bluetooth: DefaultAdapter is null), Android.Provider (Settings.Secure
+// Android.Bluetooth (an adapter only when the host declares Bluetooth printers, BT: targets in SYVEREN_PRINTERS: its
+// paired devices are those printers; it starts off, see AndroidDevice.BluetoothOn), Android.Provider (Settings.Secure
 // with this device's Android id, kept under $HOME like a device keeps it; MediaStore opens file: URIs),
 // Android.Net.Uri, Android.Util (DisplayMetrics of a 1280x800 mdpi tablet, TypedValue, Log to logcat),
 // Android.Database, and the types the bindings' signatures name (Nfc.Tag, Hardware.Usb, Text.SpannableString,
@@ -7,6 +8,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using Android.App;
 using Android.Content;
@@ -40,16 +42,28 @@ namespace Android.Bluetooth {
 	public sealed partial class BluetoothAdapter : Java.Lang.Object {
 		public const string ActionRequestEnable = "android.bluetooth.adapter.action.REQUEST_ENABLE";
 
+		BluetoothAdapter () { }
 		BluetoothAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>Null: this device has no Bluetooth.</summary>
-		public static BluetoothAdapter DefaultAdapter => null;
+		/// <summary>The adapter when the host declares Bluetooth printers, else null (no Bluetooth).</summary>
+		public static BluetoothAdapter DefaultAdapter => Paired.Count > 0 ? new BluetoothAdapter () : null;
 
-		public bool IsEnabled => false;
-		public ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice> ();
+		public bool IsEnabled => AndroidDevice.BluetoothOn;
+
+		/// <summary>The declared Bluetooth printers; none while the adapter is off, as on a device.</summary>
+		public ICollection<BluetoothDevice> BondedDevices => IsEnabled ? Paired : new List<BluetoothDevice> ();
+
+		static List<BluetoothDevice> Paired => JavaSide.Mivolix.Printers.Declared.Where (p => p.IsBluetooth)
+			.Select (p => new BluetoothDevice (p.Address, p.DeviceName)).ToList ();
 	}
 
 	public sealed partial class BluetoothDevice : Java.Lang.Object {
+		internal BluetoothDevice (string address, string name)
+		{
+			Address = address;
+			Name = name;
+		}
+
 		BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Name { get; }
 		public string Address { get; }
