@@ -54,11 +54,11 @@ namespace SyveRen.Tests
 
 
         /// <summary>Quits the app (the session stays on the device) and starts it again: the path through the saved session.</summary>
-        static void Restart(AppSession app)
+        static void Restart(AppSession app, string loader = "Getting User Profile")
         {
             app.Do("quit").Expect("> quit");
             Thread.Sleep(1500);
-            app.Start("Getting User Profile");
+            app.Start(loader);
         }
 
         // ---- one test per job ----
@@ -158,11 +158,13 @@ namespace SyveRen.Tests
             using var app = LogIn();
             Shows(app, "#lblLanguage \"عربى\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
+            Shows(app, "Label \"الطلبات الجديدة\"");
             var screen = app.Screen();
-            Sees(screen, "۳٠ days remaining for your ");
-            Sees(screen, "Label \"Orders\"");
-            Sees(screen, "Label \"Services\"");
-            Restart(app);
+            Sees(screen, "الأيام المتبقية في اشتراكك: ۳٠ ");
+            Sees(screen, "Label \"الطلبات\"");
+            Sees(screen, "Label \"الخدمات\"");
+            Sees(screen, "#lblLogout \"تسجيل الخروج\"");
+            Restart(app, "جارٍ جلب الملف الشخصي");
             Shows(app, "#lblLanguage \"English\"");
             app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
             Sees(app.Screen(), "30 days remaining for your ");

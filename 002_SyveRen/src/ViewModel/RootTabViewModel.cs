@@ -580,6 +580,7 @@ namespace SyveRen.ViewModel
                 await RaisePropertyChanged("LabelSelectPlanText").ConfigureAwait(false);
                 await RaisePropertyChanged("LabelBuildServer").ConfigureAwait(false);
                 await RaisePropertyChanged("LabelAppVersion").ConfigureAwait(false);
+                await RaisePropertyChanged("LabelLogOut").ConfigureAwait(false);
 
                 if (CommonUtils.AppLanguage == "0")
                 {
@@ -2270,6 +2271,7 @@ namespace SyveRen.ViewModel
                 return AppResource.lblBuildServer;
             }
         }
+        public string LabelLogOut => AppResource.LogOut;
         public string LabelAppVersion
         {
             get
