@@ -151,6 +151,12 @@ namespace SyveRen.Tests
         {
             using var app = new AppSession();
             app.Start("LoginPage");
+            // Opened again and again, the page shows whole each time (its view model is initialised first).
+            for (int i = 0; i < 8; i++)
+            {
+                Assert.Contains("Label \"Forgot Password?\"", app.Do("tap Forgot Password").Expect("\"Save\""));
+                app.Do("back").Expect("LoginPage");
+            }
             RequestCode(app, Staff);
             var code = Otp(app, Staff);
 

@@ -42,7 +42,7 @@ namespace MvvmCross.Navigation
             return MvxMainThread.RunAsync(async () =>
             {
                 var viewModel = (IMvxViewModel)MvxIoCProvider.Instance.IoCConstruct(viewModelType);
-                RunLifecycle(viewModel, null, null);
+                await RunLifecycle(viewModel, null, null).ConfigureAwait(true);
                 await Presenter.Show(viewModel).ConfigureAwait(true);
                 return true;
             });
@@ -52,7 +52,7 @@ namespace MvvmCross.Navigation
         {
             return MvxMainThread.RunAsync(async () =>
             {
-                RunLifecycle(viewModel, null, null);
+                await RunLifecycle(viewModel, null, null).ConfigureAwait(true);
                 return await Presenter.Show(viewModel).ConfigureAwait(true);
             });
         }
@@ -67,7 +67,7 @@ namespace MvvmCross.Navigation
             return MvxMainThread.RunAsync(async () =>
             {
                 var viewModel = (TViewModel)MvxIoCProvider.Instance.IoCConstruct(typeof(TViewModel));
-                RunLifecycle(viewModel, () => viewModel.Prepare(param), null);
+                await RunLifecycle(viewModel, () => viewModel.Prepare(param), null).ConfigureAwait(true);
                 return await Presenter.Show(viewModel).ConfigureAwait(true);
             });
         }
@@ -80,7 +80,7 @@ namespace MvvmCross.Navigation
             {
                 var viewModel = (TViewModel)MvxIoCProvider.Instance.IoCConstruct(typeof(TViewModel));
                 viewModel.CloseCompletionSource = closed;
-                RunLifecycle(viewModel, () => viewModel.Prepare(param), null);
+                await RunLifecycle(viewModel, () => viewModel.Prepare(param), null).ConfigureAwait(true);
                 return await Presenter.Show(viewModel).ConfigureAwait(true);
             }).ConfigureAwait(false);
             using (cancellationToken.Register(() => closed.TrySetCanceled()))
@@ -125,17 +125,17 @@ namespace MvvmCross.Navigation
         }
 
         /// <summary>
-        /// Init(bundle) → InitFromBundle, ReloadState, Start, Prepare(), Prepare(parameter), then Initialize
-        /// is started; the view is shown while it runs, as the view model's InitializeTask.
+        /// Init(bundle) → InitFromBundle, ReloadState, Start, Prepare(), Prepare(parameter), then Initialize,
+        /// kept as the view model's InitializeTask; the view is shown once it has finished.
         /// </summary>
-        static void RunLifecycle(IMvxViewModel viewModel, Action prepareWithParameter, IMvxBundle parameterBundle)
+        static Task RunLifecycle(IMvxViewModel viewModel, Action prepareWithParameter, IMvxBundle parameterBundle)
         {
             viewModel.Init(parameterBundle ?? new MvxBundle());
             viewModel.ReloadState(new MvxBundle());
             viewModel.Start();
             viewModel.Prepare();
             prepareWithParameter?.Invoke();
-            viewModel.InitializeTask = StartInitialize(viewModel);
+            return viewModel.InitializeTask = StartInitialize(viewModel);
         }
 
         static async Task StartInitialize(IMvxViewModel viewModel)
