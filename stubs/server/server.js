@@ -26,6 +26,9 @@ const STATUS = { NEW: 1, ACCEPTED: 2, REJECTED: 3, COMPLETED: 5, SCHEDULED_ACCEP
 const STEPPED_PROVIDERS = [14, 35, 32, 66, 55];
 // Providers that allow rejecting an order after it was accepted.
 const REJECT_AFTER_ACCEPT = [1, 3, 32, 48, 55, 66];
+// Providers whose accept the app asks a preparation time for (Lugmety, Zomato, ChatFood); it sends the last time
+// it kept (ptime) with every later status change, so only these check it.
+const TIMED_PROVIDERS = [6, 35, 48];
 const TAKER = 55;
 
 function log(...args) { console.log(new Date().toISOString(), ...args); }
@@ -433,7 +436,13 @@ function mappedProviders(l, obj) {
   return (l ? l.providers : []).filter(p => !Array.isArray(obj.providers) || obj.providers.includes(p));
 }
 
-function singleData(kind, loc, obj, parentStatus) {
+// Whether the user's role may pause items ('i': PAUSE_ITEM) or modifiers ('m': PAUSE_MODIFIER): its SERVICES actions.
+function mayPause(u, kind) {
+  const row = permissionsOf(u).find(p => p.Name === 'SERVICES');
+  return !!row && String(row.Actions).toUpperCase().split(',').includes(kind === 'i' ? 'PAUSE_ITEM' : 'PAUSE_MODIFIER');
+}
+
+function singleData(kind, loc, obj, parentStatus, actionAvailable) {
   const l = locationById(loc);
   const provs = mappedProviders(l, obj).map(providerById).filter(Boolean);
   const id = kind === 'i' ? obj.ID : obj.ModifierItemID;
@@ -445,7 +454,7 @@ function singleData(kind, loc, obj, parentStatus) {
     datetime: parentStatus.InActiveTime,
     providers: provs.map(p => {
       const st = itemProvState.get(itemProvKey(loc, kind, id, p.ID)) || { status: parentStatus.status, datetime: parentStatus.InActiveTime, response: '' };
-      return { id: p.ID, name: p.Name, name_ar: p.ArabicName, item_status: parseInt(st.status, 10), IsActionAvailable: true, datetime: st.datetime || '', response: st.response || '' };
+      return { id: p.ID, name: p.Name, name_ar: p.ArabicName, item_status: parseInt(st.status, 10), IsActionAvailable: actionAvailable, datetime: st.datetime || '', response: st.response || '' };
     })
   };
 }
@@ -700,7 +709,7 @@ const routes = {
         return { success: true, isTimeOut: true, IsScheduledForNow: false, message: 'Order timed out' };
       }
       const range = String((providerById(o.ProviderID) || {}).acceptTimingRange || '');
-      if (b.ptime) {
+      if (b.ptime && TIMED_PROVIDERS.includes(o.ProviderID)) {
         const [mn, mx] = range.split(',').map(Number);
         const pt = Number(b.ptime);
         if (isNaN(pt) || pt <= 0 || (!isNaN(mn) && pt < mn) || (!isNaN(mx) && pt > mx)) return { success: false, isTimeOut: false, message: `Preparation time must be between ${range.replace(',', ' and ')} minutes` };
@@ -781,7 +790,8 @@ const routes = {
         RiderCollectAmount: String(o.PaymentMode.toLowerCase() === 'cash' ? amountOf(o) : 0),
         createdBy: by ? `${by.FirstName} ${by.LastName}` : '',
         currency: currency.en, currency_ar: currency.ar,
-        Items: o.lines.map(li => ({ ID: String(li.itemId), Name: li.Name, Name_ar: li.Name_ar, ItemNote: li.ItemNote, Quantity: String(li.Quantity), UnitPrice: String(li.UnitPrice), Total: String(li.Total), Cousines: li.Cousines, Cousines_ar: li.Cousines_ar }))
+        // Modifiers as a list that ends in a comma ("A,B,"): the app's details cut the last comma off before splitting.
+        Items: o.lines.map(li => ({ ID: String(li.itemId), Name: li.Name, Name_ar: li.Name_ar, ItemNote: li.ItemNote, Quantity: String(li.Quantity), UnitPrice: String(li.UnitPrice), Total: String(li.Total), Cousines: li.Cousines && `${li.Cousines},`, Cousines_ar: li.Cousines_ar && `${li.Cousines_ar},` }))
       }
     };
   },
@@ -989,7 +999,7 @@ const routes = {
     const loc = parseInt(q.location_id, 10);
     const it = itemById(q.item_id);
     if (!it || !ctx.user.locations.includes(loc)) return { success: false, msg: 'Item not found', data: null };
-    return { success: true, msg: '', data: singleData('i', loc, it, stateOf(itemState, `${loc}:${it.ID}`, it)) };
+    return { success: true, msg: '', data: singleData('i', loc, it, stateOf(itemState, `${loc}:${it.ID}`, it), mayPause(ctx.user, 'i')) };
   },
   // EP33
   'GET service/get-single-modifier-items': async (ctx) => {
@@ -997,7 +1007,7 @@ const routes = {
     const loc = parseInt(q.location_id, 10);
     const m = modifierById(q.modifier_item_id);
     if (!m || !ctx.user.locations.includes(loc)) return { success: false, msg: 'Modifier not found', data: null };
-    return { success: true, msg: '', data: singleData('m', loc, m, stateOf(modState, `${loc}:${m.ModifierItemID}`, m)) };
+    return { success: true, msg: '', data: singleData('m', loc, m, stateOf(modState, `${loc}:${m.ModifierItemID}`, m), mayPause(ctx.user, 'm')) };
   },
   // EP34 / EP35
   'POST service/single-item/status-update': async (ctx) => singleUpdate(ctx, 'i'),
@@ -1123,6 +1133,7 @@ function singleUpdate(ctx, kind) {
   const status = parseInt(b.status, 10);
   const obj = kind === 'i' ? itemById(b.item_id) : modifierById(b.ModifierItemID);
   if (!obj || !ctx.user.locations.includes(loc) || (status !== 0 && status !== 1)) return { success: false, msg: 'Invalid item', data: null };
+  if (!mayPause(ctx.user, kind)) return { success: false, msg: 'Action not available', data: null };
   const id = kind === 'i' ? obj.ID : obj.ModifierItemID;
   const parent = kind === 'i' ? stateOf(itemState, `${loc}:${obj.ID}`, obj) : stateOf(modState, `${loc}:${obj.ModifierItemID}`, obj);
   const l = locationById(loc);
@@ -1144,8 +1155,12 @@ function singleUpdate(ctx, kind) {
   // can be retried one by one); a single provider's change sets it once all of them hold that status.
   const all = mapped.map(p => (itemProvState.get(itemProvKey(loc, kind, id, p)) || { status: parent.status }).status);
   if (!pid || all.every(s => String(s) === String(status))) setState(parent, status);
-  const d = singleData(kind, loc, obj, parent);
-  if (pid) d.providers = d.providers.filter(p => p.id === pid);
+  const d = singleData(kind, loc, obj, parent, true);
+  // One provider's change answers with that provider's new status (the app compares it with the status it asked for).
+  if (pid) {
+    d.providers = d.providers.filter(p => p.id === pid);
+    d.item_status = parseInt(itemProvState.get(itemProvKey(loc, kind, id, pid)).status, 10);
+  }
   return { success: true, msg: '', data: d };
 }
 

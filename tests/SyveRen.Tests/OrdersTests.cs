@@ -295,7 +295,8 @@ namespace SyveRen.Tests
         [Fact]
         public void PreparationTimePopupChecksTheTimeBeforeAccepting()
         {
-            using var app = LogIn();
+            // 1019: ChatFood, at Tahlia.
+            using var app = LogIn(s => s.Post("test/order", "{\"LocationID\":2,\"ProviderID\":48}"));
             TapIn(app, "1002", "\"Accept\"", "AcceptTimingPopUpPage");
             Assert.Contains("between 10 to 45 minutes", Popup(app.Screen()));
             var checks = new[]
@@ -318,6 +319,14 @@ namespace SyveRen.Tests
             app.Do("tap Accept Order").Expect("order 1002: 1 -> 2 (Preparing) ptime 20");
             Settle(app);
             Assert.Equal(5, Count(app.Screen(), "Accepted Orders"));
+
+            // ChatFood offers its own range; the time kept then goes with an accept that asks none (Hungerstation).
+            TapIn(app, "1019", "\"Accept\"", "AcceptTimingPopUpPage");
+            Assert.Contains("between 20 to 75 minutes", Popup(app.Screen()));
+            app.Do("type BorderlessEntry 70").Expect("\nok\n");
+            app.Do("tap Accept Order").Expect("order 1019: 1 -> 2 (Preparing) ptime 70");
+            Settle(app);
+            TapIn(app, "1001", "\"Accept\"", "order 1001: 1 -> 2 (Preparing)");
         }
 
         [Fact]
@@ -371,12 +380,18 @@ namespace SyveRen.Tests
         [Fact]
         public void RejectAnAcceptedOrderAndMarkFoodPrepared()
         {
-            using var app = LogIn();
+            // 1019: ChatFood, accepted.
+            using var app = LogIn(s => s.Post("test/order", "{\"LocationID\":2,\"ProviderID\":48,\"OrderStatusID\":2,\"FoodStatus\":\"Preparing\"}"));
             app.Do("tap tabAcceptedOrders");
             Shows(app, "33105");
             var screen = app.Screen();
-            // Hungerstation allows a reject after accept; Marsool does not.
+            // Hungerstation and ChatFood (with its own reasons) allow a reject after accept; Marsool does not.
             Assert.DoesNotContain("\"reject\"", string.Join("\n", Row(screen, "1005")));
+            TapIn(app, "1019", "reject", "RejectionPopUpPage");
+            Assert.Contains("items=\"Ingredient missing|Store too busy\"", Popup(app.Screen()));
+            app.Do("pick RejectionPicker Store too busy").Expect("\nok\n");
+            app.Do("tap Reject Order").Expect("order 1019: 2 -> 3 (REJECTED)");
+            Settle(app);
             TapIn(app, "1007", "reject", "RejectionPopUpPage");
             app.Do("pick RejectionPicker Restaurant too busy").Expect("\nok\n");
             app.Do("type BorderlessEntry no drivers").Expect("\nok\n");
@@ -385,7 +400,7 @@ namespace SyveRen.Tests
             Settle(app);
             screen = app.Screen();
             Assert.Equal(3, Count(screen, "Accepted Orders"));
-            Assert.Equal(4, Count(screen, "Rejected Orders"));
+            Assert.Equal(5, Count(screen, "Rejected Orders"));
             Assert.Null(Row(screen, "1007"));
 
             // Marsool: food prepared completes the order at once.
@@ -415,7 +430,12 @@ namespace SyveRen.Tests
         public void OrderDetailsRefreshPincodeAndDriverInfo()
         {
             // 1019: the aggregator says a driver is assigned but gives none.
-            using var app = LogIn(s => s.Post("test/order", "{\"LocationID\":1,\"ProviderID\":2,\"Customer\":\"No Driver\",\"HasDriverInfo\":true}"));
+            // 1020: Marsool Direct, a burger with two modifiers.
+            using var app = LogIn(s =>
+            {
+                s.Post("test/order", "{\"LocationID\":1,\"ProviderID\":2,\"Customer\":\"No Driver\",\"HasDriverInfo\":true}");
+                s.Post("test/order", "{\"LocationID\":2,\"ProviderID\":73,\"pincode\":\"5530\",\"Items\":[{\"ID\":11,\"Quantity\":1,\"modifiers\":[5011,5012]}]}");
+            });
             TapIn(app, "1001", "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
             var screen = app.Screen();
@@ -426,6 +446,12 @@ namespace SyveRen.Tests
             Assert.Contains("Label \"62\"", burger);
             Assert.Matches("Label \"GRAND TOTAL\"\\s*\\n.*Label \"91.65\"", screen);
             Assert.DoesNotContain("#lblRefresh ", screen);
+            app.Do("tap lblBack").Expect("\nok\n");
+            TapIn(app, "1020", "zoom", "GET order/detail");
+            Shows(app, "GRAND TOTAL");
+            screen = app.Screen();
+            Assert.Contains("Label \"- Extra Cheese\\n- Bacon\"", screen);
+            Assert.Matches("Label \"Pincode\"\\s*\\n.*Label \"5530\"", screen);
             app.Do("tap lblBack").Expect("\nok\n");
 
             // Driver info: there for 1001, none for 1004.

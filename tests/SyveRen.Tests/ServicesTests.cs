@@ -215,6 +215,13 @@ namespace SyveRen.Tests
             Assert.Contains("\"Available\"", Row(app.Screen(), "Jahez"));
             Assert.Equal("1", Status(app, "perProvider", "1:i11:2"));
 
+            // One provider's change: Swift pauses, the item stays available.
+            Quiet(app);
+            app.Do("tap " + Tappable(app.Screen(), "Swift")).Expect("ITEM HAS UPDATED");
+            Assert.Contains("\"Not Available\"", Row(app.Screen(), "Swift"));
+            Assert.Equal("0", Status(app, "perProvider", "1:i11:14"));
+            Assert.Equal("1", Status(app, "items", "1:11"));
+
             app.Do("tap lblRefresh").Expect("== end ==");
             Assert.Contains("\"Available\"", Row(app.Screen(), "Jahez"));
             app.Do("tap imgClose").Expect("== end ==");
@@ -308,12 +315,18 @@ namespace SyveRen.Tests
 
         /// <summary>
         /// Permissions: a role whose SERVICES actions lack PAUSE_ITEM and PAUSE_MODIFIER shows "Action not
-        /// available" on item and modifier rows (no toggle); its providers, with PAUSE_PROVIDER, keep theirs.
+        /// available" on item and modifier rows (no toggle) and on a single menu item's provider rows, whose change
+        /// the server refuses; its providers, with PAUSE_PROVIDER, keep theirs.
         /// </summary>
         [Fact]
         public void WithoutThePauseActionRowsSayTheActionIsNotAvailable()
         {
             using var app = OpenServices(a => a.Post("test/role", "{\"role\":\"owner\",\"Name\":\"SERVICES\",\"Actions\":\"PAUSE_PROVIDER\"}"));
+            app.Do("tap " + Tappable(app.Screen(), "Classic Burger")).Expect("SingleItemPausePopUpPage");
+            Assert.Contains("Action not available", Row(app.Screen(), "Hungerstation"));
+            app.Do("tap layoutItemToggle").Expect("Server Error: Pausing Single Item Update API !");
+            Assert.Null(Status(app, "perProvider", "1:i11:1"));
+            app.Do("tap imgClose").Expect("== end ==");
             PickMenu(app, "Burgers Breakfast", "Egg Muffin");
             var item = Row(app.Screen(), "Egg Muffin");
             Assert.Contains("Action not available", item);
