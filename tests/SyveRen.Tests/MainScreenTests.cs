@@ -73,6 +73,8 @@ namespace SyveRen.Tests
             foreach (var loader in new[] { "\"Permissions\"", "\"Getting Locations\"", "\"Invoice Printers\"", "\"ORDERS\"" })
                 Sees(load, "dialog: " + loader);
             var screen = app.Screen();
+            // The socket connected during login: its state shows before the first ping (10 s).
+            Sees(screen, "Label \"Server: Connected\"");
             Sees(screen, "Label \"Orders\"");
             Sees(screen, "Label \"MENU/PRINT SETTING****\"");
             Sees(screen, "Label \"Services\"");

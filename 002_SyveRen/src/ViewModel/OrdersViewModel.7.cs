@@ -66,9 +66,13 @@ namespace SyveRen.ViewModel
                 OrderModel.IsCompletedOrderCircle = true;
 
                 IsBusy = false;
-                // The location filter and the brand picker are filled from the stored general data.
-                await BindUserLocations().ConfigureAwait(true);
-                BindBrandsData();
+                // The location filter and the brand picker are filled from the stored general data,
+                // on the main thread as they are bound (Init runs on a background task).
+                await Device.InvokeOnMainThreadAsync(async () =>
+                {
+                    await BindUserLocations().ConfigureAwait(true);
+                    BindBrandsData();
+                }).ConfigureAwait(true);
             }
             catch (Exception ex)
             {

@@ -230,6 +230,9 @@ namespace SyveRen.ViewModel
 
                     await GetProfileData().ConfigureAwait(true);
                     BindAppVersionAndBuildNo();
+                    // The socket connects during login, before this view model exists: its state
+                    // is shown now.
+                    SetServerConnectionStatus(Utility.Socket.Instance.IsConnected);
                 }
 
                 // Nothing past the profile is loaded for an expired account (zero days). The menu
