@@ -228,6 +228,7 @@ namespace SyveRen.Tests
         {
             using var app = LoggedIn();
             app.Do(ChatPush).Expect("SelleLioToastFrame");
+            app.Do("wait 4").Expect("ok");
             var two = app.Do("push source=sellelio body=\"Second\" user_name=Mona").Expect("Label \"Second\"");
             app.Do("wait 2").Expect("ok");
             Assert.Matches(@"#imgChat image=chat_icon_enabled.png \(tappable\)\s*\n\[\d+\] Label ""2""", app.Screen());

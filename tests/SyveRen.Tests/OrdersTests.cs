@@ -474,6 +474,7 @@ namespace SyveRen.Tests
             app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
             app.Do("tap Yes").Expect("Refresh Completed");
             app.Do("tap lblBack").Expect("\nok\n");
+            Settle(app);
 
             // Marsool: the pincode is fetched again.
             app.Do("tap tabAcceptedOrders");

@@ -257,6 +257,7 @@ namespace SyveRen.Tests
 
             app.Do("tap " + Tappable(app.Screen(), "Cola")).Expect("info: Mapping not found!");
             Assert.DoesNotContain("SingleItemPausePopUpPage", app.Screen());
+            Quiet(app);
 
             app.Do("tap ddlBrands").Expect("BrandsListView");
             app.Do("tap Demo Pizza").Expect("Menu Not Available");

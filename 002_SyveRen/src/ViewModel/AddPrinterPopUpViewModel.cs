@@ -237,10 +237,10 @@ namespace SyveRen.ViewModel
                     PrintSettingsPopUpModel.IsSearchButton = true;
                 }
                 InvoiceTemplateModel = new InvoiceMasterTemplateModel();
-                // The template list loads off the UI thread and the constructor does not wait for
-                // it. Any template set before it finishes is overwritten, because
-                // GetInvoiceTemplate resets the selection to a placeholder whenever it finds rows.
-                Task.Run(async () =>
+                // The template list loads on the main thread, as the picker is bound to it, and the
+                // constructor does not wait for it. Any template set before it finishes is overwritten,
+                // because GetInvoiceTemplate resets the selection to a placeholder whenever it finds rows.
+                Device.BeginInvokeOnMainThread(async () =>
                                 {
                                     await GetInvoiceTemplate(printSettingsModel.LocationId.ToString(CultureInfo.CurrentCulture)).ConfigureAwait(true);
                                     // An empty PrinterModel marks a new printer, so the picker
