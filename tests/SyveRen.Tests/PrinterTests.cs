@@ -26,6 +26,12 @@ namespace SyveRen.Tests
             app.GiveDays(Owner, 30);
             before?.Invoke(app);
             app.Start("LoginPage", environment);
+            return EnterOwner(app);
+        }
+
+        /// <summary>Logs the owner in from the login page.</summary>
+        static AppSession EnterOwner(AppSession app)
+        {
             app.Do("type txtEmail " + Owner).Expect(Owner);
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
@@ -310,9 +316,7 @@ namespace SyveRen.Tests
             // The device has Bluetooth, switched off: the app asks to switch it on, and the user allows it.
             app.Start("TelneRia wants to turn on Bluetooth", "SYVEREN_PRINTERS=BT:00:11:22:33:44:55=Counter");
             app.Do("tap Allow").Expect("LoginPage");
-            app.Do("type txtEmail " + Owner).Expect(Owner);
-            app.Do("type txtPassword secret1");
-            app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            EnterOwner(app);
             app.Do("wait 20 Server: Connected").Expect("Server: Connected", 30);
             Assert.Contains("#imgPrinterStatus image=printeroffline.png", app.Screen());
             AfterToasts(app);
