@@ -149,9 +149,12 @@ namespace SyveRen.APIServices {
                 if (type == ApiType.POST || type == ApiType.SEND) {
                     string MaintenanceData = await ws.Content.ReadAsStringAsync();
                     if (!string.IsNullOrEmpty(MaintenanceData)) {
-                        var vm = JsonConvert.DeserializeObject<Maintenance>(MaintenanceData, JsonSettings);
-                        if (vm != null && !vm.Success && vm.UnderMaintenance) {
-                            CommonUtils.Maintenance = vm;
+                        try {
+                            var vm = JsonConvert.DeserializeObject<Maintenance>(MaintenanceData, JsonSettings);
+                            if (vm != null && !vm.Success && vm.UnderMaintenance) {
+                                CommonUtils.Maintenance = vm;
+                            }
+                        } catch (JsonException) {
                         }
                     }
                 }
@@ -202,8 +205,8 @@ namespace SyveRen.APIServices {
                     Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 }
             }
-            // A null response cast to a value type T throws here.
-            return (T)response;
+            // A null response yields default(T).
+            return response == null ? default(T) : (T)response;
         }
     }
 }
