@@ -22,7 +22,7 @@ namespace SyveRen.Controls
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalOptions = LayoutOptions.FillAndExpand,
                     Margin = new Thickness(3, 0, 3, 0),
-                    Orientation = StackOrientation.Horizontal,
+                    Orientation = StackOrientation.Vertical,
                     Padding = new Thickness(0),
                 };
                 // The row background binds to the item, letting each row colour itself, for
@@ -52,12 +52,12 @@ namespace SyveRen.Controls
                     ColumnSpacing = 0
                 };
 
-                grid.RowDefinitions.Add(new RowDefinition { Height = new GridLengthTypeConverter().ConvertFromInvariantString("Auto") });
+                grid.RowDefinitions.Add(new RowDefinition { Height = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("Auto") });
                 // Star widths are relative: 0.13, 0.8 and 0.12 sum to 1.05, so the name column
                 // gets about 76% of the row width.
-                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLengthTypeConverter().ConvertFromInvariantString("0.13*") });
-                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLengthTypeConverter().ConvertFromInvariantString("0.8*") });
-                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLengthTypeConverter().ConvertFromInvariantString("0.12*") });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("0.13*") });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("0.8*") });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("0.12*") });
 
                 Label lblSerialNo = new Label
                 {
@@ -105,7 +105,7 @@ namespace SyveRen.Controls
                 grid.Children.Add(imgIcon);
                 stackLayout.Children.Add(grid);
 
-                // The separator sits below the grid inside the same horizontal stack, so it shares
+                // The separator sits below the grid inside the same vertical stack, so it shares
                 // the row's bound background.
                 BoxView boxView = new BoxView()//seprator View
                 {
