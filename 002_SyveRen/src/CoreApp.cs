@@ -30,13 +30,9 @@ namespace SyveRen
                 if (AppSettings.UserLoggedIn)
                 {
                     CommonUtils.InitialViewModel = "RootTabViewModel";
-                    // A logged-in user gets the tables dropped and rebuilt; if that fails, no
-                    // start view model is registered.
-                    var tablesExist = await CommonUtils.DeleteAndCreateSQLiteTables().ConfigureAwait(true);
-                    if (!tablesExist)
-                    {
-                        return;
-                    }
+                    // A logged-in user gets the tables dropped and rebuilt; the start view model
+                    // is registered whether or not that succeeds.
+                    await CommonUtils.DeleteAndCreateSQLiteTables().ConfigureAwait(true);
                     RegisterAppStart<RootTabViewModel>();
                 }
                 else
@@ -44,11 +40,7 @@ namespace SyveRen
                     //Cleanup the AppSettings for fresh login
                     CrossSettings.Current.Clear();
                     // Runs after the settings clear; false is passed through as shown.
-                    var tablesExist = await CommonUtils.CreateSQLiteTables(false).ConfigureAwait(true);
-                    if (!tablesExist)
-                    {
-                        return;
-                    }
+                    await CommonUtils.CreateSQLiteTables(false).ConfigureAwait(true);
                     RegisterAppStart<LoginViewModel>();
                 }
             }
@@ -57,6 +49,7 @@ namespace SyveRen
                 // Any failure during startup also wipes stored settings, so the next launch begins
                 // logged out.
                 CrossSettings.Current.Clear();
+                RegisterAppStart<LoginViewModel>();
             }
         }
     }
