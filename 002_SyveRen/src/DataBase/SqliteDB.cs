@@ -73,6 +73,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> SaveOrderProviders(tblOrderProviders model)
         {
+            int status = 0;
             try
             {
                 // Providers are keyed by Id. An update overwrites the name, Arabic name, image and
@@ -131,6 +132,7 @@ namespace SyveRen.DataBase
         #region
         public async System.Threading.Tasks.Task<int> InsertBrands(tblBrands obj)
         {
+            int status = 0;
             try
             {
                 // Brands are keyed by ID. An update overwrites both names.
@@ -174,6 +176,7 @@ namespace SyveRen.DataBase
         #region UserProfile
         public async System.Threading.Tasks.Task<int> InsertUserProfile(tblProfile obj)
         {
+            int status = 0;
             try
             {
                 // A profile is keyed by UserID. On update, every listed field, including Password,
@@ -220,6 +223,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> UpdateUserProfile(tblProfile user)
         {
+            int status = 0;
             try
             {
                 var userDetails = await _conn.Table<tblProfile>().FirstOrDefaultAsync(x => x.UserID == user.UserID).ConfigureAwait(true);
@@ -245,6 +249,7 @@ namespace SyveRen.DataBase
         #region TakeAway Report Email
         public async System.Threading.Tasks.Task<int> AddReportMessage(tblReportMessage msg)
         {
+            int status = 0;
             try
             {
                 // Holds at most one message. The old row is deleted before the new one is
@@ -278,6 +283,7 @@ namespace SyveRen.DataBase
         #region Remember Me
         public async System.Threading.Tasks.Task<int> InsertRememberMe(tblUsers rememberMePassword)
         {
+            int status = 0;
             try
             {
                 // Holds at most one saved login, which is replaced on each save.
@@ -357,6 +363,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> InsertNewOrder(tblOrder order)
         {
+            int status = 0;
             try
             {
                 if (order != null)
@@ -402,6 +409,7 @@ namespace SyveRen.DataBase
         }
         public async System.Threading.Tasks.Task<int> UpdateOrderAdjustment(string id, string orderId, string totalAmount)
         {
+            int status = 0;
             try
             {
                 var order = await _conn.Table<tblOrder>().Where(x => x.ID == id && x.OrderId == orderId).FirstOrDefaultAsync().ConfigureAwait(true);
@@ -568,6 +576,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> UpdateNewOrderNotificationBell(string orderId, string displayOrderId)
         {
+            int status = 0;
             try
             {
                 // Looked up by DisplayOrderId and OrderId, unlike the other order methods, which
@@ -594,6 +603,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> InsertScheduleOrder(tblScheduleOrder order)
         {
+            int status = 0;
             try
             {
                 if (order != null)
@@ -687,6 +697,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> SaveUserLocations(tblLocation newLocation)
         {
+            int status = 0;
             try
             {
                 if (newLocation != null)
@@ -755,6 +766,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> InsertPrinterDetails(List<tblSearchedPrinter> deviceDetailsList)
         {
+            int status = 0;
             try
             {
                 // A null or empty list writes nothing.
@@ -857,6 +869,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> AddPrinterDetails(tblAddPrinterDetails addPrinterDetails)
         {
+            int status = 0;
             try
             {
                 // Printer setups are keyed by Id. An update overwrites every listed field.
@@ -924,6 +937,7 @@ namespace SyveRen.DataBase
         }
         public async System.Threading.Tasks.Task<int> DeletePrinterDetails(int id)
         {
+            int status = 0;
             tblAddPrinterDetails items = null;
             try
             {
@@ -941,6 +955,7 @@ namespace SyveRen.DataBase
         }
         public async System.Threading.Tasks.Task<int> AddInvoiceTemplate(tblInvoiceTemplate invoiceMasterTemplate)
         {
+            int status = 0;
             try
             {
                 // Templates are keyed by InvoiceTemplateId. On update, only the name and location
@@ -1008,6 +1023,7 @@ namespace SyveRen.DataBase
 
         public async System.Threading.Tasks.Task<int> SaveStaffDetails(tblStaffDetailsTable model)
         {
+            int status = 0;
             try
             {
                 // Staff are keyed by ID. Only the first and last names are refreshed on update.
@@ -1046,6 +1062,7 @@ namespace SyveRen.DataBase
         }
         public async System.Threading.Tasks.Task<int> SaveLanguage(tblLanguage languageSetting)
         {
+            int status = 0;
             try
             {
                 // Does nothing when the connection has not been opened yet.
