@@ -949,7 +949,7 @@ namespace SyveRen.Utility
                 var userProfile = new tblProfile();
                 userProfile.UserID = obj.UserID;
                 userProfile.Email = Email;
-                userProfile.Password = Password;
+                userProfile.Password = string.Empty;
                 userProfile.UserType = obj.UserType;
                 userProfile.FirstName = obj.UserFirstName;
                 userProfile.LastName = obj.UserLastName;

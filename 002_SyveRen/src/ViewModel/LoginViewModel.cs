@@ -759,11 +759,12 @@ namespace SyveRen.ViewModel
             {
                 tblUsers rememberMe = new tblUsers();
                 rememberMe.UserName = LoginModel.Email;
-                rememberMe.Password = LoginModel.Password;
+                rememberMe.Password = string.Empty;
                 rememberMe.IsChecked = false;
                 if (LoginModel.CheckBoxImage.Equals("toggleon.png", StringComparison.OrdinalIgnoreCase))
                 {
                     rememberMe.IsChecked = true;
+                    rememberMe.Password = LoginModel.Password;
                 }
                 await SqliteDB.Instance.InsertRememberMe(rememberMe).ConfigureAwait(false);
             }
