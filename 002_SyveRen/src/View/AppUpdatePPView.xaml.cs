@@ -34,7 +34,7 @@ namespace SyveRen.View
         }
         protected override bool OnBackButtonPressed()
         {
-            return false;
+            return true;
         }
     }
 
