@@ -32,12 +32,12 @@ namespace SyveRen.View
         }
 
         /// <summary>
-        /// Returning false stops the back button from closing the popup.
+        /// Returning true stops the back button from closing the popup.
         /// </summary>
         protected override bool OnBackButtonPressed()
         {
-            // Return false if you don't want to close this popup page when the back button is pressed
-            return false;
+            // Return true if you don't want to close this popup page when the back button is pressed
+            return true;
         }
     }
 }
