@@ -117,7 +117,7 @@ namespace SyveRen.View
             this.DetailViewPanel.Children.Clear();
             this.DetailViewPanel.IsVisible = false;
             this.IsDetailPageVisible = false;
-            await AppViewModels.OrderDetailsViewModel.ClearView().ConfigureAwait(false);
+            await AppViewModels.OrderDetailsViewModel.ClearView().ConfigureAwait(true);
             // This restores the root tab recorded by OnMenuSelected. It throws if the navigation
             // stack is empty.
             var page = AppPages.NavigationStack[0].Page;
