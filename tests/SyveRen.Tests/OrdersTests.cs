@@ -305,6 +305,7 @@ namespace SyveRen.Tests
                 ("12.5", "Only one dot is allowed in a Decimal ."),
                 ("abc", "Only Numeric Digits Are Allowed!"),
                 ("0", "Only zeros are not allowed."),
+                ("1e2", "The allowed range for order preparation is between 10 to 45 minutes"),
                 ("50", "The allowed range for order preparation is between 10 to 45 minutes"),
             };
             foreach (var (input, message) in checks)

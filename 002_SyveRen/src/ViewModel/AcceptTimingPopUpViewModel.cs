@@ -223,8 +223,9 @@ namespace SyveRen.ViewModel
                     // Both bounds are inclusive. With range "10,60", the values 10 and 60 pass
                     // while 9 and 61 fail. The timing text is converted to Int32 again here,
                     // separately from the double parsed above.
-                    if (Convert.ToInt32(AcceptTimingDetails.Timing) >= Convert.ToInt32(acceptTimingArray[0]) &&
-                     Convert.ToInt32(AcceptTimingDetails.Timing) <= Convert.ToInt32(acceptTimingArray[1]))
+                    if (Int32.TryParse(AcceptTimingDetails.Timing, out int timing) &&
+                     timing >= Convert.ToInt32(acceptTimingArray[0]) &&
+                     timing <= Convert.ToInt32(acceptTimingArray[1]))
                     {
                         isValid = true;
                     }
