@@ -155,8 +155,9 @@ namespace SyveRen.ViewModel
         /// </summary>
         public void Dispose()
         {
-            // This getter creates a page if none exists, so disposing may construct one first.
-            OrdersPage.Dispose();
+            // Disposes the cached page, if any, and clears it so the next read builds a new one.
+            _ordersAcceptAndRejectPage?.Dispose();
+            _ordersAcceptAndRejectPage = null;
             // No null check here, so this throws if RootTabPage was never assigned or was already
             // cleared, and LoginPage is then left undisposed.
             RootTabPage.Dispose();
