@@ -197,9 +197,12 @@ namespace SyveRen.Tests
             app.Start("LoginPage");
             RequestCode(app, Staff);
             var first = Otp(app, Staff);
-            // Resend checks the code panel first: with it empty, no new code goes out.
-            app.Do("tap Resend").Expect("OTP is Required!");
-            Assert.Equal(first, Otp(app, Staff));
+            // Resend needs only the e-mail: with the code panel still empty, a new code goes out.
+            app.Do("tap Resend").Expect("OTP has sent to the Registered Number", 30);
+            app.Do("tap Ok").Expect("Resend OTP");
+            var resent = Otp(app, Staff);
+            Assert.NotEqual(first, resent);
+            first = resent;
             app.Do($"type OTP {first}");
             app.Do("type New newpass1");
             app.Do("type Confirm newpass1");

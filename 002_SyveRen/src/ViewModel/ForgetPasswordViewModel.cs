@@ -94,8 +94,7 @@ namespace SyveRen.ViewModel
         #region INotifyPropertyChanged interface methods.
 
         /// <summary>
-        /// Raises the event declared in this class. The ForgetPasswordModel setter uses the base
-        /// RaisePropertyChanged instead.
+        /// Raises the event declared in this class, the one the page's bindings listen to.
         /// </summary>
         public void OnPropertyChanged([CallerMemberName] String property = null) {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
@@ -105,7 +104,7 @@ namespace SyveRen.ViewModel
         public ForgetPasswordModel ForgetPasswordModel
         {
             get { return forgetPasswordModel; }
-            set { forgetPasswordModel = value; RaisePropertyChanged("ForgetPasswordModel"); }
+            set { forgetPasswordModel = value; OnPropertyChanged("ForgetPasswordModel"); }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -269,9 +268,9 @@ namespace SyveRen.ViewModel
         {
             try
             {
-                // Once IsOtpPanel is true, ValidateUserInput checks the code and password fields
-                // instead of the e-mail. That applies when this is reached from ReSendOtpCommand.
-                if (ValidateUserInput() && ForgetPasswordModel.IsEmail)
+                // Only the e-mail is checked here, even once IsOtpPanel is true. That applies when
+                // this is reached from ReSendOtpCommand.
+                if (ValidateOtpSendOnEmail() && ForgetPasswordModel.IsEmail)
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.PleaseWaitText);
                     if (!CommonUtils.IsNetworkAvailable(true))
