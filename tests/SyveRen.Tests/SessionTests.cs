@@ -112,6 +112,12 @@ namespace SyveRen.Tests
             var seen = app.Expect("toggleon.png");
             Assert.Contains($"#txtEmail \"{Owner}\"", seen);
             Assert.Contains("#txtPassword \"*******\"", seen);
+            // Turned off, the next start fills the e-mail only.
+            app.Do("tap toggleon.png").Expect("toggleoff.png");
+            app.Do("tap Log into your accounts").Expect("New Orders", 60);
+            ConfirmLogout(app);
+            app.Restart($"#txtEmail \"{Owner}\"");
+            Assert.Contains("#txtPassword \"\"", app.Screen());
         }
 
         [Fact]

@@ -355,10 +355,14 @@ namespace SyveRen.ViewModel
 
         public void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string property = null)
         {
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
+            this.RaisePropertyChanged(property);
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public new event PropertyChangedEventHandler PropertyChanged
+        {
+            add { base.PropertyChanged += value; }
+            remove { base.PropertyChanged -= value; }
+        }
 
         public LoginModel LoginModel
         {
@@ -456,7 +460,7 @@ namespace SyveRen.ViewModel
                 if (rememberMe != null)
                 {
                     LoginModel.Email = rememberMe.UserName;
-                    LoginModel.Password = rememberMe.Password;
+                    LoginModel.Password = rememberMe.IsChecked == true ? rememberMe.Password : string.Empty;
 
                     if (rememberMe.IsChecked == true)
                     {
@@ -730,6 +734,11 @@ namespace SyveRen.ViewModel
 
                             }).ConfigureAwait(true);                            
                             LoginHandler = false;
+                        }
+                        else
+                        {
+                            LoginModel.ButtonEffectColor = ConstantHelper.BgBlueColor;
+                            popupDialog.HideLoader();
                         }
 
 
