@@ -79,12 +79,13 @@ namespace SyveRen.ViewModel
                         i++;
                     }
 				}
-                // Reached only when nothing above throws; on an exception the catch just logs.
+                // Reached only when nothing above throws; on an exception the catch logs and hides it.
                 DependencyService.Get<IPopUp>().HideLoader();
 			}
 			catch (Exception ex)
 			{
 				CommonUtils.LogToServer (LogType.AppException, "NotificationPPViewModel.cs GetNotificationList()" + ex.StackTrace.ToString(), "", "");
+				DependencyService.Get<IPopUp>().HideLoader();
             }
         }
 		public ObservableCollection<NotificationListViewModel> NotificationList
