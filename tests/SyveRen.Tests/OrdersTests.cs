@@ -474,6 +474,9 @@ namespace SyveRen.Tests
             Assert.Contains("#lblRefresh ", app.Screen());
             app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
             app.Do("tap Yes").Expect("Refresh Completed");
+            // Refreshed again, the same order comes back.
+            app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
+            app.Do("tap Yes").Expect("Refresh Completed");
             app.Do("tap lblBack").Expect("\nok\n");
             Settle(app);
 
@@ -550,11 +553,14 @@ namespace SyveRen.Tests
             Assert.Contains("Label \"30\"", string.Join("\n", Row(WithRow(app, id), id)));
             TapIn(app, id, "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
-            app.Post("test/adjustment", "{\"ID\":" + id + ",\"amountToBeAdded\":10,\"amountToBeSubtracted\":3}");
-            app.Expect("[(30+10)-3]");
+            app.Post("test/adjustment", "{\"ID\":" + id + ",\"amountToBeAdded\":10.5,\"amountToBeSubtracted\":3}");
+            app.Expect("[(30+10.5)-3]");
             app.Do("tap lblBack").Expect("\nok\n");
             Settle(app, 2);
-            Assert.Contains("Label \"37\"", string.Join("\n", Row(app.Screen(), id)));
+            Assert.Contains("Label \"37.5\"", string.Join("\n", Row(app.Screen(), id)));
+            // Opened again, the details show the adjustment too.
+            TapIn(app, id, "zoom", "GET order/detail");
+            Shows(app, "[(30+10.5)-3]");
         }
     }
 }

@@ -764,9 +764,8 @@ namespace SyveRen.ViewModel
                         }
 
                         // Taker orders that are not picked up yet get a grey food prepared button.
-                        // Order is dereferenced here, so a schedule-list order from Taker lands in
-                        // the catch.
-                        if (ProviderID == CommonUtils.EnumToInt(ServiceProviders.Taker) && !Order.IsPickedUp)
+                        // A schedule-list order has no Order; its SOrder tells whether it is picked up.
+                        if (ProviderID == CommonUtils.EnumToInt(ServiceProviders.Taker) && !(Order != null ? Order.IsPickedUp : SOrder != null && SOrder.IsPickedUp))
                         {
                             FoodPrepareButtonColor = Color.FromHex("#808080");
                         }
@@ -891,12 +890,11 @@ namespace SyveRen.ViewModel
         {
             try
             {
-                // The adjustment is shown only when all three amounts convert to whole numbers
-                // above zero. Text that does not convert, such as "12.5", throws and is silently
-                // ignored.
-                if(Convert.ToInt32(order.OldOrderTotal) > 0 &&
-                    Convert.ToInt32(order.AmountToBeAdded) > 0 &&
-                    Convert.ToInt32(order.AmountToBeSubtracted) > 0)
+                // The adjustment is shown only when all three amounts are above zero. Text that
+                // does not convert throws and is silently ignored.
+                if(Convert.ToDecimal(order.OldOrderTotal, CultureInfo.InvariantCulture) > 0 &&
+                    Convert.ToDecimal(order.AmountToBeAdded, CultureInfo.InvariantCulture) > 0 &&
+                    Convert.ToDecimal(order.AmountToBeSubtracted, CultureInfo.InvariantCulture) > 0)
                 {
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
@@ -930,12 +928,15 @@ namespace SyveRen.ViewModel
                     return;
 
                 #region ShowLoader
-                // On refresh the view is cleared first, and that nulls Order and SOrder. The
-                // ID-based branches below then find neither one set, so a refresh keeps the old ID
-                // and OrderStatusId and leaves the status buttons hidden.
+                // On refresh the view is cleared first. Order and SOrder are kept across the clear,
+                // so the branches below set the ids, status and status buttons again.
                 if (refresh)
                 {
+                    OrderListItem currentOrder = Order;
+                    ScheduleOrderListItem currentSOrder = SOrder;
                     await ClearView().ConfigureAwait(true);
+                    Order = currentOrder;
+                    SOrder = currentSOrder;
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.RefreshingText);
                 }
                 else
@@ -1084,7 +1085,7 @@ namespace SyveRen.ViewModel
                 orderAcceptModel.AmountToCollectFromRider = OrderDetailResponse.Data.RiderCollectAmount;
                 // OrderDate is split on spaces and the first part is read as the date and the
                 // second as the time. A value with no space makes index 1 out of range, and the
-                // outer catch then logs it and skips everything below, the loader hide included.
+                // outer catch then logs it, hides the loader and skips everything below.
                 string[] DatetimeArray = OrderDetailResponse.Data.OrderDate.Split(' ');
 
                 if (!string.IsNullOrEmpty(DatetimeArray[0]))
@@ -1113,14 +1114,14 @@ namespace SyveRen.ViewModel
                     orderAcceptModel.OrderTaxText = OrderDetailResponse.Data.OrderTax;
                     orderAcceptModel.DiscountText = OrderDetailResponse.Data.Discount;
                     // Only Lugmety orders show the adjustment row. The empty checks come first so
-                    // Convert.ToInt32 is never handed an empty string.
+                    // Convert.ToDecimal is never handed an empty string.
                     if (ProviderID == CommonUtils.EnumToInt(ServiceProviders.Lugmety) &&
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.OldOrderTotal) &&
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.AmountToBeAdded) &&
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.AmountToBeSubtracted) &&
-                        Convert.ToInt32(OrderDetailResponse.Data.OldOrderTotal) > 0 &&
-                        Convert.ToInt32(OrderDetailResponse.Data.AmountToBeAdded) > 0 &&
-                        Convert.ToInt32(OrderDetailResponse.Data.AmountToBeSubtracted) > 0)
+                        Convert.ToDecimal(OrderDetailResponse.Data.OldOrderTotal, CultureInfo.InvariantCulture) > 0 &&
+                        Convert.ToDecimal(OrderDetailResponse.Data.AmountToBeAdded, CultureInfo.InvariantCulture) > 0 &&
+                        Convert.ToDecimal(OrderDetailResponse.Data.AmountToBeSubtracted, CultureInfo.InvariantCulture) > 0)
                     {
                         orderAcceptModel.AdjustmentText = string.Format("[({0}+{1})-{2}]", OrderDetailResponse.Data.OldOrderTotal,
                             OrderDetailResponse.Data.AmountToBeAdded, OrderDetailResponse.Data.AmountToBeSubtracted);
@@ -1160,9 +1161,9 @@ namespace SyveRen.ViewModel
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.OldOrderTotal) &&
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.AmountToBeAdded) &&
                         !string.IsNullOrEmpty(OrderDetailResponse.Data.AmountToBeSubtracted) &&
-                        Convert.ToInt32(OrderDetailResponse.Data.OldOrderTotal) > 0 &&
-                        Convert.ToInt32(OrderDetailResponse.Data.AmountToBeAdded) > 0 &&
-                        Convert.ToInt32(OrderDetailResponse.Data.AmountToBeSubtracted) > 0)
+                        Convert.ToDecimal(OrderDetailResponse.Data.OldOrderTotal, CultureInfo.InvariantCulture) > 0 &&
+                        Convert.ToDecimal(OrderDetailResponse.Data.AmountToBeAdded, CultureInfo.InvariantCulture) > 0 &&
+                        Convert.ToDecimal(OrderDetailResponse.Data.AmountToBeSubtracted, CultureInfo.InvariantCulture) > 0)
                     {
                         orderAcceptModel.AdjustmentText = string.Format("[({0}+{1})-{2}]", CommonUtils.GetEngToArStr(OrderDetailResponse.Data.OldOrderTotal),
                             CommonUtils.GetEngToArStr(OrderDetailResponse.Data.AmountToBeAdded), CommonUtils.GetEngToArStr(OrderDetailResponse.Data.AmountToBeSubtracted));
@@ -1316,9 +1317,10 @@ namespace SyveRen.ViewModel
             }
             catch (Exception ex)
             {
-                // Any failure here, including a null response, only logs the error. The loader
-                // shown above stays up.
+                // Any failure here, including a null response, logs the error. The loader
+                // shown above is hidden.
                 CommonUtils.LogToServer(LogType.AppException, "OrderDetailsViewModel.cs GetOrderDetails()" + ex.StackTrace.ToString());
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
         #endregion
