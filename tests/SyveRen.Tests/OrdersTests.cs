@@ -190,6 +190,12 @@ namespace SyveRen.Tests
             screen = app.Screen();
             Assert.Equal(13, Regex.Matches(screen, "Label \"Accept\"").Count);
             Assert.DoesNotContain("#btnLoadMore", screen);
+            // A page the server fails to give leaves the tabs usable.
+            app.Post("test/fail", "{\"route\":\"users/orders\",\"status\":500}");
+            app.Do("tap tabAcceptedOrders").Expect("Server Error: Order API !");
+            app.Post("test/fail", "{\"route\":\"users/orders\",\"status\":0}");
+            app.Do("tap tabNewOrders");
+            WithRow(app, "1001");
 
             // Scheduled orders: the list, the next page, then a sync that brings a newly scheduled one.
             app.Do("tap btnScheduledOrders").Expect("ScheduleOrderPopUpPage");

@@ -67,7 +67,19 @@ namespace SyveRen.ViewModel
                 {
                     OrdersModelList.Clear();
                 }
-                if (TempNewOrderList != null && TempNewOrderList.Count > 0)
+                if (CommonUtils.TabStatusValue.Equals(2))
+                {
+                    TempAcceptedOrderList.Clear();
+                }
+                else if (CommonUtils.TabStatusValue.Equals(3))
+                {
+                    TempRejectedOrderList.Clear();
+                }
+                else if (CommonUtils.TabStatusValue.Equals(5))
+                {
+                    TempCompletedOrderList.Clear();
+                }
+                else if (TempNewOrderList != null && TempNewOrderList.Count > 0)
                 {
                     TempNewOrderList.Clear();
                 }
@@ -87,11 +99,26 @@ namespace SyveRen.ViewModel
                         var Order = UpdateList(item);
 
                         OrdersModelList.Add(Order);
-                        TempNewOrderList.Add(Order);
+                        if (CommonUtils.TabStatusValue.Equals(2))
+                        {
+                            TempAcceptedOrderList.Add(Order);
+                        }
+                        else if (CommonUtils.TabStatusValue.Equals(3))
+                        {
+                            TempRejectedOrderList.Add(Order);
+                        }
+                        else if (CommonUtils.TabStatusValue.Equals(5))
+                        {
+                            TempCompletedOrderList.Add(Order);
+                        }
+                        else
+                        {
+                            TempNewOrderList.Add(Order);
+                        }
                         OrdersModelSearchList.Add(Order);
                     }
                 }
-                // The loader is hidden only when no exception occurs. The catch path only logs.
+                // The loader is hidden on both the success and the catch paths.
                 DependencyService.Get<IPopUp>().HideLoader();
             }
             catch (Exception ex)
@@ -99,6 +126,7 @@ namespace SyveRen.ViewModel
                 CommonUtils.LogToServer(LogType.AppException,
                        "OrdersViewModel.cs FilterOrderLocationWise()" + ex.StackTrace.ToString(),
                        "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
 
@@ -169,8 +197,8 @@ namespace SyveRen.ViewModel
             }
             BusyText = AppResource.PleaseWaitText;
             DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
-            // Tab switching is blocked while a page loads and is unblocked on the success and
-            // early-return paths. On server error it stays blocked.
+            // Tab switching is blocked while a page loads and is unblocked on the success,
+            // early-return and server error paths.
             CommonUtils.IsOrderTabsDisabled = true;
             if (CommonUtils.TabStatusValue.Equals(1))
             {
@@ -299,6 +327,9 @@ namespace SyveRen.ViewModel
                 CommonUtils.DisplayCustomToast(errorMessage);
                 var description = $"{errorMessage.Replace("!","")}, ErrorCode: {CommonUtils.API_ERROR_CODE}";
                 CommonUtils.LogToServer(LogType.ApiError, description, uri, "");
+                IsBusy = false;
+                BusyText = AppResource.lblLoadMore;
+                CommonUtils.IsOrderTabsDisabled = false;
                 DependencyService.Get<IPopUp>().HideLoader();
                 return;
             }
