@@ -243,6 +243,7 @@ namespace SyveRen.ViewModel
             catch (Exception ex)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs UpdateOrderOnAccept()" + ex.Message.ToString(), "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
 
