@@ -269,6 +269,16 @@ namespace SyveRen.Tests
             Settle(app);
             app.Do("type txtSearch").Expect("\nok\n");
             app.Do("tap imgSearch").Expect("Please enter order iD to search this order .");
+            Settle(app);
+
+            // From the accepted tab, one tap in the popup moves a Swift order one stage on.
+            app.Do("tap tabAcceptedOrders");
+            Shows(app, "33105");
+            app.Do("type txtSearch 70106");
+            app.Do("tap imgSearch").Expect("OrderSearchPopUpPage");
+            app.Do("tap Food Prepare Time").Expect("order 1006: 2 -> 2 (Ready)");
+            Settle(app, 2);
+            Assert.Contains("Label \"Ready\"", Popup(app.Screen()));
         }
 
         [Fact]

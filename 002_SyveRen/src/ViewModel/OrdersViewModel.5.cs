@@ -423,21 +423,24 @@ namespace SyveRen.ViewModel
                                     AppViewModels.OrderDetailsViewModel.Order.FoodStatus = updatedorder.FoodStatus;
                                     AppViewModels.OrderDetailsViewModel.OrderStatusChange(Convert.ToInt32(updatedorder.OrderStatusId), updatedorder.FoodStatus, "").ConfigureAwait(false);
                                 }
-                                // The search popup takes the stage computed from the entry's
-                                // current FoodStatus, which was already advanced just above.
+                                // The search popup takes the stage already advanced just above.
+                                // It is computed from the entry's FoodStatus only when no stage was set.
                                 if (AppViewModels.OrderSearchPPViewModel.IsPopUpVisible)
                                 {
-                                    if (ExistingAcceptedOrder.FoodStatus == "Preparing")
+                                    if (string.IsNullOrEmpty(foodstatus))
                                     {
-                                        foodstatus = "Ready";
-                                    }
-                                    else if (ExistingAcceptedOrder.FoodStatus == "Ready")
-                                    {
-                                        foodstatus = "Delivered";
-                                    }
-                                    else if (ExistingAcceptedOrder.FoodStatus == "Delivered")
-                                    {
-                                        foodstatus = "Completed";
+                                        if (ExistingAcceptedOrder.FoodStatus == "Preparing")
+                                        {
+                                            foodstatus = "Ready";
+                                        }
+                                        else if (ExistingAcceptedOrder.FoodStatus == "Ready")
+                                        {
+                                            foodstatus = "Delivered";
+                                        }
+                                        else if (ExistingAcceptedOrder.FoodStatus == "Delivered")
+                                        {
+                                            foodstatus = "Completed";
+                                        }
                                     }
                                     AppViewModels.OrderSearchPPViewModel.OrderStatusChange(Convert.ToInt32(updatedorder.OrderStatusId), foodstatus);
                                 }
