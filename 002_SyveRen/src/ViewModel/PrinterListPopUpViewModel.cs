@@ -113,7 +113,7 @@ namespace SyveRen.ViewModel
                 // The search runs without being awaited, so the constructor returns at once.
                 // Errors are logged inside SearchPrinter, and the list fills in later through
                 // ObservableCollection notifications.
-                Task.Run(async () =>
+                Device.BeginInvokeOnMainThread(async () =>
                 {
                     await SearchPrinter(selectedPrinterType).ConfigureAwait(true);
                 });
