@@ -117,6 +117,11 @@ namespace SyveRen.Tests
 
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
             Assert.DoesNotContain("Kitchen Olaya", app.Screen());
+            // A language switch keeps Tahlia's list.
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
+            app.Do("wait 3").Expect("ok");
+            Assert.DoesNotContain("Kitchen Olaya", app.Screen());
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
             app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
         }
 

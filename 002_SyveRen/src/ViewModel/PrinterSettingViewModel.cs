@@ -92,8 +92,8 @@ namespace SyveRen.ViewModel
             _lastSelectedLocationId = -1;
             BindLocations();
             // Not awaited, so printer reload runs alongside BindLocations and ends on its own.
-            // With no argument it loads printers for every location.
-            GetPrinterList();
+            // It reloads printers for the currently selected location.
+            GetPrinterList(LocationModel.LocationId);
         }
 
         #endregion
@@ -570,11 +570,16 @@ namespace SyveRen.ViewModel
                                     PrinterList.Remove(printerModel);
 
                                     // This is the same collection as PrinterList. An empty list
-                                    // after delete marks printing unavailable app-wide.
+                                    // after delete marks printing unavailable app-wide only when
+                                    // no printer remains stored.
                                     if (printInvoiceModelList.Count == 0)
                                     {
-                                        AppViewModels.Instance.RootTabViewModel.PrinterStatusIcon = "printeroffline.png";
-                                        CommonUtils.IsPrinterAvailable = false;
+                                        List<tblAddPrinterDetails> remainingPrinters = await SqliteDB.Instance.GetPrinterList().ConfigureAwait(true);
+                                        if (remainingPrinters == null || remainingPrinters.Count == 0)
+                                        {
+                                            AppViewModels.Instance.RootTabViewModel.PrinterStatusIcon = "printeroffline.png";
+                                            CommonUtils.IsPrinterAvailable = false;
+                                        }
                                         IsTestPrinter = false;
                                     }
                                     CommonUtils.DisplayCustomToast(AppResource.PrinterSaveToastMessage);
