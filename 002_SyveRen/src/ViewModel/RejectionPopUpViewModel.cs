@@ -258,7 +258,7 @@ namespace SyveRen.ViewModel
                             IsErrorMessageVisible = true;
                             return;
                         }
-                        else if((RejectionDetails.IsShowCommentBox))
+                        else if(IsRejectionPickerVisible && RejectionDetails.IsShowCommentBox)
                         {
                             // This appends to the picker text built above. It runs only when both
                             // the picker and the comment box are visible.
@@ -266,7 +266,7 @@ namespace SyveRen.ViewModel
                         }
                         else
                         {
-                            // With an entry but no comment box, this branch is reached only when
+                            // With an entry but no picker text to extend, this branch is reached only when
                             // the reason list is empty, so the typed text alone becomes the
                             // reason.
                             _rejectText = RejectionComment;
