@@ -65,7 +65,14 @@ namespace SyveRen.Droid.IPrintInvoice
             {
                 if(mPrinter!=null)
                 {
-                    mPrinter.Disconnect();
+                    try
+                    {
+                        mPrinter.Disconnect();
+                    }
+                    catch (Exception)
+                    {
+
+                    }
                     mPrinter.Dispose();
                     mPrinter= null;
                 }
@@ -130,6 +137,7 @@ namespace SyveRen.Droid.IPrintInvoice
         {
             try
             {
+                await DisconnectPrinter().ConfigureAwait(true);
                 await Init(printerType).ConfigureAwait(true);
                 // The image is sent 10 px smaller than the bitmap in each dimension.
                 mPrinter.AddImage(invoiceBM, 0, 0, invoiceBM.Width - 10, invoiceBM.Height - 10, 1, 0, 0,
@@ -202,6 +210,7 @@ namespace SyveRen.Droid.IPrintInvoice
 
                 foreach (var printer in printers)
                 {
+                    await DisconnectPrinter().ConfigureAwait(true);
                     await Init(printer.PrinterType).ConfigureAwait(true);
                     mPrinter.AddFeedLine(1);
                     mPrinter.AddText(string.Format("{0}: is working...",printer.PrinterName));
