@@ -144,14 +144,19 @@ namespace SyveRen.Droid.IPrintInvoice
                 }
                 else
                 {
-                    // This runs right after the permission request is sent. The chosen activity
-                    // starts without waiting for the user's answer.
+                    // This runs right after the permission request is sent. The gallery starts
+                    // without waiting for the user's answer; the camera only when access is
+                    // already granted at this point.
                     bool isAvailability = GetCameraPermissionAsync();
                     if (isAvailability)
                     {
                         switch (selectionOption)
                         {
                             case "takephotokeyvalue":
+                                if (!CheckCameraPermissionAccessAsync())
+                                {
+                                    break;
+                                }
                                 int REQUEST_CAMERA = 0;
                                 Intent intent = new Intent(MediaStore.ActionImageCapture);
                                 MainActivity.Instance.StartActivityForResult(intent, REQUEST_CAMERA);
