@@ -71,9 +71,9 @@ namespace SyveRen.Droid
             try
             {
                 base.OnCreate(savedInstanceState);
-                // Only the first instance runs the setup below. A later OnCreate while Instance is
-                // already set returns right after base.OnCreate and skips every init step.
-                if (Instance != null) { return; }
+                // Only the first live instance runs the setup below. A later OnCreate while that
+                // instance is still alive returns right after base.OnCreate and skips every init step.
+                if (Instance != null && !Instance.IsFinishing && !Instance.IsDestroyed) { return; }
 
                 Instance = this;
                 TabLayoutResource = Resource.Layout.Tabbar;
@@ -87,11 +87,13 @@ namespace SyveRen.Droid
 
                 // On API 31 and above BluetoothConnect is a runtime permission, asked for
                 // separately under request code 1001.
+                bool connectRequested = false;
                 if ((int)Android.OS.Build.VERSION.SdkInt >= 31)
                 {
                     if (CheckSelfPermission(Android.Manifest.Permission.BluetoothConnect) != Android.Content.PM.Permission.Granted)
                     {
                         RequestPermissions(new System.String[] { Android.Manifest.Permission.BluetoothConnect }, 1001);
+                        connectRequested = true;
                     }
                 }
 
@@ -101,6 +103,7 @@ namespace SyveRen.Droid
 
 
                 // for Xamarin.Forms.Essentials permission
+                if (!connectRequested)
                 RequestPermissions(new System.String[] { Android.Manifest.Permission.AccessCoarseLocation,
                     Android.Manifest.Permission.BluetoothPrivileged,Android.Manifest.Permission.BluetoothScan,
                     Android.Manifest.Permission.BluetoothConnect,Android.Manifest.Permission.Bluetooth},
@@ -558,6 +561,10 @@ namespace SyveRen.Droid
                             {
                                 var apkPermissionResult = grantResults[0];
                             }
+                            RequestPermissions(new System.String[] { Android.Manifest.Permission.AccessCoarseLocation,
+                                Android.Manifest.Permission.BluetoothPrivileged,Android.Manifest.Permission.BluetoothScan,
+                                Android.Manifest.Permission.BluetoothConnect,Android.Manifest.Permission.Bluetooth},
+                                1);
                         }
                         break;
                 }
@@ -698,8 +705,7 @@ namespace SyveRen.Droid
                 {
                     // The callback runs before the dialog is hidden and the flags are reset.
                     callBack(true);
-                    // ppdialog is shared with ShowInvoice, so this hides whichever of the two
-                    // dialogs was created last.
+                    // This hides the error dialog.
                     ppdialog.Hide();
                     IsErrorPopUpVisible = false;
                     SyveRen.Utility.CommonUtils.IsPopUpShowing = false;
@@ -778,11 +784,12 @@ namespace SyveRen.Droid
                 // Only the first entry of the list is previewed and printed. An empty list throws
                 // here, the catch swallows it, and no popup appears.
                 imgInvoice.SetImageBitmap(invoicelist[0].BitMap);
+                AlertDialog invoiceDialog = null;
 
                 imgCancel.Click += (o, e) =>
                 {
                     SyveRen.Utility.CommonUtils.IsPopUpShowing = false;
-                    ppdialog.Hide();
+                    invoiceDialog.Hide();
                 };
                 btnYes.Click += (o, e) =>
                 {
@@ -790,7 +797,7 @@ namespace SyveRen.Droid
                     // Printing is started and the dialog is closed right away, without waiting for
                     // any print result.
                     printer.PrintFromBitmap(invoicelist[0].PrinterIp, invoicelist[0].PrinterType, invoicelist[0].BitMap);
-                    ppdialog.Hide();
+                    invoiceDialog.Hide();
 
                     SyveRen.Utility.CommonUtils.IsPopUpShowing = false;
                 };
@@ -798,11 +805,11 @@ namespace SyveRen.Droid
                 // Non-cancelable and not closed by outside touches, so only the cancel and print
                 // buttons close the invoice popup.
                 alertbuilder.SetCancelable(false);
-                ppdialog = alertbuilder.Create();
-                ppdialog.SetCanceledOnTouchOutside(false);
-                ppdialog.Window.SetBackgroundDrawable(new ColorDrawable(Android.Graphics.Color.Transparent));
-                ppdialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
-                ppdialog.Show();
+                invoiceDialog = alertbuilder.Create();
+                invoiceDialog.SetCanceledOnTouchOutside(false);
+                invoiceDialog.Window.SetBackgroundDrawable(new ColorDrawable(Android.Graphics.Color.Transparent));
+                invoiceDialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
+                invoiceDialog.Show();
 
             }
             catch (Exception ex)
