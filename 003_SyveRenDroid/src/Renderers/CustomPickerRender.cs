@@ -34,7 +34,7 @@ namespace SyveRen.Droid.Renderers
         }
 
         /// <summary>
-        /// Layer 0 is a gray stroked outline and layer 1 is the icon aligned to the end edge.
+        /// Layer 0 is a gray stroked outline and layer 1, when the icon resolves, is the icon aligned to the end edge.
         /// </summary>
         public LayerDrawable AddPickerStyles(string imagePath)
         {
@@ -42,20 +42,25 @@ namespace SyveRen.Droid.Renderers
             gd.Paint.Color = Color.Gray;
             gd.SetPadding(10, 10, 0, 10);
             gd.Paint.SetStyle(Paint.Style.Stroke);
-            Drawable[] layers = { gd, GetDrawable(imagePath) };
+            var icon = GetDrawable(imagePath);
+            Drawable[] layers = icon != null ? new Drawable[] { gd, icon } : new Drawable[] { gd };
             LayerDrawable layerDrawable = new LayerDrawable(layers);
             layerDrawable.SetLayerInset(0, 0, 0, 0, 0);
             return layerDrawable;
         }
         /// <summary>
-        /// Throws if the resource is missing or is not a bitmap. The icon is scaled to a fixed
+        /// Returns null if the resource is missing or is not a bitmap. The icon is scaled to a fixed
         /// 70x70 pixels at any density.
         /// </summary>
         private BitmapDrawable GetDrawable(string imagePath)
         {
             int resourceValue = Resources.GetIdentifier(imagePath, "drawable", Context.PackageName);
-            var drawable = ContextCompat.GetDrawable(Context, resourceValue);
-            Bitmap imageBitmap = ((BitmapDrawable)drawable).Bitmap;
+            if (resourceValue == 0)
+                return null;
+            var drawable = ContextCompat.GetDrawable(Context, resourceValue) as BitmapDrawable;
+            if (drawable?.Bitmap == null)
+                return null;
+            Bitmap imageBitmap = drawable.Bitmap;
             BitmapDrawable bitmapDrawable = new BitmapDrawable(Resources, Bitmap.CreateScaledBitmap(imageBitmap, 70, 70, true));
             bitmapDrawable.Gravity = GravityFlags.End;
             return bitmapDrawable;
