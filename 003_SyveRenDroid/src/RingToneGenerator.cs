@@ -65,6 +65,7 @@ namespace SyveRen.Droid
                 // on, and at least one new order is waiting.
                 if (!CommonUtils.IsPlayingSong && CommonUtils.IsPlaySong && CommonUtils.IsSound && CommonUtils.NewOrderCount > 0)
                 {
+                    bool alreadyLoaded = fd != null;
                     if (fd == null)
                     {
                         fd = global::Android.App.Application.Context.Assets.OpenFd("desk_bell.mp3");
@@ -82,9 +83,12 @@ namespace SyveRen.Droid
                         MediaPlayer.Looping = true;
                     }
 
-                    // Start is also called right after PrepareAsync, before Prepared fires;
-                    // Player_Prepared starts it again once preparation completes.
-                    MediaPlayer.Start();
+                    // Start is called here only when the source was already loaded;
+                    // otherwise Player_Prepared starts it once preparation completes.
+                    if (alreadyLoaded)
+                    {
+                        MediaPlayer.Start();
+                    }
                     CommonUtils.IsPlayingSong = true;
 
                 }
@@ -139,7 +143,10 @@ namespace SyveRen.Droid
                     MediaPlayerNotification.SetDataSource(fdNotification.FileDescriptor, fdNotification.StartOffset, fdNotification.Length);
                     MediaPlayerNotification.PrepareAsync();
                 }
-                MediaPlayerNotification.Start();
+                else
+                {
+                    MediaPlayerNotification.Start();
+                }
 
 
             }
