@@ -154,10 +154,9 @@ namespace SyveRen.Droid
                 }
 
                 CommonUtils.IsLoginVersionCheck = false;
-                // Versions are compared by removing the dots, so "1.2.3" becomes 123. Parts of
-                // different lengths can compare wrongly: "1.10.0" (1100) is greater than "1.9.9"
-                // (199).
-                int localVersionNo = Convert.ToInt32(CommonUtils.DeviceInfo.TelneRiaAppVersion.Replace(".", ""));
+                // Versions are compared part by part as numbers; a missing part counts as 0, so
+                // "1.2" equals "1.2.0" and "1.10.0" is greater than "1.9.9".
+                string localVersionNo = CommonUtils.DeviceInfo.TelneRiaAppVersion;
                 // ConfigureAwait(true) brings the method back to the UI thread, which the toast,
                 // the dialogs and StartActivity need.
                 string appReleaseVersion = await CommonUtils.GetAppReleaseVersion().ConfigureAwait(true);
@@ -166,8 +165,7 @@ namespace SyveRen.Droid
                 // for a 503; otherwise startup stops with no message.
                 if (!string.IsNullOrEmpty(appReleaseVersion))
                 {
-                    int versionUpdate = Convert.ToInt32(appReleaseVersion.Replace(".", ""));
-                    if (versionUpdate > localVersionNo)
+                    if (CompareVersions(appReleaseVersion, localVersionNo) > 0)
                     {
                         CommonUtils.DisplayCustomToast(AppResource.lblAppUpdateAvailable);
                         Xamarin.Forms.Device.OpenUri(new Uri(ConstantHelper.AndroidAppPlayStoreLink));
@@ -200,9 +198,25 @@ namespace SyveRen.Droid
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonUtils.LogToServer(LogType.AppException, "SplashScreen ActivityRun()" + ex.Message.ToString(), "", "");
+                RunOnUiThread(() => ShowRetry());
             }
+        }
+
+        private static int CompareVersions(string left, string right)
+        {
+            string[] a = left.Split('.');
+            string[] b = right.Split('.');
+            for (int i = 0; i < Math.Max(a.Length, b.Length); i++)
+            {
+                int x = i < a.Length ? Convert.ToInt32(a[i]) : 0;
+                int y = i < b.Length ? Convert.ToInt32(b[i]) : 0;
+                if (x != y)
+                    return x.CompareTo(y);
+            }
+            return 0;
         }
 
         /// <summary>
