@@ -129,8 +129,8 @@ namespace SyveRen.Tests
         public void H5_ErrorAndOrderPushLogsReachTheServer()
         {
             using var app = LoggedIn();
-            // A data-only order push (no notification part) fails in the messaging service: a crash log.
-            app.Do(OrderPush("9501", "New", 1, notification: "")).Expect("ok");
+            // An order push whose tab number is not a number fails in the messaging service: a crash log.
+            app.Do(OrderPush("9501", "New", 1) + " TabNo=first").Expect("ok");
             var logs = ServerLogs(app, "MyFirebaseMessagingService.cs OnMessageReceived()");
             Assert.Contains("\"type\":\"AppCrash\"", logs);
             Assert.Contains("\"UserName\":\"owner@demo.test\"", logs);
@@ -139,6 +139,8 @@ namespace SyveRen.Tests
             logs = ServerLogs(app, "\"DisplayOrderID\":\"D9502\"");
             Assert.Contains("\"kind\":\"order\"", logs);
             Assert.Contains("\"Status\":\"New\"", logs);
+            // A data-only order push (no notification part) brings its order in like any other.
+            app.Do(OrderPush("9503", "New", 1, notification: "")).Expect("Label \"D9503\"");
         }
 
         // ---- rules, branches and error paths ----
@@ -207,6 +209,12 @@ namespace SyveRen.Tests
             Assert.DoesNotContain("notification:", seen);
             Assert.DoesNotContain("sound:", seen);
             Assert.DoesNotContain("9301", app.Get("test/logs"));
+
+            // A logout push without a reason logs out too.
+            app.Do("type txtEmail owner@demo.test").Expect("owner@demo.test");
+            app.Do("type txtPassword secret1");
+            app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            app.Do("push Type=Logout userId=101").Expect("LoginPage", 30);
         }
 
         /// <summary>The registration token the messaging service is given on the first run is the one login sends.</summary>

@@ -47,10 +47,10 @@ namespace SyveRen.Notification
                     Xamarin.Forms.Application.Current.SavePropertiesAsync();
                     return;
                 }
-                // GetNotification() is null for data-only pushes, so this throws and the catch
-                // logs a crash.
-                var body = message.GetNotification().Body;
-                var title = message.GetNotification().Title;
+                // GetNotification() is null for data-only pushes, so its fields are read
+                // null-safely.
+                var body = message.GetNotification()?.Body;
+                var title = message.GetNotification()?.Title;
 
                 Xamarin.Forms.Application.Current.SavePropertiesAsync();
 
@@ -90,8 +90,8 @@ namespace SyveRen.Notification
                     var logoutNotification =
                         Newtonsoft.Json.JsonConvert.DeserializeObject<LogoutNotificationResponse>(jsonString, settings);
                     // Both branches log out, so every logout push ends the session whatever its
-                    // reason; a null Reason or Type throws here.
-                    if (logoutNotification.Reason.ToUpper() == "STAFFDELETED" && logoutNotification.Type.ToUpper() == "LOGOUT")
+                    // reason; a null Reason or Type takes the else branch.
+                    if (logoutNotification.Reason?.ToUpper() == "STAFFDELETED" && logoutNotification.Type?.ToUpper() == "LOGOUT")
                     {
                         AppViewModels.Instance.RootTabViewModel.Logout();
                     }
