@@ -1497,7 +1497,7 @@ namespace SyveRen.ViewModel
                     {
                         LoginModel = new LoginModel();
                         LoginModel.Email = AppSettings.Email;
-                        LoginModel.Password = AppSettings.Password;
+                        LoginModel.Password = AppSettings.IsRememberMeChecked ? AppSettings.Password : string.Empty;
                         if (AppSettings.IsRememberMeChecked)
                         {
                             LoginModel.CheckBoxImage = "toggleon.png";
