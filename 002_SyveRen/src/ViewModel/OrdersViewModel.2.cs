@@ -555,12 +555,13 @@ namespace SyveRen.ViewModel
                     }
                 }
 
-                // The loader is hidden only when the load completes without an exception.
+                // The loader is hidden on both the success and the catch paths.
                 DependencyService.Get<IPopUp>().HideLoader();
             }
             catch (Exception e)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs GetNewOrderList()" + e.StackTrace.ToString(), "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
         /// <summary>
@@ -617,6 +618,7 @@ namespace SyveRen.ViewModel
             catch (Exception e)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs GetAcceptedOrderList()" + e.StackTrace.ToString(), "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
         /// <summary>
@@ -675,6 +677,7 @@ namespace SyveRen.ViewModel
             catch (Exception e)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs GetCompletedOrderList()" + e.StackTrace.ToString(), "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
         /// <summary>
@@ -730,6 +733,7 @@ namespace SyveRen.ViewModel
             catch (Exception e)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs GetRejectedOrderList()" + e.StackTrace.ToString(), "", "");
+                DependencyService.Get<IPopUp>().HideLoader();
             }
         }
     }
