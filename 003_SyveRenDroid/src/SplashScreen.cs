@@ -154,8 +154,6 @@ namespace SyveRen.Droid
                 }
 
                 CommonUtils.IsLoginVersionCheck = false;
-                // Versions are compared part by part as numbers; a missing part counts as 0, so
-                // "1.2" equals "1.2.0" and "1.10.0" is greater than "1.9.9".
                 string localVersionNo = CommonUtils.DeviceInfo.TelneRiaAppVersion;
                 // ConfigureAwait(true) brings the method back to the UI thread, which the toast,
                 // the dialogs and StartActivity need.
@@ -165,7 +163,7 @@ namespace SyveRen.Droid
                 // for a 503; otherwise startup stops with no message.
                 if (!string.IsNullOrEmpty(appReleaseVersion))
                 {
-                    if (CompareVersions(appReleaseVersion, localVersionNo) > 0)
+                    if (CommonUtils.CompareVersions(appReleaseVersion, localVersionNo) > 0)
                     {
                         CommonUtils.DisplayCustomToast(AppResource.lblAppUpdateAvailable);
                         Xamarin.Forms.Device.OpenUri(new Uri(ConstantHelper.AndroidAppPlayStoreLink));
@@ -203,20 +201,6 @@ namespace SyveRen.Droid
                 CommonUtils.LogToServer(LogType.AppException, "SplashScreen ActivityRun()" + ex.Message.ToString(), "", "");
                 RunOnUiThread(() => ShowRetry());
             }
-        }
-
-        private static int CompareVersions(string left, string right)
-        {
-            string[] a = left.Split('.');
-            string[] b = right.Split('.');
-            for (int i = 0; i < Math.Max(a.Length, b.Length); i++)
-            {
-                int x = i < a.Length ? Convert.ToInt32(a[i]) : 0;
-                int y = i < b.Length ? Convert.ToInt32(b[i]) : 0;
-                if (x != y)
-                    return x.CompareTo(y);
-            }
-            return 0;
         }
 
         /// <summary>

@@ -282,6 +282,10 @@ namespace SyveRen.Tests
             Restart(app);
             app.Expect("open uri: https://play.google.com/store/apps/details?id=com.SyveRen");
             app.Expect("App update is required !");
+            // Versions compare part by part: 10.0 is above 9.0.2.
+            app.Post("test/version", "{\"version\":\"10.0\"}");
+            Restart(app);
+            app.Expect("open uri: https://play.google.com/store/apps/details?id=com.SyveRen");
         }
 
         /// <summary>Without a connection, sync and sound ask for the internet and leave the screen and the server as they

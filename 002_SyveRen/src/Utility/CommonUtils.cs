@@ -596,6 +596,24 @@ namespace SyveRen.Utility
         }
 
         /// <summary>
+        /// Compares two versions part by part as numbers; a missing part counts as 0, so "1.2"
+        /// equals "1.2.0" and "1.10.0" is greater than "1.9.9".
+        /// </summary>
+        public static int CompareVersions(string left, string right)
+        {
+            string[] a = left.Split('.');
+            string[] b = right.Split('.');
+            for (int i = 0; i < Math.Max(a.Length, b.Length); i++)
+            {
+                int x = i < a.Length ? Convert.ToInt32(a[i]) : 0;
+                int y = i < b.Length ? Convert.ToInt32(b[i]) : 0;
+                if (x != y)
+                    return x.CompareTo(y);
+            }
+            return 0;
+        }
+
+        /// <summary>
         /// check server connection for socket and app version check and logout
         /// </summary>
         /// <param name="isRequestFromLoginView"></param>

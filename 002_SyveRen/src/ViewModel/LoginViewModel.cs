@@ -179,10 +179,10 @@ namespace SyveRen.ViewModel
         {
             try
             {
-                int localVersionNo = Convert.ToInt32(CommonUtils.DeviceInfo.TelneRiaAppVersion.Replace(".",""));
+                string localVersionNo = CommonUtils.DeviceInfo.TelneRiaAppVersion;
                 string appReleaseVersion = await CommonUtils.GetAppReleaseVersion().ConfigureAwait(true);
 
-                if (!string.IsNullOrEmpty(appReleaseVersion) && Convert.ToInt32(appReleaseVersion.Replace(".", "")) > localVersionNo)
+                if (!string.IsNullOrEmpty(appReleaseVersion) && CommonUtils.CompareVersions(appReleaseVersion, localVersionNo) > 0)
                 {
                     IsUpdateRequired = true;
                     CommonUtils.DisplayCustomToast(AppResource.lblAppUpdateAvailable);

@@ -344,11 +344,7 @@ namespace SyveRen.ViewModel
                 if (!string.IsNullOrEmpty(LocalVersion))
                 {
                     AppBuildNo = string.Format(LabelAppVersion, LocalVersion);
-                    // The version is compared by removing the dots and reading the digits as one
-                    // integer, so "1.2.3" becomes 123. Versions with different segment widths do
-                    // not compare by segment: "1.10.0" becomes 1100 and "1.9.9" becomes 199.
-                    int localversion = Convert.ToInt32(LocalVersion.Replace(".", ""));
-                    if (!string.IsNullOrEmpty(_releaseversion) && Convert.ToInt32(_releaseversion.Replace(".", "")) > localversion)
+                    if (!string.IsNullOrEmpty(_releaseversion) && CommonUtils.CompareVersions(_releaseversion, LocalVersion) > 0)
                     {
                         IsUpdateRequired = true;
                         ExecuteUpdateApp();
@@ -1352,13 +1348,9 @@ namespace SyveRen.ViewModel
                 {
                     return;
                 }
-                // Uses the same dot-stripping comparison as BindAppVersionAndBuildNo: "2.0.1"
-                // becomes 201 and is compared with the local number built the same way. A
-                // non-numeric part makes Convert throw, and the catch then ends the check quietly.
-                var serverVersioninint = Convert.ToInt32(serverVersion.Replace(".", ""));
-                var localversionint = Convert.ToInt32(LocalVersion.Replace(".", ""));
-
-                if (serverVersioninint > localversionint)
+                // Compared part by part as BindAppVersionAndBuildNo does. A non-numeric part makes
+                // Convert throw, and the catch then ends the check quietly.
+                if (CommonUtils.CompareVersions(serverVersion, LocalVersion) > 0)
                 {
                     IsAppUpdateVisible = true;
                     AppVersionText = string.Format(AppResource.lblUpdateAvailable, serverVersion);
