@@ -154,10 +154,7 @@ namespace SyveRen.Droid
                 }
 
                 CommonUtils.IsLoginVersionCheck = false;
-                // Versions are compared by removing the dots, so "1.2.3" becomes 123. Parts of
-                // different lengths can compare wrongly: "1.10.0" (1100) is greater than "1.9.9"
-                // (199).
-                int localVersionNo = Convert.ToInt32(CommonUtils.DeviceInfo.TelneRiaAppVersion.Replace(".", ""));
+                string localVersionNo = CommonUtils.DeviceInfo.TelneRiaAppVersion;
                 // ConfigureAwait(true) brings the method back to the UI thread, which the toast,
                 // the dialogs and StartActivity need.
                 string appReleaseVersion = await CommonUtils.GetAppReleaseVersion().ConfigureAwait(true);
@@ -166,8 +163,7 @@ namespace SyveRen.Droid
                 // for a 503; otherwise startup stops with no message.
                 if (!string.IsNullOrEmpty(appReleaseVersion))
                 {
-                    int versionUpdate = Convert.ToInt32(appReleaseVersion.Replace(".", ""));
-                    if (versionUpdate > localVersionNo)
+                    if (CommonUtils.CompareVersions(appReleaseVersion, localVersionNo) > 0)
                     {
                         CommonUtils.DisplayCustomToast(AppResource.lblAppUpdateAvailable);
                         Xamarin.Forms.Device.OpenUri(new Uri(ConstantHelper.AndroidAppPlayStoreLink));
@@ -200,8 +196,10 @@ namespace SyveRen.Droid
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonUtils.LogToServer(LogType.AppException, "SplashScreen ActivityRun()" + ex.Message.ToString(), "", "");
+                RunOnUiThread(() => ShowRetry());
             }
         }
 

@@ -190,6 +190,12 @@ namespace SyveRen.Tests
             screen = app.Screen();
             Assert.Equal(13, Regex.Matches(screen, "Label \"Accept\"").Count);
             Assert.DoesNotContain("#btnLoadMore", screen);
+            // A page the server fails to give leaves the tabs usable.
+            app.Post("test/fail", "{\"route\":\"users/orders\",\"status\":500}");
+            app.Do("tap tabAcceptedOrders").Expect("Server Error: Order API !");
+            app.Post("test/fail", "{\"route\":\"users/orders\",\"status\":0}");
+            app.Do("tap tabNewOrders");
+            WithRow(app, "1001");
 
             // Scheduled orders: the list, the next page, then a sync that brings a newly scheduled one.
             app.Do("tap btnScheduledOrders").Expect("ScheduleOrderPopUpPage");
@@ -263,6 +269,16 @@ namespace SyveRen.Tests
             Settle(app);
             app.Do("type txtSearch").Expect("\nok\n");
             app.Do("tap imgSearch").Expect("Please enter order iD to search this order .");
+            Settle(app);
+
+            // From the accepted tab, one tap in the popup moves a Swift order one stage on.
+            app.Do("tap tabAcceptedOrders");
+            Shows(app, "33105");
+            app.Do("type txtSearch 70106");
+            app.Do("tap imgSearch").Expect("OrderSearchPopUpPage");
+            app.Do("tap Food Prepare Time").Expect("order 1006: 2 -> 2 (Ready)");
+            Settle(app, 2);
+            Assert.Contains("Label \"Ready\"", Popup(app.Screen()));
         }
 
         [Fact]
@@ -305,6 +321,7 @@ namespace SyveRen.Tests
                 ("12.5", "Only one dot is allowed in a Decimal ."),
                 ("abc", "Only Numeric Digits Are Allowed!"),
                 ("0", "Only zeros are not allowed."),
+                ("1e2", "The allowed range for order preparation is between 10 to 45 minutes"),
                 ("50", "The allowed range for order preparation is between 10 to 45 minutes"),
             };
             foreach (var (input, message) in checks)
@@ -473,6 +490,9 @@ namespace SyveRen.Tests
             Assert.Contains("#lblRefresh ", app.Screen());
             app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
             app.Do("tap Yes").Expect("Refresh Completed");
+            // Refreshed again, the same order comes back.
+            app.Do("tap lblRefresh").Expect("Are you sure want to sync the order ?");
+            app.Do("tap Yes").Expect("Refresh Completed");
             app.Do("tap lblBack").Expect("\nok\n");
             Settle(app);
 
@@ -549,11 +569,14 @@ namespace SyveRen.Tests
             Assert.Contains("Label \"30\"", string.Join("\n", Row(WithRow(app, id), id)));
             TapIn(app, id, "zoom", "GET order/detail");
             Shows(app, "GRAND TOTAL");
-            app.Post("test/adjustment", "{\"ID\":" + id + ",\"amountToBeAdded\":10,\"amountToBeSubtracted\":3}");
-            app.Expect("[(30+10)-3]");
+            app.Post("test/adjustment", "{\"ID\":" + id + ",\"amountToBeAdded\":10.5,\"amountToBeSubtracted\":3}");
+            app.Expect("[(30+10.5)-3]");
             app.Do("tap lblBack").Expect("\nok\n");
             Settle(app, 2);
-            Assert.Contains("Label \"37\"", string.Join("\n", Row(app.Screen(), id)));
+            Assert.Contains("Label \"37.5\"", string.Join("\n", Row(app.Screen(), id)));
+            // Opened again, the details show the adjustment too.
+            TapIn(app, id, "zoom", "GET order/detail");
+            Shows(app, "[(30+10.5)-3]");
         }
     }
 }

@@ -117,6 +117,11 @@ namespace SyveRen.Tests
 
             app.Do("pick locationPicker Tahlia").Expect("\"Tahlia\"");
             Assert.DoesNotContain("Kitchen Olaya", app.Screen());
+            // A language switch keeps Tahlia's list.
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
+            app.Do("wait 3").Expect("ok");
+            Assert.DoesNotContain("Kitchen Olaya", app.Screen());
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
             app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
         }
 
@@ -355,6 +360,16 @@ namespace SyveRen.Tests
             var order = NewOrder(app, "{\"LocationID\":2,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
             app.Do("tap printerIcon").Expect("Printing");
             Assert.Contains("Demo Burgers - Tahlia", Receipt(app, order.GetProperty("DisplayOrderID").GetString()));
+
+            // The check at the next start leaves the Bluetooth printer connected: Olaya's invoice still does not print on it.
+            app.Restart("TelneRia wants to turn on Bluetooth");
+            app.Do("wait 20 printeronline.png").Expect("#imgPrinterStatus image=printeronline.png", 30);
+            app.Do("tap Allow").Expect("RootTabPage");
+            int printed = ReceiptCount(app);
+            NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
+            app.Do("tap printerIcon").Expect("Printing");
+            app.Do("wait 3");
+            Assert.Equal(printed, ReceiptCount(app));
         }
 
         [Fact] // C17, C18: no printer at the order's location, an invalid template, a server error

@@ -80,6 +80,8 @@ namespace SyveRen.Tests
             app.Do("type txtEmail owner@demo.test").Expect("owner@demo.test");
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            // Without remember-me the password is kept in no table of the local database.
+            Assert.DoesNotContain("secret1", File.ReadAllText(Path.Combine(app.Home, "Documents", "TelneRiaDB")));
         }
 
         [Fact]
@@ -110,6 +112,12 @@ namespace SyveRen.Tests
             var seen = app.Expect("toggleon.png");
             Assert.Contains($"#txtEmail \"{Owner}\"", seen);
             Assert.Contains("#txtPassword \"*******\"", seen);
+            // Turned off, the next start fills the e-mail only.
+            app.Do("tap toggleon.png").Expect("toggleoff.png");
+            app.Do("tap Log into your accounts").Expect("New Orders", 60);
+            ConfirmLogout(app);
+            app.Restart($"#txtEmail \"{Owner}\"");
+            Assert.Contains("#txtPassword \"\"", app.Screen());
         }
 
         [Fact]
@@ -195,9 +203,12 @@ namespace SyveRen.Tests
             app.Start("LoginPage");
             RequestCode(app, Staff);
             var first = Otp(app, Staff);
-            // Resend checks the code panel first: with it empty, no new code goes out.
-            app.Do("tap Resend").Expect("OTP is Required!");
-            Assert.Equal(first, Otp(app, Staff));
+            // Resend needs only the e-mail: with the code panel still empty, a new code goes out.
+            app.Do("tap Resend").Expect("OTP has sent to the Registered Number", 30);
+            app.Do("tap Ok").Expect("Resend OTP");
+            var resent = Otp(app, Staff);
+            Assert.NotEqual(first, resent);
+            first = resent;
             app.Do($"type OTP {first}");
             app.Do("type New newpass1");
             app.Do("type Confirm newpass1");

@@ -179,10 +179,10 @@ namespace SyveRen.ViewModel
         {
             try
             {
-                int localVersionNo = Convert.ToInt32(CommonUtils.DeviceInfo.TelneRiaAppVersion.Replace(".",""));
+                string localVersionNo = CommonUtils.DeviceInfo.TelneRiaAppVersion;
                 string appReleaseVersion = await CommonUtils.GetAppReleaseVersion().ConfigureAwait(true);
 
-                if (!string.IsNullOrEmpty(appReleaseVersion) && Convert.ToInt32(appReleaseVersion.Replace(".", "")) > localVersionNo)
+                if (!string.IsNullOrEmpty(appReleaseVersion) && CommonUtils.CompareVersions(appReleaseVersion, localVersionNo) > 0)
                 {
                     IsUpdateRequired = true;
                     CommonUtils.DisplayCustomToast(AppResource.lblAppUpdateAvailable);
@@ -355,10 +355,14 @@ namespace SyveRen.ViewModel
 
         public void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string property = null)
         {
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
+            this.RaisePropertyChanged(property);
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public new event PropertyChangedEventHandler PropertyChanged
+        {
+            add { base.PropertyChanged += value; }
+            remove { base.PropertyChanged -= value; }
+        }
 
         public LoginModel LoginModel
         {
@@ -456,7 +460,7 @@ namespace SyveRen.ViewModel
                 if (rememberMe != null)
                 {
                     LoginModel.Email = rememberMe.UserName;
-                    LoginModel.Password = rememberMe.Password;
+                    LoginModel.Password = rememberMe.IsChecked == true ? rememberMe.Password : string.Empty;
 
                     if (rememberMe.IsChecked == true)
                     {
@@ -731,6 +735,11 @@ namespace SyveRen.ViewModel
                             }).ConfigureAwait(true);                            
                             LoginHandler = false;
                         }
+                        else
+                        {
+                            LoginModel.ButtonEffectColor = ConstantHelper.BgBlueColor;
+                            popupDialog.HideLoader();
+                        }
 
 
                     }
@@ -759,11 +768,12 @@ namespace SyveRen.ViewModel
             {
                 tblUsers rememberMe = new tblUsers();
                 rememberMe.UserName = LoginModel.Email;
-                rememberMe.Password = LoginModel.Password;
+                rememberMe.Password = string.Empty;
                 rememberMe.IsChecked = false;
                 if (LoginModel.CheckBoxImage.Equals("toggleon.png", StringComparison.OrdinalIgnoreCase))
                 {
                     rememberMe.IsChecked = true;
+                    rememberMe.Password = LoginModel.Password;
                 }
                 await SqliteDB.Instance.InsertRememberMe(rememberMe).ConfigureAwait(false);
             }
