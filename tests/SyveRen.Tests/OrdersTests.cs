@@ -196,6 +196,7 @@ namespace SyveRen.Tests
             app.Post("test/fail", "{\"route\":\"users/orders\",\"status\":0}");
             app.Do("tap tabNewOrders");
             WithRow(app, "1001");
+            Settle(app);
 
             // Scheduled orders: the list, the next page, then a sync that brings a newly scheduled one.
             app.Do("tap btnScheduledOrders").Expect("ScheduleOrderPopUpPage");

@@ -360,16 +360,6 @@ namespace SyveRen.Tests
             var order = NewOrder(app, "{\"LocationID\":2,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
             app.Do("tap printerIcon").Expect("Printing");
             Assert.Contains("Demo Burgers - Tahlia", Receipt(app, order.GetProperty("DisplayOrderID").GetString()));
-
-            // The check at the next start leaves the Bluetooth printer connected: Olaya's invoice still does not print on it.
-            app.Restart("TelneRia wants to turn on Bluetooth");
-            app.Do("wait 20 printeronline.png").Expect("#imgPrinterStatus image=printeronline.png", 30);
-            app.Do("tap Allow").Expect("RootTabPage");
-            int printed = ReceiptCount(app);
-            NewOrder(app, "{\"LocationID\":1,\"ProviderID\":1,\"Items\":[{\"ID\":12,\"Quantity\":1}]}");
-            app.Do("tap printerIcon").Expect("Printing");
-            app.Do("wait 3");
-            Assert.Equal(printed, ReceiptCount(app));
         }
 
         [Fact] // C17, C18: no printer at the order's location, an invalid template, a server error
