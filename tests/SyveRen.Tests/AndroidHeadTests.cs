@@ -7,7 +7,7 @@ using Xunit;
 namespace SyveRen.Tests
 {
     /// <summary>
-    /// Jobs of the Android head (B12, H1-H5): pushes, support chat, sounds, device set-up and logs,
+    /// Jobs of the Android head: pushes, support chat, sounds, device set-up and logs,
     /// from the program's start in the host, against the server stand-in.
     /// </summary>
     public class AndroidHeadTests

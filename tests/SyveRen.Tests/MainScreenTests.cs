@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SyveRen.Tests
 {
-    /// <summary>Main-screen jobs (B1-B11, B13, B14), from the program's start in the host.</summary>
+    /// <summary>Main-screen jobs, from the program's start in the host.</summary>
     public class MainScreenTests
     {
         const string Owner = "owner@demo.test";

@@ -8,7 +8,7 @@ using Xunit;
 namespace SyveRen.Tests
 {
     /// <summary>
-    /// Printer and invoice jobs (D1-D6, B6, C17, C18), from the program's start in the host, on the receipt-printer
+    /// Printer and invoice jobs, from the program's start in the host, on the receipt-printer
     /// stand-in: the host's printers come from SYVEREN_PRINTERS (default TCP:127.0.0.1), printed receipts land as
     /// text files in the session's receipts folder. The server's data gives the owner one printer, "Kitchen Olaya"
     /// (TM-m30 at TCP:127.0.0.1, template "Olaya Standard") at Olaya; Tahlia and Malqa have none.
@@ -104,7 +104,7 @@ namespace SyveRen.Tests
 
         // ---- one test a job ----
 
-        [Fact] // D1
+        [Fact]
         public void PrinterTabListsThePrintersPerLocation()
         {
             using var app = LogIn();
@@ -125,7 +125,7 @@ namespace SyveRen.Tests
             app.Do("pick locationPicker Olaya").Expect("\"Kitchen Olaya\"");
         }
 
-        [Fact] // D2, D3
+        [Fact]
         public void AddingAPrinterFoundOnTheLanStoresItOnTheServer()
         {
             using var app = LogIn("SYVEREN_PRINTERS=TCP:127.0.0.1,TCP:127.0.0.20=TM-T20");
@@ -151,7 +151,7 @@ namespace SyveRen.Tests
             Assert.Equal(2, added.GetProperty("Invoice_template_id").GetInt32());
         }
 
-        [Fact] // D4
+        [Fact]
         public void EditingAPrinterChangesItOnTheServer()
         {
             using var app = LogIn();
@@ -168,7 +168,7 @@ namespace SyveRen.Tests
             Assert.Equal("TCP:127.0.0.1", printer.GetProperty("Printer_ip").GetString());
         }
 
-        [Fact] // D5
+        [Fact]
         public void DeletingAPrinterAsksFirstThenRemovesIt()
         {
             using var app = LogIn();
@@ -194,7 +194,7 @@ namespace SyveRen.Tests
             app.Do("tap imgPrinterStatus").Expect("No Printer Added"); // the check can be run again
         }
 
-        [Fact] // D6
+        [Fact]
         public void TestPrintPrintsOnEachAddedPrinter()
         {
             using var app = LogIn();
@@ -204,7 +204,7 @@ namespace SyveRen.Tests
             Assert.Contains("Kitchen Olaya: is working...", receipt);
         }
 
-        [Fact] // B6
+        [Fact]
         public void CheckPrinterConnectionFindsTheDeclaredPrinter()
         {
             using var app = LogIn();
@@ -213,7 +213,7 @@ namespace SyveRen.Tests
             app.Do("tap imgPrinterStatus").Expect("Printer already connected.");
         }
 
-        [Fact] // C17
+        [Fact]
         public void PrintingAnOrderSendsItsInvoiceToThePrinter()
         {
             using var app = LogInAndWaitForTheSocket();
@@ -242,7 +242,7 @@ namespace SyveRen.Tests
             Assert.Contains("Thank you for your order", receipt);
         }
 
-        [Fact] // C17 (after C8): accepting an order prints its invoice when its location's printer is online
+        [Fact] // Accepting an order prints its invoice when its location's printer is online
         public void AcceptingAnOrderPrintsItsInvoice()
         {
             using var app = LogInAndWaitForTheSocket();
@@ -255,7 +255,7 @@ namespace SyveRen.Tests
             Assert.Matches(@"Total\s+" + System.Text.RegularExpressions.Regex.Escape(Money(order, "Amount")), receipt);
         }
 
-        [Fact] // C18
+        [Fact]
         public void PreviewShowsTheInvoiceAndItsPrintButtonPrintsIt()
         {
             using var app = LogInAndWaitForTheSocket();
@@ -272,7 +272,7 @@ namespace SyveRen.Tests
 
         // ---- rules, branches and error paths ----
 
-        [Fact] // D2: the checks before the popup opens and before the printer is saved
+        [Fact] // The checks before the popup opens and before the printer is saved
         public void AddingAPrinterRefusesWhatItMust()
         {
             // Malqa's only invoice template, deleted in the back office before the app starts.
@@ -313,7 +313,7 @@ namespace SyveRen.Tests
             Assert.Contains("AddPrinterPopUpPage", app.Screen());
         }
 
-        [Fact] // B6, D3, D6, C17, C18 when the stored printer does not answer (the LAN has only a Bluetooth printer); H4, D3, B6, C17 on that printer
+        [Fact] // Connection check, adding, test print, printing and preview when the stored printer does not answer (the LAN has only a Bluetooth printer); then the same on that printer
         public void WithTheStoredPrinterOfflineOnlyAnAddedBluetoothPrinterPrints()
         {
             using var app = new AppSession();
@@ -362,7 +362,7 @@ namespace SyveRen.Tests
             Assert.Contains("Demo Burgers - Tahlia", Receipt(app, order.GetProperty("DisplayOrderID").GetString()));
         }
 
-        [Fact] // C17, C18: no printer at the order's location, an invalid template, a server error
+        [Fact] // Printing and preview: no printer at the order's location, an invalid template, a server error
         public void InvoiceMessagesWhenItCannotPrint()
         {
             using var app = LogInAndWaitForTheSocket();

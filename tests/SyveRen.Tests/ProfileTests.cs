@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SyveRen.Tests
 {
-    /// <summary>Profile jobs (G1-G4): view, update, change password, upload a picture, from the program's start in the host.</summary>
+    /// <summary>Profile jobs: view, update, change password, upload a picture, from the program's start in the host.</summary>
     public class ProfileTests
     {
         const string Email = "owner@demo.test";

@@ -9,7 +9,7 @@ using Xunit;
 namespace SyveRen.Tests
 {
     /// <summary>
-    /// Report jobs (E1-E7), from the program's start in the host. The server computes each report from
+    /// Report jobs, from the program's start in the host. The server computes each report from
     /// the orders of its data file (placed in the last days before it started), within the filters.
     /// Owner's figures with the default dates: 9 accepted orders for SAR 631.20, 3 rejected, 17 orders.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace SyveRen.Tests
 {
     /// <summary>
-    /// Menu availability jobs (F1-F7), from the program's start in the host. The server's data: brand Demo Burgers
+    /// Menu availability jobs, from the program's start in the host. The server's data: brand Demo Burgers
     /// (Olaya: menus "Burgers Main", single, and "Burgers Breakfast", 12 items; Tahlia: "Burgers Main"), brand Demo
     /// Pizza (Malqa: "Pizza Main"). Olaya's providers: Hungerstation, Jahez, Lugmety, Marsool, Swift. Cola is mapped
     /// to no provider. The owner's role may pause items, modifiers and providers.
