@@ -147,7 +147,7 @@ namespace SyveRen.ViewModel
             }
         }
 
-#if false // from another version (ConstantData.Brand); nothing calls it, BindBrandsData in OrdersViewModel.6.cs fills the brands
+#if false // from another version (ConstantData.Brand); nothing calls it, BindBrandsData in OrdersViewModel.TabAndSearchCommands.cs fills the brands
         private async Task BindPickerBrands()
         {
             try
