@@ -1,4 +1,5 @@
 using SyveRen.Model;
+using SyveRen.Helper;
 using SyveRen.Utility;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -354,7 +355,7 @@ namespace SyveRen.ListItems
             // Language codes: "0" fills the display texts with the English names and raw values,
             // "1" with the Arabic names and CommonUtils.GetEngToArStr conversions. For any other
             // value no branch runs, and every *Text property stays string.Empty.
-            if (CommonUtils.AppLanguage == "0")
+            if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
             {
                 this.BrandText = brandName;
                 this.LocationText = locationName;
@@ -366,7 +367,7 @@ namespace SyveRen.ListItems
                 this.OrderTimeText = orderTime;
                 this.AmountText = amount.ToString();
             }
-            else if (CommonUtils.AppLanguage == "1")
+            else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
             {
                 this.BrandText = brandArabicName;
                 this.LocationText = locationArabicName;

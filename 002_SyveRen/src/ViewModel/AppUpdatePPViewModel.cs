@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using SyveRen.Helper;
 using SyveRen.Utility;
 using MvvmCross.ViewModels;
 using Xamarin.Forms;
@@ -19,7 +20,7 @@ namespace SyveRen.ViewModel
             this.LabelMessage= AppResource.lblUpdateMessage;
             this.LabelTryAgain= AppResource.lblUpdateNow;
             // Language code "0" selects the English icon; every other code gets the Arabic one.
-            if(CommonUtils.AppLanguage=="0")
+            if(CommonUtils.AppLanguage==CommonUtils.EnumToString(Lang.EN))
             {
                 this.UpdateIcon = "update_icon_eng.png";
             }

@@ -1,4 +1,5 @@
 using SyveRen.Model;
+using SyveRen.Helper;
 using SyveRen.Utility;
 using MvvmCross.ViewModels;
 using Rg.Plugins.Popup.Services;
@@ -88,7 +89,7 @@ namespace SyveRen.ViewModel
         }
         public override async Task Initialize()
         {
-           System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+           System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
         }
 
         #region Commands

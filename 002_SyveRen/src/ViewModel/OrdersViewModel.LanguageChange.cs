@@ -77,7 +77,7 @@ namespace SyveRen.ViewModel
                         // Status labels are set after the language branch because the AppResource
                         // strings resolve in the current UI language. Status ids not listed here
                         // keep their previous labels.
-                        if (x.OrderStatusId == 1)
+                        if (x.OrderStatusId == (int)OrderStatus.New)
                         {
                             x.LabelAcceptText = AppResource.lblAccept;
                             x.LabelRejectText = AppResource.lblReject;
@@ -89,7 +89,7 @@ namespace SyveRen.ViewModel
                                 x.LabelAcceptText = AppResource.lblAccepted;
                             }
                         }
-                        else if (x.OrderStatusId == 2)
+                        else if (x.OrderStatusId == (int)OrderStatus.Accepted)
                         {
                             x.LabelRejectText = AppResource.lblReject;
 
@@ -107,7 +107,7 @@ namespace SyveRen.ViewModel
                             else
                                 x.OrderStatusText = x.FoodStatus;
                         }
-                        else if (x.OrderStatusId == 3)
+                        else if (x.OrderStatusId == (int)OrderStatus.Rejected)
                         {
                             // Matching uses the RejectStatus enum names. A value that matches none
                             // of them leaves OrderStatusText unchanged.
@@ -118,7 +118,7 @@ namespace SyveRen.ViewModel
                             else if (x.FoodStatus.ToUpper() == RejectStatus.TIMEOUT.ToString())
                                 x.OrderStatusText = AppResource.lblTimeoutText;
                         }
-                        else if (x.OrderStatusId == 5)
+                        else if (x.OrderStatusId == (int)OrderStatus.Completed)
                         {
                             x.OrderStatusText = AppResource.lblCompletedText;
                         }

@@ -226,7 +226,7 @@ namespace SyveRen.ViewModel
             if (OrderModel != null)
             {
                 var item = string.Empty;
-                if (Convert.ToInt32(order.OrderStatusId).Equals(1))
+                if (Convert.ToInt32(order.OrderStatusId).Equals((int)OrderStatus.New))
                 {
                     try
                     {
@@ -253,7 +253,7 @@ namespace SyveRen.ViewModel
                                 var index = TempNewOrderList.Count - 1;
                                 var removeOrder = TempNewOrderList[index];
 
-                                await SqliteDB.Instance.DeleteOrderByStatusId(removeOrder.ID, removeOrder.OrderId, 1).ConfigureAwait(true);
+                                await SqliteDB.Instance.DeleteOrderByStatusId(removeOrder.ID, removeOrder.OrderId, (int)OrderStatus.New).ConfigureAwait(true);
                                 TempNewOrderList.RemoveAt(index);
 
                             }
@@ -272,7 +272,7 @@ namespace SyveRen.ViewModel
                             // The visible list is only refreshed when the new-orders tab
                             // (TabStatusValue 1) is showing. TempNewOrderList is refilled either
                             // way, so the tab can rebind from it later.
-                            if (CommonUtils.TabStatusValue.Equals(1))
+                            if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                             {
                                 OrdersModelList.Clear();
                             }
@@ -291,7 +291,7 @@ namespace SyveRen.ViewModel
                                     // AR leaves SN unchanged.
                                     model.SN = CommonUtils.GetEngToArStr(count.ToString());
                                 }
-                                if (CommonUtils.TabStatusValue.Equals(1))
+                                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                                 {
                                     OrdersModelList.Add(model);
                                 }
@@ -313,7 +313,7 @@ namespace SyveRen.ViewModel
                             await AppViewModels.Instance.RootTabViewModel.BindBellNotification(OrderModel.TotalNewOrderCount).ConfigureAwait(false);
                             // This marks the screen busy only on the new-orders tab, once the
                             // total has gone past ten and differs from the capped count.
-                            if (CommonUtils.TabStatusValue.Equals(1) && (OrderModel.NewOrderCount != OrderModel.TotalNewOrderCount) && OrderModel.TotalNewOrderCount > 10)
+                            if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New) && (OrderModel.NewOrderCount != OrderModel.TotalNewOrderCount) && OrderModel.TotalNewOrderCount > 10)
                             {
                                 IsBusy = true;
                             }

@@ -35,7 +35,7 @@ namespace SyveRen.ViewModel
                 // Only rejections of orders on the accepted tab (TabNo 2) from these providers
                 // take the web flow. Every other order, including the same providers on other
                 // tabs, goes through the local reject steps below.
-                if (order.TabNo == 2)
+                if (order.TabNo == (int)OrderStatus.Accepted)
                 {
                     int ID = Convert.ToInt32(order.ProviderID);
                     if (ID == CommonUtils.EnumToInt(ServiceProviders.Hungerstation)
@@ -373,7 +373,7 @@ namespace SyveRen.ViewModel
                     LocationPopUpModel.LocationId = item.Id;
                     // The value "0" picks the English name. Any other language value shows the
                     // Arabic name.
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                         LocationPopUpModel.LocationName = item.Name;
                     else
                         LocationPopUpModel.LocationName = item.NameArabic;

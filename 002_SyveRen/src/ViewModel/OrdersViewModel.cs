@@ -163,20 +163,20 @@ namespace SyveRen.ViewModel
                     {
                         // Tab values used here are 1 new, 2 accepted, 3 rejected and 5 completed.
                         // Any other tab value just stores the brand without reloading a list.
-                        if (CommonUtils.TabStatusValue.Equals(1))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                         {
 
                             GetNewOrderList(value.Id);
                         }
-                        if (CommonUtils.TabStatusValue.Equals(2))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                         {
                             GetAcceptedOrderList(value.Id);
                         }
-                        if (CommonUtils.TabStatusValue.Equals(3))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                         {
                             GetRejectedOrderList(value.Id);
                         }
-                        if (CommonUtils.TabStatusValue.Equals(5))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                         {
                             GetCompletedOrderList(value.Id);
                         }
@@ -272,14 +272,14 @@ namespace SyveRen.ViewModel
                 {
                     // Language "0" shows counts with Western digits. Language "1" passes them
                     // through GetEngToArStr, so 12 is shown in Arabic-Indic digits.
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         OrderModel.TotalNewOrderCountText = OrderModel.TotalNewOrderCount.ToString();
                         OrderModel.TotalAcceptedCountText = OrderModel.TotalAcceptedCount.ToString();
                         OrderModel.TotalCompletedCountText = OrderModel.TotalCompletedCount.ToString();
                         OrderModel.TotalRejectedCountText = OrderModel.TotalRejectedCount.ToString();
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         OrderModel.TotalNewOrderCountText = CommonUtils.GetEngToArStr(OrderModel.TotalNewOrderCount.ToString());
                         OrderModel.TotalAcceptedCountText = CommonUtils.GetEngToArStr(OrderModel.TotalAcceptedCount.ToString());
@@ -552,7 +552,7 @@ namespace SyveRen.ViewModel
         /// </summary>
         public override async Task Initialize()
         {
-            var currentLanguage = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+            var currentLanguage = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
             Device.BeginInvokeOnMainThread(() =>
             {
                 CultureInfo.CurrentUICulture = new CultureInfo(currentLanguage);
@@ -758,7 +758,7 @@ namespace SyveRen.ViewModel
                     var isExit = await SqliteDB.Instance.DeleteOrderByStatusId(ExistingNewOrder.ID, ExistingNewOrder.OrderId, (int)Helper.OrderStatus.New).ConfigureAwait(true);
                     OrderModel.NewOrderCount -= 1;
 
-                    if (CommonUtils.TabStatusValue.Equals(1))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                     {
                         OrdersModelList.Remove(ExistingNewOrder);
                     }
@@ -817,7 +817,7 @@ namespace SyveRen.ViewModel
                 }
 
                 TempAcceptedOrderList.Clear();
-                if (CommonUtils.TabStatusValue.Equals(2))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                 {
                     OrdersModelList.Clear();
                 }
@@ -836,7 +836,7 @@ namespace SyveRen.ViewModel
                         item.SN = CommonUtils.GetEngToArStr(count.ToString());
                     }
 
-                    if (CommonUtils.TabStatusValue.Equals(2))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                     {
                         OrdersModelList.Add(item);
                     }
@@ -883,7 +883,7 @@ namespace SyveRen.ViewModel
                 await AppViewModels.Instance.RootTabViewModel.BindBellNotification(OrderModel.TotalNewOrderCount).ConfigureAwait(false);
                 // IsBusy shows the load-more indicator on the accepted tab when more than 10
                 // accepted orders exist and not all of them are loaded.
-                if (CommonUtils.TabStatusValue.Equals(2) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
                 {
                     IsBusy = true;
                 }

@@ -31,13 +31,13 @@ namespace SyveRen.ViewModel
             CallBack = callBack;
             // Labels are set once at construction. "0" is English, "1" is Arabic, and any other
             // value leaves them null.
-            if (CommonUtils.AppLanguage == "0")
+            if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
             {
                 LabelTitle = "No internet connection !";
                 LabelMessage = "Unable to connect with the server. Please check your internet connection and try again.";
                 LabelTryAgain = "Try again";
             }
-            else if (CommonUtils.AppLanguage == "1")
+            else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
             {
                 LabelTitle = "!لا يوجد اتصال بالإنترنت";
                 LabelMessage = ".تعذر الاتصال بالخادم. يرجى التحقق من اتصالك بالإنترنت وحاول مرة أخرى";

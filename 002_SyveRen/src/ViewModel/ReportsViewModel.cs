@@ -470,7 +470,7 @@ namespace SyveRen.ViewModel
         {
             // An AppLanguage of "0" maps to the EN culture, and anything else maps to AR. This is
             // set on every Initialize, even when the view is already loaded.
-            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
 
             // Pickers, tabs and the first report load run only once per view lifetime. Dispose
             // clears _IsViewLoaded, so a later Initialize rebuilds everything.
@@ -1975,7 +1975,7 @@ namespace SyveRen.ViewModel
 
                 // An AppLanguage of "0" selects English text. Any other value uses the Arabic
                 // text.
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     // The stored message is split on '#'. The first part becomes the title and the
                     // second becomes the body, so "Title#Body" shows both. Text with no '#' leaves

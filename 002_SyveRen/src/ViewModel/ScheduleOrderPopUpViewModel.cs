@@ -33,7 +33,7 @@ namespace SyveRen.ViewModel
         {
            
             // AppLanguage "0" selects English, and any other value selects Arabic.
-            var lang = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+            var lang = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
             System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(lang, true);
 
             OnLanguageChange(lang);

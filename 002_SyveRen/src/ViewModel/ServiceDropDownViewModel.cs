@@ -478,7 +478,7 @@ namespace SyveRen.ViewModel
         {
 
             // Any language value other than "0" is treated as Arabic here.
-            string currentLanguage = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+            string currentLanguage = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
             // The culture change is queued on the UI thread and may run after the notifications
             // below.
             Device.BeginInvokeOnMainThread(() =>

@@ -408,7 +408,7 @@ namespace SyveRen.ViewModel
             // AppLanguage "0" means English and anything else Arabic, here and in the other places
             // that test for "0". The culture is set on every Initialize, so AppResource strings
             // follow the stored language even when the view is already loaded.
-            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
 
             // Init runs only once per view lifetime. Dispose clears _IsViewLoaded, so the next
             // Initialize rebuilds everything from the database.
@@ -871,7 +871,7 @@ namespace SyveRen.ViewModel
                 model.NameEn = brandList[0].Name;
                 model.NameAr = brandList[0].Name_Ar;
 
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     model.NameText = brandList[0].Name;
                     BrandsSelectedItemText = brandList[0].Name;
@@ -985,7 +985,7 @@ namespace SyveRen.ViewModel
                     DropDownItem drpdwnItem = new DropDownItem();
                     drpdwnItem.Id = location.Id;
 
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         drpdwnItem.NameText = location.Name;
                     }
@@ -1006,7 +1006,7 @@ namespace SyveRen.ViewModel
                 model.NameEn = locationList[0].Name;
                 model.NameAr = locationList[0].NameArabic;
 
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     model.NameText = locationList[0].Name;
                     LocationSelectedItemText = locationList[0].Name;
@@ -1219,7 +1219,7 @@ namespace SyveRen.ViewModel
                     MenuDropDownItem drpdwnItem = new MenuDropDownItem();
                     drpdwnItem.Id = instance.Id;
 
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         drpdwnItem.NameText = instance.Name;
                     }
@@ -1245,7 +1245,7 @@ namespace SyveRen.ViewModel
                 model.NameAr = MenuList[0].ArabicName;
                 model.IsSingleMenu = MenuList[0].IsSingleMenu;
 
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     model.NameText = MenuList[0].Name;
                     MenuSelectedItemText = MenuList[0].Name;
@@ -1621,11 +1621,11 @@ namespace SyveRen.ViewModel
 
                     // SNo uses "0" for English and "1" for Arabic. Any other language value leaves
                     // SNo null.
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         data.SNo = (count + 1).ToString();
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         data.SNo = CommonUtils.GetEngToArStr((count + 1).ToString());
                     }
@@ -1634,7 +1634,7 @@ namespace SyveRen.ViewModel
                     data.ItemNameEn = item.Name;
                     data.ItemNameAr = item.ArabicName;
 
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         data.ItemNameText = item.Name;
                     }
@@ -1935,18 +1935,18 @@ namespace SyveRen.ViewModel
                 {
                     PausingMenuItemModel data = new PausingMenuItemModel();
 
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         data.SNo = (count + 1).ToString();
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         data.SNo = CommonUtils.GetEngToArStr((count + 1).ToString());
                     }
 
                     data.ProviderId = item.ID;
 
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         data.ProviderNameText = item.Name;
                     }

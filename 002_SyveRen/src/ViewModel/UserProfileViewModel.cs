@@ -48,7 +48,7 @@ namespace SyveRen.ViewModel
             DependencyService.Get<IPopUp>().ShowLoader(AppResource.PleaseWaitText);
 
             // AppLanguage "0" maps to English, and any other value maps to Arabic.
-            string _language = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+            string _language = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
 
             System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(_language);
 
