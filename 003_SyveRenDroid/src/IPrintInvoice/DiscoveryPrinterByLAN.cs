@@ -33,7 +33,6 @@ namespace SyveRen.Droid.IPrintInvoice
             }
             catch (Epos2Exception e)
             {
-                var errorStatus = e.ErrorStatus;
                 CommonUtils.LogToServer(LogType.AppCrash, "DiscoveryPrinterByLAN.cs DiscoveryPrinter()" + e.Message.ToString(), "", "");
             }
         }
@@ -72,7 +71,6 @@ namespace SyveRen.Droid.IPrintInvoice
 
             catch (Exception e)
             {
-                var msg = e.Message;
                 CommonUtils.LogToServer(LogType.AppCrash, "DiscoveryPrinterByLAN.cs OnDiscovery()" + e.Message.ToString(), "", "");
             }
         }
