@@ -73,7 +73,7 @@ namespace SyveRen.Droid.Renderers
                 gradientBackground = new GradientDrawable();
                 gradientBackground.SetShape(ShapeType.Rectangle);
                 gradientBackground.SetColor(view.CustomBackgroundColor.ToAndroid());
-                gradientBackground.SetStroke((int)view.CustomBorderWidth, view.CustomBorderColor.ToAndroid());
+                gradientBackground.SetStroke(view.CustomBorderWidth, view.CustomBorderColor.ToAndroid());
                 gradientBackground.SetCornerRadius(DpToPixels(Context, Convert.ToSingle(view.CustomBorderRadius)));
                 Control.SetBackground(gradientBackground);
             }

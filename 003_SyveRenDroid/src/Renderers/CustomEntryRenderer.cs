@@ -39,14 +39,14 @@ namespace SyveRen.Droid.Renderers
                             switch (view.ImageAlignment)
                             {
                                 case ImageAlignment.Left:
-                                    ((TextView)formsEditText).SetCompoundDrawablesWithIntrinsicBounds(GetDrawable(view.Image), null, null, null);
+                                    formsEditText.SetCompoundDrawablesWithIntrinsicBounds(GetDrawable(view.Image), null, null, null);
                                     break;
                                 case ImageAlignment.Right:
-                                    ((TextView)formsEditText).SetCompoundDrawablesWithIntrinsicBounds(null, null, GetDrawable(view.Image), null);
+                                    formsEditText.SetCompoundDrawablesWithIntrinsicBounds(null, null, GetDrawable(view.Image), null);
                                     break;
                             }
                         }
-                        ((TextView)formsEditText).CompoundDrawablePadding = 25;
+                        formsEditText.CompoundDrawablePadding = 25;
                         // Tints the existing background before it is replaced below, so the tint
                         // has no lasting visible effect.
                         Control.Background.SetColorFilter(view.LineColor.ToAndroid(), PorterDuff.Mode.SrcAtop);
@@ -61,7 +61,7 @@ namespace SyveRen.Droid.Renderers
                     {
                         if (!string.IsNullOrEmpty(view.Image))
                         {
-                            ((TextView)formsEditText).SetCompoundDrawablesWithIntrinsicBounds(GetDrawable(view.Image), null, null, null);
+                            formsEditText.SetCompoundDrawablesWithIntrinsicBounds(GetDrawable(view.Image), null, null, null);
                         }
 
                     }
