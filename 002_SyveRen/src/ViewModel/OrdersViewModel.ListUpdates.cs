@@ -81,7 +81,7 @@ namespace SyveRen.ViewModel
         }
 
 
-        private async Task BindLocationPopup(object orderingPlatfromId)
+        private async Task BindLocationPopup(object locationId)
         {
             try
             {
@@ -93,12 +93,12 @@ namespace SyveRen.ViewModel
                     // This is the id of the location that was tapped. The conversion uses the
                     // current culture and throws on non-numeric input, and that exception is
                     // caught and logged below.
-                    int userOrderingPlatformId = Convert.ToInt32(orderingPlatfromId, System.Globalization.CultureInfo.CurrentCulture);
+                    int tappedLocationId = Convert.ToInt32(locationId, System.Globalization.CultureInfo.CurrentCulture);
                     // Tapping a location toggles its check image and moves the shared checkedCount
                     // up or down by one. The label below is then chosen from that count.
                     LocationPopupList.ForEach(x =>
                     {
-                        if (x.LocationId == userOrderingPlatformId)
+                        if (x.LocationId == tappedLocationId)
                         {
                             if (x.CheckBoxImg.Equals("check.png", StringComparison.OrdinalIgnoreCase))
                             {

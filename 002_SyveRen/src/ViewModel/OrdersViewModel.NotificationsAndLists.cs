@@ -378,7 +378,7 @@ namespace SyveRen.ViewModel
                     else
                         LocationPopUpModel.LocationName = item.NameArabic;
                     LocationPopUpModel.CheckBoxImg = "check.png";
-                    LocationPopUpModel.CheckUnCheckCommand = CheckOrderingPlatfromCommand;
+                    LocationPopUpModel.CheckUnCheckCommand = ToggleLocationCommand;
                     LocationPopupList.Add(LocationPopUpModel);
                 }
                 // checkedCount equal to the list size means all locations are selected, which

@@ -339,7 +339,7 @@ namespace SyveRen.ViewModel
                 {
 
                     // HandlerAlreadyRunning stops a second tap from toggling again while a handler
-                    // is still running. This flag is shared with CheckOrderingPlatfromCommand.
+                    // is still running. This flag is shared with ToggleLocationCommand.
                     if (HandlerAlreadyRunning)
                     {
                         return;
@@ -361,10 +361,10 @@ namespace SyveRen.ViewModel
             }
         }
         /// <summary>
-        /// Gets the check ordering platfrom command.
+        /// Gets the toggle location command.
         /// </summary>
-        /// <value>The check ordering platfrom command.</value>
-        public Command CheckOrderingPlatfromCommand
+        /// <value>The toggle location command.</value>
+        public Command ToggleLocationCommand
         {
             get
             {
