@@ -913,9 +913,9 @@ namespace SyveRen.ViewModel
                     }
                 }
 
-                // num renumbers the shown rows from 1 so that the SN digits follow the new
+                // rowNumber renumbers the shown rows from 1 so that the SN digits follow the new
                 // language.
-                var num = 0;
+                var rowNumber = 0;
                 switch (CommonUtils.ReportTabValue)
                 {
                     case 1:
@@ -926,7 +926,7 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.BrandText = m.BrandEn;
                                     m.LocationText = m.LocationEn;
                                     m.ProviderText = m.ProviderEn;
@@ -937,7 +937,7 @@ namespace SyveRen.ViewModel
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.BrandText = m.BrandAr;
                                     m.LocationText = m.LocationAr;
                                     m.ProviderText = m.ProviderAr;
@@ -946,7 +946,7 @@ namespace SyveRen.ViewModel
                                     m.Accepted = CommonUtils.GetEngToArStr(m.Accepted);
                                     m.Rejected = CommonUtils.GetEngToArStr(m.Rejected);
                                 }
-                                num++;
+                                rowNumber++;
                             }
 
                             if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
@@ -973,7 +973,7 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.BrandText = m.BrandEn;
                                     m.LocationText = m.LocationEn;
                                     m.ProviderText = m.ProviderEn;
@@ -986,7 +986,7 @@ namespace SyveRen.ViewModel
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.BrandText = m.BrandAr;
                                     m.LocationText = m.LocationAr;
                                     m.ProviderText = m.ProviderAr;
@@ -997,7 +997,7 @@ namespace SyveRen.ViewModel
                                     m.Amount = CommonUtils.GetEngToArStr(m.Amount);
                                     m.Vat = CommonUtils.GetEngToArStr(m.Vat);
                                 }
-                                num++;
+                                rowNumber++;
                             }
                         }
                         break;
@@ -1014,15 +1014,15 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.DateHours = CommonUtils.GetArToEngStr(m.DateHours);
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.DateHours = CommonUtils.GetEngToArStr(m.DateHours);
                                 }
-                                num++;
+                                rowNumber++;
                             }
                         }
                         break;
@@ -1034,19 +1034,19 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.ItemNameText = m.ItemNameEn;
                                     m.TotalSold = CommonUtils.GetArToEngStr(m.TotalSold);
                                     m.TotalAmount = CommonUtils.GetArToEngStr(m.TotalAmount);
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.ItemNameText = m.ItemNameAr;
                                     m.TotalSold = CommonUtils.GetEngToArStr(m.TotalSold);
                                     m.TotalAmount = CommonUtils.GetEngToArStr(m.TotalAmount);
                                 }
-                                num++;
+                                rowNumber++;
                             }
                         }
                         break;
@@ -1058,7 +1058,7 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.BrandText = m.BrandEn;
                                     m.LocationText = m.LocationEn;
                                     m.ProviderText = m.ProviderEn;
@@ -1070,7 +1070,7 @@ namespace SyveRen.ViewModel
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.BrandText = m.BrandAr;
                                     m.LocationText = m.LocationAr;
                                     m.ProviderText = m.ProviderAr;
@@ -1080,7 +1080,7 @@ namespace SyveRen.ViewModel
                                     m.Amount = CommonUtils.GetEngToArStr(m.Amount);
                                     m.DateTime = CommonUtils.GetEngToArStr(m.DateTime);
                                 }
-                                num++;
+                                rowNumber++;
                             }
                         }
                         break;
@@ -1092,19 +1092,19 @@ namespace SyveRen.ViewModel
                             {
                                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                                 {
-                                    m.SN = (num + 1).ToString();
+                                    m.SN = (rowNumber + 1).ToString();
                                     m.NameText = m.NameEn;
                                     m.TotalOrders = CommonUtils.GetArToEngStr(m.TotalOrders);
                                     m.TotalAmount = CommonUtils.GetArToEngStr(m.TotalAmount);
                                 }
                                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                                 {
-                                    m.SN = CommonUtils.GetEngToArStr((num + 1).ToString());
+                                    m.SN = CommonUtils.GetEngToArStr((rowNumber + 1).ToString());
                                     m.NameText = m.NameAr;
                                     m.TotalOrders = CommonUtils.GetEngToArStr(m.TotalOrders);
                                     m.TotalAmount = CommonUtils.GetEngToArStr(m.TotalAmount);
                                 }
-                                num++;
+                                rowNumber++;
                             }
                         }
                         break;
@@ -1654,21 +1654,21 @@ namespace SyveRen.ViewModel
                 SortByModelList.Add(pickerModel);
                 _sortbytemplist.Add(pickerModel);
 
-                PickerModel pickerModel2 = new PickerModel();
-                pickerModel2.Id = 2;
-                pickerModel2.NameEn = "Sales By";
-                pickerModel2.NameAr = "مبيعات بواسطة";
+                PickerModel salesByOption = new PickerModel();
+                salesByOption.Id = 2;
+                salesByOption.NameEn = "Sales By";
+                salesByOption.NameAr = "مبيعات بواسطة";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel2.NameText = "Sales By";
+                    salesByOption.NameText = "Sales By";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel2.NameText = "مبيعات بواسطة";
+                    salesByOption.NameText = "مبيعات بواسطة";
                 }
 
-                SortByModelList.Add(pickerModel2);
-                _sortbytemplist.Add(pickerModel2);
+                SortByModelList.Add(salesByOption);
+                _sortbytemplist.Add(salesByOption);
             }
             catch (Exception ex)
             {
@@ -1770,52 +1770,52 @@ namespace SyveRen.ViewModel
                 RejectStatusModelList.Add(pickerModel);
                 _rejectstatustemplist.Add(pickerModel);
 
-                PickerModel pickerModel1 = new PickerModel();
+                PickerModel timeoutOption = new PickerModel();
                 // These Ids are sent as the status parameter of the rejected-orders request.
                 // BindRejectedOrdersView also uses them to find a status name for each row.
-                pickerModel1.Id = 11;
-                pickerModel1.NameEn = "TIMEOUT";
-                pickerModel1.NameAr = "نفذ الوقت";
+                timeoutOption.Id = 11;
+                timeoutOption.NameEn = "TIMEOUT";
+                timeoutOption.NameAr = "نفذ الوقت";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel1.NameText = "TIMEOUT";
+                    timeoutOption.NameText = "TIMEOUT";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel1.NameText = "نفذ الوقت";
+                    timeoutOption.NameText = "نفذ الوقت";
                 }
-                RejectStatusModelList.Add(pickerModel1);
-                _rejectstatustemplist.Add(pickerModel1);
+                RejectStatusModelList.Add(timeoutOption);
+                _rejectstatustemplist.Add(timeoutOption);
 
-                PickerModel pickerModel2 = new PickerModel();
-                pickerModel2.Id = 22;
-                pickerModel2.NameEn = "CANCELLED";
-                pickerModel2.NameAr = "ألغيت";
+                PickerModel cancelledOption = new PickerModel();
+                cancelledOption.Id = 22;
+                cancelledOption.NameEn = "CANCELLED";
+                cancelledOption.NameAr = "ألغيت";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel2.NameText = "CANCELLED";
+                    cancelledOption.NameText = "CANCELLED";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel2.NameText = "ألغيت";
+                    cancelledOption.NameText = "ألغيت";
                 }
-                RejectStatusModelList.Add(pickerModel2);
-                _rejectstatustemplist.Add(pickerModel2);
+                RejectStatusModelList.Add(cancelledOption);
+                _rejectstatustemplist.Add(cancelledOption);
 
-                PickerModel pickerModel3 = new PickerModel();
-                pickerModel3.Id = 3;
-                pickerModel3.NameEn = "REJECTED";
-                pickerModel3.NameAr = "مرفوض";
+                PickerModel rejectedOption = new PickerModel();
+                rejectedOption.Id = 3;
+                rejectedOption.NameEn = "REJECTED";
+                rejectedOption.NameAr = "مرفوض";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel3.NameText = "REJECTED";
+                    rejectedOption.NameText = "REJECTED";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel3.NameText = "مرفوض";
+                    rejectedOption.NameText = "مرفوض";
                 }
-                RejectStatusModelList.Add(pickerModel3);
-                _rejectstatustemplist.Add(pickerModel3);
+                RejectStatusModelList.Add(rejectedOption);
+                _rejectstatustemplist.Add(rejectedOption);
             }
             catch (Exception ex)
             {
@@ -1858,37 +1858,37 @@ namespace SyveRen.ViewModel
                 PaymentModelList.Add(pickerModel);
                 _paymenttemplist.Add(pickerModel);
 
-                PickerModel pickerModel1 = new PickerModel();
+                PickerModel cardOption = new PickerModel();
                 // These Ids are sent as the payment parameter. Rows look up their payment name by
                 // matching the server's PaymentType against them.
-                pickerModel1.Id = 1;
-                pickerModel1.NameEn = "Credit/Card";
-                pickerModel1.NameAr = "بطاقة/إئتمان";
+                cardOption.Id = 1;
+                cardOption.NameEn = "Credit/Card";
+                cardOption.NameAr = "بطاقة/إئتمان";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel1.NameText = "Credit/Card";
+                    cardOption.NameText = "Credit/Card";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel1.NameText = "بطاقة/إئتمان";
+                    cardOption.NameText = "بطاقة/إئتمان";
                 }
-                PaymentModelList.Add(pickerModel1);
-                _paymenttemplist.Add(pickerModel1);
+                PaymentModelList.Add(cardOption);
+                _paymenttemplist.Add(cardOption);
 
-                PickerModel pickerModel2 = new PickerModel();
-                pickerModel2.Id = 2;
-                pickerModel2.NameEn = "Cash";
-                pickerModel2.NameAr = "نقدي";
+                PickerModel cashOption = new PickerModel();
+                cashOption.Id = 2;
+                cashOption.NameEn = "Cash";
+                cashOption.NameAr = "نقدي";
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                 {
-                    pickerModel2.NameText = "Cash";
+                    cashOption.NameText = "Cash";
                 }
                 else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                 {
-                    pickerModel2.NameText = "نقدي";
+                    cashOption.NameText = "نقدي";
                 }
-                PaymentModelList.Add(pickerModel2);
-                _paymenttemplist.Add(pickerModel2);
+                PaymentModelList.Add(cashOption);
+                _paymenttemplist.Add(cashOption);
             }
             catch (Exception ex)
             {
@@ -2249,7 +2249,7 @@ namespace SyveRen.ViewModel
 
                 // Numbering continues from the rows already in the list. With 20 rows shown, the
                 // first row of the next page gets SN 21.
-                var num = SummaryModelList.Count;
+                var rowNumber = SummaryModelList.Count;
                 // The tab badge count is set only while the list is still empty, which means only
                 // from the first page. ExecuteTabCommand clears the list and zeroes TotalCount
                 // before it requests page 1.
@@ -2288,10 +2288,10 @@ namespace SyveRen.ViewModel
                         Convert.ToInt32(item.Rejected)
                       );
 
-                    num++;
+                    rowNumber++;
                     // Row stripes follow the running number, so the stripes continue across pages.
                     // Odd rows are #EFEFEF and even rows are #FFFFFF.
-                    if (num % 2 == 0)
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -2301,7 +2301,7 @@ namespace SyveRen.ViewModel
                     }
                     // This compares the running row number with the size of the latest page only,
                     // not with the total count.
-                    if (num == _summaryReportResponse.Data.Count)
+                    if (rowNumber == _summaryReportResponse.Data.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -2312,11 +2312,11 @@ namespace SyveRen.ViewModel
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
                     // Page sums are gathered separately and then added to the ReportModel totals.
                     // Because of this, each loaded page adds to the footer totals rather than
@@ -2520,22 +2520,22 @@ namespace SyveRen.ViewModel
                     }
                 }
 
-                var num = TotalOrdersModelList.Count;
+                var rowNumber = TotalOrdersModelList.Count;
                 foreach (ReportTotalOrderItem item in _totalOrderResponse.OrderList)
                 {
                     // The order date is shown as dd-MM-yyyy. The raw date and status travel with
                     // the row for ShowOrderCommand.
                     TotalOrdersListModel newitem = new TotalOrdersListModel(item.ID, item.OrderID, item.OrderDate.ToString("dd-MM-yyyy"), item.BrandEn, item.BrandAr, item.LocationEn, item.LocationAr, item.ProviderEn, item.ProviderAr, item.CustomerEn, item.CustomerAr, item.PaymentTypeEn, item.PaymentTypeAr, item.Amount, item.Vat, ShowOrderCommand,item.OrderStatusId,item.OrderDate);
-                    num++;
+                    rowNumber++;
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
-                    if (num % 2 == 0)
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -2544,7 +2544,7 @@ namespace SyveRen.ViewModel
                         newitem.ListViewBGColor = Color.FromHex("#EFEFEF");
                     }
 
-                    if (num == _totalOrderResponse.OrderList.Count)
+                    if (rowNumber == _totalOrderResponse.OrderList.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -2798,7 +2798,7 @@ namespace SyveRen.ViewModel
                         }
                     }
                 }
-                var num = HourlySalesList.Count;
+                var rowNumber = HourlySalesList.Count;
                 foreach (Hourly_data item in _hourlySalesResponse.HourlyList)
                 {
                     // The day is shown as dd-MM-yyyy. The hourly fields are passed as they arrive,
@@ -2829,8 +2829,8 @@ namespace SyveRen.ViewModel
                                                            item.h22_to_23,
                                                            item.h23_to_24
                                                        );
-                    num++;
-                    if (num % 2 == 0)
+                    rowNumber++;
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -2839,7 +2839,7 @@ namespace SyveRen.ViewModel
                         newitem.ListViewBGColor = Color.FromHex("#EFEFEF");
                     }
 
-                    if (num == _hourlySalesResponse.HourlyList.Count)
+                    if (rowNumber == _hourlySalesResponse.HourlyList.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -2850,11 +2850,11 @@ namespace SyveRen.ViewModel
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
                     HourlySalesList.Add(newitem);
                 }
@@ -3019,12 +3019,12 @@ namespace SyveRen.ViewModel
                         }
                     }
                 }
-                var num = TopSellersModelList.Count;
+                var rowNumber = TopSellersModelList.Count;
                 foreach (TopSellersResponseModel item in _topSellersResponse.Data)
                 {
                     var newitem = new TopSellersListModel(item.ItemNameEn, item.ItemNameAr, item.TotalSold, item.TotalAmount);
-                    num++;
-                    if (num % 2 == 0)
+                    rowNumber++;
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -3033,7 +3033,7 @@ namespace SyveRen.ViewModel
                         newitem.ListViewBGColor = Color.FromHex("#EFEFEF");
                     }
 
-                    if (num == _topSellersResponse.Data.Count)
+                    if (rowNumber == _topSellersResponse.Data.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -3044,11 +3044,11 @@ namespace SyveRen.ViewModel
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
                     TopSellersModelList.Add(newitem);
                 }
@@ -3230,7 +3230,7 @@ namespace SyveRen.ViewModel
 
                 // Payment and status names come from the local picker lists, matched by Id. Each
                 // server value must equal one of those Ids.
-                var num = RejectedOrdersModelList.Count;
+                var rowNumber = RejectedOrdersModelList.Count;
                 foreach (RejectedOrderResponseModel item in _rejectedOrderListResponse.Data)
                 {
                     // Convert.ToInt32 throws on text that is not a number. The catch below logs
@@ -3254,8 +3254,8 @@ namespace SyveRen.ViewModel
                                                            _rej_item.NameEn,
                                                            _rej_item.NameAr
                        );
-                    num++;
-                    if (num == _rejectedOrderListResponse.Data.Count)
+                    rowNumber++;
+                    if (rowNumber == _rejectedOrderListResponse.Data.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -3264,7 +3264,7 @@ namespace SyveRen.ViewModel
                         newitem.IsRowSeparatorVisible = true;
                     }
 
-                    if (num % 2 == 0)
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -3275,11 +3275,11 @@ namespace SyveRen.ViewModel
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
                     RejectedOrdersModelList.Add(newitem);
                 }
@@ -3449,12 +3449,12 @@ namespace SyveRen.ViewModel
                     }
                 }
 
-                var num = BestSellingAggModelList.Count;
+                var rowNumber = BestSellingAggModelList.Count;
                 foreach (BestSellingAggResponseModel item in _bestSellingAggResponse.Data)
                 {
                     var newitem = new BestSellingAggModel(item.ProviderNameEn, item.ProviderNameAr, item.TotalOrders, item.TotalAmount);
-                    num++;
-                    if (num % 2 == 0)
+                    rowNumber++;
+                    if (rowNumber % 2 == 0)
                     {
                         newitem.ListViewBGColor = Color.FromHex("#FFFFFF");
                     }
@@ -3463,7 +3463,7 @@ namespace SyveRen.ViewModel
                         newitem.ListViewBGColor = Color.FromHex("#EFEFEF");
                     }
 
-                    if (num == _bestSellingAggResponse.Data.Count)
+                    if (rowNumber == _bestSellingAggResponse.Data.Count)
                     {
                         newitem.IsRowSeparatorVisible = false;
                     }
@@ -3474,11 +3474,11 @@ namespace SyveRen.ViewModel
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.EN))
                     {
-                        newitem.SN = num.ToString();
+                        newitem.SN = rowNumber.ToString();
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString<Lang>(Lang.AR))
                     {
-                        newitem.SN = CommonUtils.GetEngToArStr(num.ToString());
+                        newitem.SN = CommonUtils.GetEngToArStr(rowNumber.ToString());
                     }
                     BestSellingAggModelList.Add(newitem);
                 }

@@ -109,7 +109,7 @@ namespace SyveRen.ViewModel
                     int i = 1;
                     foreach (var item in orderList)
                     {
-                        var order = UpdateScheduleList(item, i);
+                        var order = ToScheduleOrderListItem(item, i);
                         ScheduleOrderList.Add(order);
                         i++;
                     }
@@ -392,7 +392,7 @@ namespace SyveRen.ViewModel
                         var isExist = ScheduleOrderList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
                         if (isExist == null)
                         {
-                            ScheduleOrderList.Add(UpdateScheduleList(order, i));
+                            ScheduleOrderList.Add(ToScheduleOrderListItem(order, i));
                         }
                         await CommonUtils.InsertScheduleOrder(order).ConfigureAwait(true);
                         i++;
@@ -465,7 +465,7 @@ namespace SyveRen.ViewModel
         /// type leaves every field at its default. On a conversion error it logs and returns null,
         /// and callers add that null to the list.
         /// </summary>
-        private ScheduleOrderListItem UpdateScheduleList(object ob, int sn)
+        private ScheduleOrderListItem ToScheduleOrderListItem(object ob, int sn)
         {
             ScheduleOrderListItem item = null;
             try
