@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SyveRen.Tests
 {
-    /// <summary>Order jobs (C1-C16, C19-C23), from the program's start in the host, against the server stand-in.</summary>
+    /// <summary>Order jobs, from the program's start in the host, against the server stand-in.</summary>
     public class OrdersTests
     {
         const string Owner = "owner@demo.test";

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SyveRen.Tests
 {
-    /// <summary>Start-up and session jobs (A1-A13), from the program's start in the host.</summary>
+    /// <summary>Start-up and session jobs, from the program's start in the host.</summary>
     public class SessionTests
     {
         const string Owner = "owner@demo.test";
@@ -60,7 +60,7 @@ namespace SyveRen.Tests
             return reply.Substring(at, 6);
         }
 
-        /// <summary>Opens the reset page and asks a code for the e-mail (A5), up to the code panel.</summary>
+        /// <summary>Opens the reset page and asks a code for the e-mail, up to the code panel.</summary>
         static void RequestCode(AppSession app, string email)
         {
             app.Do("tap Forgot Password").Expect("ForgetPasswordPage");

@@ -112,7 +112,7 @@ namespace SyveRen.ViewModel
         /// <summary>
         /// Both branches open the same picker with the parsed id. Any exception is swallowed.
         /// </summary>
-#if false // from another version (LocationPickerPPView, ShowPopUpWithControl); OrdersViewModel.7.cs holds BindLocationPopup
+#if false // from another version (LocationPickerPPView, ShowPopUpWithControl); OrdersViewModel.ListUpdates.cs holds BindLocationPopup
         async Task BindLocationPopup(object orderingPlatfromId)
         {
             try
@@ -278,7 +278,7 @@ namespace SyveRen.ViewModel
             }
         }
 
-#if false // from another version (opens the location picker); RejectOrderCommand runs ExecuteRejectOrder, OrdersViewModel.6.cs
+#if false // from another version (opens the location picker); RejectOrderCommand runs ExecuteRejectOrder, OrdersViewModel.TabAndSearchCommands.cs
         public Command RejectOrderCommand
         {
             get
