@@ -377,7 +377,7 @@ namespace SyveRen.DataBase
                         // Only the status always follows the incoming order. FoodStatus is taken
                         // over only when the new status is 2, the status GetAcceptedOrderList
                         // treats as accepted. Every other column keeps its stored value.
-                        if (order.OrderStatusId == 2)
+                        if (order.OrderStatusId == (int)OrderStatus.Accepted)
                         {
                             orderCheck.FoodStatus = order.FoodStatus;
                         }
@@ -533,7 +533,7 @@ namespace SyveRen.DataBase
             List<tblOrder> orderList = new List<tblOrder>();
             try
             {
-                orderList = await _conn.Table<tblOrder>().Where(x => x.OrderStatusId == 2).ToListAsync().ConfigureAwait(true);
+                orderList = await _conn.Table<tblOrder>().Where(x => x.OrderStatusId == (int)OrderStatus.Accepted).ToListAsync().ConfigureAwait(true);
             }
             catch (System.Exception ex)
             {
@@ -548,7 +548,7 @@ namespace SyveRen.DataBase
             {
                 // Replaces the whole accepted set. Every status-2 row is removed before the list
                 // is inserted, so accepted rows missing from acceptList do not survive.
-                await _conn.Table<tblOrder>().DeleteAsync(x => x.OrderStatusId == 2).ConfigureAwait(true);
+                await _conn.Table<tblOrder>().DeleteAsync(x => x.OrderStatusId == (int)OrderStatus.Accepted).ConfigureAwait(true);
                 // Inserting an empty list leaves no accepted orders at all.
                 await _conn.InsertAllAsync(acceptList).ConfigureAwait(true);
             }
@@ -565,7 +565,7 @@ namespace SyveRen.DataBase
             {
                 // The bell shows only new orders (status 1) that are flagged for the bell and not
                 // yet seen.
-                newOrderListBell = await _conn.Table<tblOrder>().Where(x => x.OrderStatusId == 1 && x.IsBellNotification == true && x.IsSeen == false).ToListAsync().ConfigureAwait(true);
+                newOrderListBell = await _conn.Table<tblOrder>().Where(x => x.OrderStatusId == (int)OrderStatus.New && x.IsBellNotification == true && x.IsSeen == false).ToListAsync().ConfigureAwait(true);
             }
             catch (System.Exception ex)
             {
@@ -615,7 +615,7 @@ namespace SyveRen.DataBase
                     if (orderCheck != null)
                     {
                         orderCheck.OrderStatusId = order.OrderStatusId;
-                        if (order.OrderStatusId == 2)
+                        if (order.OrderStatusId == (int)OrderStatus.Accepted)
                         {
                             orderCheck.FoodStatus = order.FoodStatus;
                         }

@@ -43,7 +43,7 @@ namespace SyveRen.Utility
         public static string DatabaseName = "TelneRiaDB";
         public static bool IsClicked = false;
         public static int NewOrderCount;
-        public static int TabStatusValue = 1;
+        public static int TabStatusValue = (int)OrderStatus.New;
         public static bool IsPlaySong = true; /* to play/ replay new order notifiaction song */
         public static bool IsLoginVersionCheck = true; /* disable login version CheckUpdatePopUp */
         public static bool IsPrinterConnected = false; /* check only in SettingsDetailsView */
@@ -118,7 +118,7 @@ namespace SyveRen.Utility
                 DatabaseName = "TelneRiaDB";
                 IsClicked = false;
                 NewOrderCount = 0;
-               TabStatusValue = 1;
+               TabStatusValue = (int)OrderStatus.New;
                 IsPlaySong = false;
                 IsLoginVersionCheck = false;
                 IsPrinterAvailable = false;

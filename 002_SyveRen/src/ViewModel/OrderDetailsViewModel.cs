@@ -64,7 +64,7 @@ namespace SyveRen.ViewModel
                         if (OrderStatusId == CommonUtils.EnumToInt(OrderType.ACCEPTED) ||
                                         OrderStatusId == CommonUtils.EnumToInt(OrderType.COMPLETED) ||
                                         OrderStatusId == CommonUtils.EnumToInt(OrderType.REJECTED) ||
-                                        OrderStatusId == 6)
+                                        OrderStatusId == (int)OrderStatus.SCHEDULED)
                             return;
 
                         IsOrderUpdateRequestFromDetailPage = true;
@@ -840,7 +840,7 @@ namespace SyveRen.ViewModel
                         IsFoodPrepareButtonVisible = true;
                         OrderStatusText = AppResource.lblCompletedText;
                     }
-                    else if (OrderStatusId == 6)
+                    else if (OrderStatusId == (int)OrderStatus.SCHEDULED)
                     {
                         IsAcceptButtonVisible = true;
                         IsRejectButtonVisible = false;

@@ -31,9 +31,9 @@ namespace SyveRen.ViewModel
             if (ExistingRejectOrder != null)
             {
                 TempAcceptedOrderList.Remove(ExistingRejectOrder);
-                await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(ExistingRejectOrder.ID, ExistingRejectOrder.OrderId, 2).ConfigureAwait(true);
+                await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(ExistingRejectOrder.ID, ExistingRejectOrder.OrderId, (int)OrderStatus.Accepted).ConfigureAwait(true);
                 OrderModel.AcceptedOrderCount--;
-                if (CommonUtils.TabStatusValue.Equals(2))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                     OrdersModelList.Remove(ExistingRejectOrder);
             }
 
@@ -54,7 +54,7 @@ namespace SyveRen.ViewModel
                 {
                     int delIndex = TempRejectedOrderList.Count - 1;
                     OrderListItem RejectedOrder = TempRejectedOrderList[delIndex];
-                    await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(RejectedOrder.ID, RejectedOrder.OrderId, 3).ConfigureAwait(true);
+                    await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(RejectedOrder.ID, RejectedOrder.OrderId, (int)OrderStatus.Rejected).ConfigureAwait(true);
                     TempRejectedOrderList.RemoveAt(delIndex);
                 }
 
@@ -74,7 +74,7 @@ namespace SyveRen.ViewModel
                     SwapList.Add(item);
                 }
                 TempRejectedOrderList.Clear();
-                if (CommonUtils.TabStatusValue.Equals(3))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                     OrdersModelList.Clear();
 
                 // Serial numbers are reassigned from 1 after every insert because each order moves
@@ -88,7 +88,7 @@ namespace SyveRen.ViewModel
                         item.SN = CommonUtils.GetEngToArStr(SN.ToString());
                     // OrdersModelList mirrors the visible tab, so it is refilled only when the
                     // rejected tab (3) is showing. TempRejectedOrderList is always refilled.
-                    if (CommonUtils.TabStatusValue.Equals(3))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                         OrdersModelList.Add(item);
                     TempRejectedOrderList.Add(item);
                     SN++;
@@ -96,7 +96,7 @@ namespace SyveRen.ViewModel
                 await CommonUtils.InsertNewOrder(order);
                 // Busy is set only on the accepted tab, when more than ten accepted orders exist
                 // and the shown count differs from the total.
-                if (CommonUtils.TabStatusValue.Equals(2) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
                     IsBusy = true;
 
                 CommonUtils.DisplayCustomToast(string.Format(AppResource.lblOrderIdRejected, order.ID));
@@ -186,7 +186,7 @@ namespace SyveRen.ViewModel
                 }
                 ActiveTab(1);
                 IsBusy = false;
-                CommonUtils.TabStatusValue = 1;
+                CommonUtils.TabStatusValue = (int)OrderStatus.New;
             }
             catch (Exception ex)
             {
@@ -387,7 +387,7 @@ namespace SyveRen.ViewModel
                                         foodstatus = "Completed";
                                         // OrderStatusId 5 marks the order as completed, so the
                                         // stored copy written below carries the completed status.
-                                        order.OrderStatusId = 5;
+                                        order.OrderStatusId = (int)OrderStatus.Completed;
                                     }
                                 }
                                 // ExistingAcceptedOrder and ExistingOrder are non-null here,
@@ -460,9 +460,9 @@ namespace SyveRen.ViewModel
                         if (ExistingOrder1 != null)
                         {
                             TempAcceptedOrderList.Remove(ExistingOrder1);
-                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder1.ID, ExistingOrder1.OrderId, 2).ConfigureAwait(true);
+                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder1.ID, ExistingOrder1.OrderId, (int)OrderStatus.Accepted).ConfigureAwait(true);
                             OrderModel.AcceptedOrderCount -= 1;
-                            if (CommonUtils.TabStatusValue.Equals(2))
+                            if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                             {
                                 var listedOrder = OrdersModelList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
                                 OrdersModelList.Remove(listedOrder);
@@ -478,7 +478,7 @@ namespace SyveRen.ViewModel
                         {
                             int delIndex = TempCompletedOrderList.Count - 1;
                             var x = TempCompletedOrderList[delIndex];
-                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(x.ID, x.OrderId, 5).ConfigureAwait(true);
+                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(x.ID, x.OrderId, (int)OrderStatus.Completed).ConfigureAwait(true);
                             TempCompletedOrderList.RemoveAt(delIndex);
                         }
 
@@ -525,7 +525,7 @@ namespace SyveRen.ViewModel
                             updateOrder.IsPickedUp = true;
                         }
                         await CommonUtils.InsertNewOrder(updateOrder).ConfigureAwait(true);
-                        if (CommonUtils.TabStatusValue.Equals(2) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted) && OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount && OrderModel.TotalAcceptedCount > 10)
                             IsBusy = true;
 
                         if (AppViewModels.OrderDetailsViewModel.IsOrderUpdateRequestFromDetailPage)

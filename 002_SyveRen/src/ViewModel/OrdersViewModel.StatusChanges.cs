@@ -67,15 +67,15 @@ namespace SyveRen.ViewModel
                 {
                     OrdersModelList.Clear();
                 }
-                if (CommonUtils.TabStatusValue.Equals(2))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                 {
                     TempAcceptedOrderList.Clear();
                 }
-                else if (CommonUtils.TabStatusValue.Equals(3))
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                 {
                     TempRejectedOrderList.Clear();
                 }
-                else if (CommonUtils.TabStatusValue.Equals(5))
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                 {
                     TempCompletedOrderList.Clear();
                 }
@@ -99,15 +99,15 @@ namespace SyveRen.ViewModel
                         var Order = UpdateList(item);
 
                         OrdersModelList.Add(Order);
-                        if (CommonUtils.TabStatusValue.Equals(2))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                         {
                             TempAcceptedOrderList.Add(Order);
                         }
-                        else if (CommonUtils.TabStatusValue.Equals(3))
+                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                         {
                             TempRejectedOrderList.Add(Order);
                         }
-                        else if (CommonUtils.TabStatusValue.Equals(5))
+                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                         {
                             TempCompletedOrderList.Add(Order);
                         }
@@ -200,7 +200,7 @@ namespace SyveRen.ViewModel
             // Tab switching is blocked while a page loads and is unblocked on the success,
             // early-return and server error paths.
             CommonUtils.IsOrderTabsDisabled = true;
-            if (CommonUtils.TabStatusValue.Equals(1))
+            if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
             {
                 if (OrderModel.TotalNewOrderCount == OrderModel.NewOrderCount)
                 {
@@ -222,7 +222,7 @@ namespace SyveRen.ViewModel
                     PageNo = (OrdersModelList.Count / Count) + 1;
                 }
             }
-            else if (CommonUtils.TabStatusValue.Equals(2))
+            else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
             {
                 if (OrderModel.TotalAcceptedCount == OrderModel.AcceptedOrderCount)
                 {
@@ -242,7 +242,7 @@ namespace SyveRen.ViewModel
                     PageNo = (OrdersModelList.Count / Count) + 1;
                 }
             }
-            else if (CommonUtils.TabStatusValue.Equals(5))
+            else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
             {
                 if (OrderModel.TotalCompletedCount == OrderModel.CompletedOrderCount)
                 {
@@ -261,7 +261,7 @@ namespace SyveRen.ViewModel
                     PageNo = (OrdersModelList.Count / Count) + 1;
                 }
             }
-            else if (CommonUtils.TabStatusValue.Equals(3))
+            else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
             {
                 if (OrderModel.TotalRejectedCount == OrderModel.RejectedOrderCount)
                 {
@@ -337,19 +337,19 @@ namespace SyveRen.ViewModel
             {
                 IsBusy = false;
                 BusyText = AppResource.lblLoadMore;
-                if (CommonUtils.TabStatusValue.Equals(1) && TempNewOrderList.Count > 0)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New) && TempNewOrderList.Count > 0)
                 {
                     TempNewOrderList.Clear();
                 }
-                else if (CommonUtils.TabStatusValue.Equals(2) && TempAcceptedOrderList.Count > 0)
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted) && TempAcceptedOrderList.Count > 0)
                 {
                     TempAcceptedOrderList.Clear();
                 }
-                else if (CommonUtils.TabStatusValue.Equals(5) && TempCompletedOrderList.Count > 0)
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed) && TempCompletedOrderList.Count > 0)
                 {
                     TempCompletedOrderList.Clear();
                 }
-                else if (CommonUtils.TabStatusValue.Equals(3) && TempRejectedOrderList.Count > 0)
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected) && TempRejectedOrderList.Count > 0)
                 {
                     TempRejectedOrderList.Clear();
                 }
@@ -384,25 +384,25 @@ namespace SyveRen.ViewModel
                         OrdersModelList.Add(Order);
                         await CommonUtils.InsertNewOrder(order).ConfigureAwait(true);
 
-                        if (CommonUtils.TabStatusValue.Equals(1))
+                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                         {
                             TempNewOrderList.Add(Order);
                         }
-                        else if (CommonUtils.TabStatusValue.Equals(2))
+                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                         {
                             TempAcceptedOrderList.Add(Order);
                         }
-                        else if (CommonUtils.TabStatusValue.Equals(5))
+                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                         {
                             TempCompletedOrderList.Add(Order);
                         }
-                        else if (CommonUtils.TabStatusValue.Equals(3))
+                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                         {
                             TempRejectedOrderList.Add(Order);
                         }
                     }
                 }
-                if (CommonUtils.TabStatusValue.Equals(1))
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                 {
                     OrderModel.NewOrderCount = OrdersModelList.Count;
                     // IsBusy stays true while more orders remain on the server. This drives the
@@ -412,7 +412,7 @@ namespace SyveRen.ViewModel
                         IsBusy = true;
                     }
                 }
-                else if (CommonUtils.TabStatusValue.Equals(2))
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                 {
                     OrderModel.AcceptedOrderCount = OrdersModelList.Count;
                     if (OrderModel.AcceptedOrderCount != OrderModel.TotalAcceptedCount)
@@ -420,7 +420,7 @@ namespace SyveRen.ViewModel
                         IsBusy = true;
                     }
                 }
-                else if (CommonUtils.TabStatusValue.Equals(5))
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
                 {
                     OrderModel.CompletedOrderCount = OrdersModelList.Count;
                     if (OrderModel.CompletedOrderCount != OrderModel.TotalCompletedCount)
@@ -428,7 +428,7 @@ namespace SyveRen.ViewModel
                         IsBusy = true;
                     }
                 }
-                else if (CommonUtils.TabStatusValue.Equals(3))
+                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
                 {
                     OrderModel.RejectedOrderCount = OrdersModelList.Count;
                     if (OrderModel.RejectedOrderCount != OrderModel.TotalRejectedCount)
@@ -455,13 +455,13 @@ namespace SyveRen.ViewModel
                 if (SelectedOrder != null)
                 {
                     TempNewOrderList.Remove(SelectedOrder);
-                    await SqliteDB.Instance.DeleteOrderByStatusId(SelectedOrder.ID, SelectedOrder.OrderId, 1).ConfigureAwait(true);
+                    await SqliteDB.Instance.DeleteOrderByStatusId(SelectedOrder.ID, SelectedOrder.OrderId, (int)OrderStatus.New).ConfigureAwait(true);
 
                     if (OrderModel.NewOrderCount > 0)
                     {
                         OrderModel.NewOrderCount--;
                     }
-                    if (CommonUtils.TabStatusValue.Equals(1))
+                    if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New))
                     {
                         var Order = OrdersModelList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
                         OrdersModelList.Remove(Order);
@@ -483,7 +483,7 @@ namespace SyveRen.ViewModel
                     {
                         int delIndex = TempRejectedOrderList.Count - 1;
                         var delOrder = TempRejectedOrderList[delIndex];
-                        await SqliteDB.Instance.DeleteOrderByStatusId(delOrder.ID, delOrder.OrderId, 3).ConfigureAwait(true);
+                        await SqliteDB.Instance.DeleteOrderByStatusId(delOrder.ID, delOrder.OrderId, (int)OrderStatus.Rejected).ConfigureAwait(true);
                         TempRejectedOrderList.RemoveAt(delIndex);
                     }
                 }
@@ -542,7 +542,7 @@ namespace SyveRen.ViewModel
 
                 // Load-more is shown again only when more new orders exist on the server than are
                 // loaded and there are more than one page of ten.
-                if (CommonUtils.TabStatusValue.Equals(1) && OrderModel.NewOrderCount != OrderModel.TotalNewOrderCount && OrderModel.TotalNewOrderCount > 10)
+                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.New) && OrderModel.NewOrderCount != OrderModel.TotalNewOrderCount && OrderModel.TotalNewOrderCount > 10)
                 {
                     IsBusy = true;
                 }

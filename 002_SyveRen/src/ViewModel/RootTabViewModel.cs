@@ -2653,7 +2653,7 @@ namespace SyveRen.ViewModel
                 if (OrderApiResponse.TotalNewOrderCount > 0)
                 {
                     // Switches the order list to the new-orders tab before loading its first page.
-                    CommonUtils.TabStatusValue = 1;
+                    CommonUtils.TabStatusValue = (int)OrderStatus.New;
                     await AppViewModels.OrdersViewModel.GetNewOrderList(0).ConfigureAwait(true);
                 }
 
