@@ -39,7 +39,7 @@ namespace SyveRen.Utility
         public static bool IsLogoutProcessing = false;
         public static string InitialViewModel = string.Empty;
         public static string Email = string.Empty;
-        public static string AppLanguage = "0";
+        public static string AppLanguage = CommonUtils.EnumToString(Lang.EN);
         public static string DatabaseName = "TelneRiaDB";
         public static bool IsClicked = false;
         public static int NewOrderCount;
@@ -114,7 +114,7 @@ namespace SyveRen.Utility
                 IsPrinterConnecting = false;
                 InitialViewModel = string.Empty;
                 Email = string.Empty;
-                AppLanguage = "0";
+                AppLanguage = CommonUtils.EnumToString(Lang.EN);
                 DatabaseName = "TelneRiaDB";
                 IsClicked = false;
                 NewOrderCount = 0;
@@ -911,7 +911,7 @@ namespace SyveRen.Utility
                     DriverInfo = new DriverInfo();
                     DriverInfo.DriverFullName = response.Data.DriverFullName;
 
-                    if (AppLanguage == "0")
+                    if (AppLanguage == CommonUtils.EnumToString(Lang.EN))
                         DriverInfo.DriverFullName = response.Data.DriverFullName;
                     else
                         DriverInfo.DriverFullName = response.Data.DriverFullNameAr;
@@ -1121,7 +1121,7 @@ namespace SyveRen.Utility
             request.orderId = ID.ToString();
 
             string uri = string.Empty;
-            if (AppLanguage == "0")
+            if (AppLanguage == CommonUtils.EnumToString(Lang.EN))
             {
                 uri = $"invoice?lang={"en"}&preview={IsPreview}";
             }

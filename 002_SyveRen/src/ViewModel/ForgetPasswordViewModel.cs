@@ -41,7 +41,7 @@ namespace SyveRen.ViewModel
         {
             // AppLanguage "0" selects English and any other value selects Arabic. The culture is
             // set on every appearance so the label getters below read resources in that language.
-            System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+            System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
             // The labels are computed getters with no setters, so bindings only re-read them when
             // their names are raised here.
             OnPropertyChanged("LabelPageTile");

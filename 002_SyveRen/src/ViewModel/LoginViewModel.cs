@@ -120,13 +120,13 @@ namespace SyveRen.ViewModel
 
                 string appLanguage = string.Empty;
 
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     CultureInfo.CurrentUICulture = new CultureInfo("EN", true);
                     appLanguage = "EN";
                     LoginModel.LanguageIcon = "arabic_icon.png";
                 }
-                else if (CommonUtils.AppLanguage == "1")
+                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                 {
                     CultureInfo.CurrentUICulture = new CultureInfo("AR", true);
                     appLanguage = "AR";
@@ -493,13 +493,13 @@ namespace SyveRen.ViewModel
                     if (language.LanguageName == "EN")
                     {
                         LoginModel.LanguageIcon = "arabic_icon.png";
-                        CommonUtils.AppLanguage = "0";
+                        CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.EN);
 
                     }
                     else if (language.LanguageName == "AR")
                     {
                         LoginModel.LanguageIcon = "engicon.png";
-                        CommonUtils.AppLanguage = "1";
+                        CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.AR);
 
                     }
                     LoginModel.LanguageName = language.LanguageName;
@@ -872,17 +872,17 @@ namespace SyveRen.ViewModel
                     {
                         string languageName = string.Empty;
 
-                        if (CommonUtils.AppLanguage == "0")
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                         {
-                            CommonUtils.AppLanguage = "1";
+                            CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.AR);
                             CultureInfo.CurrentUICulture = new CultureInfo("EN", true);
                             LoginModel.LanguageIcon = "engicon.png";
                             languageName = "AR";
                         }
 
-                        else if (CommonUtils.AppLanguage == "1")
+                        else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                         {
-                            CommonUtils.AppLanguage = "0";
+                            CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.EN);
                             CultureInfo.CurrentUICulture = new CultureInfo("AR", true);
                             LoginModel.LanguageIcon = "arabic_icon.png";
                             languageName = "EN";

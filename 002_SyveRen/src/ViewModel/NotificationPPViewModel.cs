@@ -64,7 +64,7 @@ namespace SyveRen.ViewModel
                         NotificationListViewModel monton = new NotificationListViewModel();
                         // Language "1" gets Arabic digits for both the serial number and the order
                         // id; e.g. the third order's serial "3" is converted before display.
-                        if (CommonUtils.AppLanguage == "1")
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                         {
                             monton.SN = CommonUtils.GetEngToArStr(i.ToString());
                             monton.OrderNo = AppResource.lblOrderNo + " " + CommonUtils.GetEngToArStr(item.OrderId);

@@ -130,7 +130,7 @@ namespace SyveRen.ViewModel
         public override async Task Initialize()
         {
             // An AppLanguage of "0" means English; any other value means Arabic.
-            string language = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+            string language = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
 
             CultureInfo.CurrentUICulture = new CultureInfo(language, useUserOverride: true);
 

@@ -53,7 +53,7 @@ namespace SyveRen.ViewModel
             DependencyService.Get<IPopUp>().ShowLoader(AppResource.PleaseWaitText);
             // The UI culture is rebuilt from the stored language on every visit: "0" selects
             // English, anything else Arabic.
-            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+            CultureInfo.CurrentUICulture = new CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
             // Lists and pickers are built only once per view lifetime; later visits reuse them
             // until Dispose clears the flag.
             if (!_IsViewLoaded)
@@ -208,7 +208,7 @@ namespace SyveRen.ViewModel
                     {
                         LocationModel locationModel = new LocationModel();
                         locationModel.LocationId = item.Id;
-                        if (CommonUtils.AppLanguage == "0")
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             locationModel.Name = item.Name;
                         else
                             locationModel.Name = item.NameArabic;

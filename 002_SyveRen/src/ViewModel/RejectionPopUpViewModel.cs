@@ -177,11 +177,11 @@ namespace SyveRen.ViewModel
                     rejectionModel.Id = rejection.id;
                     // The name shown depends on the app language: "0" selects name and "1" selects
                     // name_ar. Any other value leaves Name unset.
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         rejectionModel.Name = rejection.name;
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         rejectionModel.Name = rejection.name_ar;
                     }

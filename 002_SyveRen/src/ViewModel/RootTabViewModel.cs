@@ -197,12 +197,12 @@ namespace SyveRen.ViewModel
                 {
                     // AppLanguage "0" means English and "1" means Arabic. The label shows the
                     // language the toggle would switch to, not the current one.
-                    System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
-                    if (CommonUtils.AppLanguage == "0")
+                    System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
                         LabelSelectedLanguage = "عربى";
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         LabelSelectedLanguage = "English";
                     }
@@ -581,11 +581,11 @@ namespace SyveRen.ViewModel
                 await RaisePropertyChanged("LabelAppVersion").ConfigureAwait(false);
                 await RaisePropertyChanged("LabelLogOut").ConfigureAwait(false);
 
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     NewOrdersCountBellText = NewOrdersCountBell.ToString();
                 }
-                else if (CommonUtils.AppLanguage == "1")
+                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                 {
                     NewOrdersCountBellText = CommonUtils.GetEngToArStr(NewOrdersCountBell.ToString());
                 }
@@ -693,9 +693,9 @@ namespace SyveRen.ViewModel
                 var langsetting = await SqliteDB.Instance.GetLanguageSetting().ConfigureAwait(true);
                 if (langsetting != null)
                 {
-                    CommonUtils.AppLanguage = langsetting.LanguageName.ToString() == "EN" ? "0" : "1";
+                    CommonUtils.AppLanguage = langsetting.LanguageName.ToString() == "EN" ? CommonUtils.EnumToString(Lang.EN) : CommonUtils.EnumToString(Lang.AR);
                 }
-                System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == "0" ? "EN" : "AR", true);
+                System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo(CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR", true);
             }
             catch (Exception ex)
             {
@@ -790,7 +790,7 @@ namespace SyveRen.ViewModel
                         {
                             CommonUtils.TotalDaysRemaingSubscription = orderscountresult.TotalRemainingDays;
 
-                            if (CommonUtils.AppLanguage == "1")
+                            if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                             {
                                 AppTrialMessage = string.Format(AppResource.lblFooterLeftDaysMessage, CommonUtils.GetEngToArStr(orderscountresult.TotalRemainingDays.ToString()));
                             }
@@ -813,7 +813,7 @@ namespace SyveRen.ViewModel
                         IsAppUpdateVisible = false;
                         CommonUtils.TotalDaysRemaingSubscription = orderscountresult.TotalRemainingDays;
 
-                        if (CommonUtils.AppLanguage == "1")
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                         {
                             AppTrialMessage = string.Format(AppResource.lblFooterLeftDaysMessage, CommonUtils.GetEngToArStr(orderscountresult.TotalRemainingDays.ToString()));
                         }
@@ -1028,7 +1028,7 @@ namespace SyveRen.ViewModel
                         // see the renewed day count.
                         LoginResponse.TotalRemainingDays = orderscountresult.TotalRemainingDays.ToString();
 
-                        if (CommonUtils.AppLanguage == "1")
+                        if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                         {
                             AppTrialMessage = string.Format(AppResource.lblFooterLeftDaysMessage, CommonUtils.GetEngToArStr(orderscountresult.TotalRemainingDays.ToString()));
                         }
@@ -1268,25 +1268,25 @@ namespace SyveRen.ViewModel
 
                     // The two language codes swap. The label again names the language the next tap
                     // would switch to.
-                    if (CommonUtils.AppLanguage == "0")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
-                        CommonUtils.AppLanguage = "1";
+                        CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.AR);
                         System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo("AR", true);
                         LabelSelectedLanguage = "English";
 
                     }
-                    else if (CommonUtils.AppLanguage == "1")
+                    else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
-                        CommonUtils.AppLanguage = "0";
+                        CommonUtils.AppLanguage = CommonUtils.EnumToString(Lang.EN);
                         System.Globalization.CultureInfo.CurrentUICulture = new System.Globalization.CultureInfo("EN", true);
                         LabelSelectedLanguage = "عربى";
                     }
                     CommonUtils.IsLanguageChanged = true;
                     // The choice is saved locally, so GetLanguageSetting restores it on the next
                     // start.
-                    CommonUtils.SaveLanguageSetting(1, CommonUtils.AppLanguage == "0" ? "EN" : "AR");
+                    CommonUtils.SaveLanguageSetting(1, CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR");
 
-                    var languageName = CommonUtils.AppLanguage == "0" ? "EN" : "AR";
+                    var languageName = CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN) ? "EN" : "AR";
                     // Publishing the message makes every subscriber rebuild its text, including
                     // this view model through OnLanguageChange.
                     _messenger.Publish(new ChangeLanguageMessage(this, languageName));
@@ -1538,7 +1538,7 @@ namespace SyveRen.ViewModel
             try
             {
                 var message = string.Empty;
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     message = "Info: Server connected !";
                 }
@@ -1662,7 +1662,7 @@ namespace SyveRen.ViewModel
                 }
                 else
                 {
-                    if (CommonUtils.AppLanguage == "1")
+                    if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
                         AppTrialMessage = string.Format(AppResource.lblFooterLeftDaysMessage, CommonUtils.GetEngToArStr(totalremainingdays.ToString()));
                     }
@@ -2169,11 +2169,11 @@ namespace SyveRen.ViewModel
             set
             {
                 newOrdersCountBell = value;
-                if (CommonUtils.AppLanguage == "0")
+                if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                 {
                     NewOrdersCountBellText = value.ToString();
                 }
-                else if (CommonUtils.AppLanguage == "1")
+                else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                 {
                     NewOrdersCountBellText = CommonUtils.GetEngToArStr(value.ToString());
                 }
