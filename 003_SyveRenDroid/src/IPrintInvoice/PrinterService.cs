@@ -91,14 +91,14 @@ namespace SyveRen.Droid.IPrintInvoice
                 if (printerType == "TCP")
                 {
                     mPrinter = new Com.Mivolix.Epos2.Printer.Printer(
-                        10,
+                        Com.Mivolix.Epos2.Printer.Printer.TmT82,
                         0,
                         MainActivity.Instance);
                 }
                 else
                 {
                     mPrinter = new Com.Mivolix.Epos2.Printer.Printer(
-                        1,
+                        Com.Mivolix.Epos2.Printer.Printer.TmM30,
                         0,
                         MainActivity.Instance);
                 }

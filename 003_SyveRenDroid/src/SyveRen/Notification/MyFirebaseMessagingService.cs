@@ -133,7 +133,7 @@ namespace SyveRen.Notification
                         {
                             // Updates from provider "14" are applied every time, without the
                             // duplicate check.
-                            if(orderNotification.ProviderID == "14")
+                            if(orderNotification.ProviderID == CommonUtils.EnumToString(ServiceProviders.Swift))
                             {
                                 AppViewModels.OrdersViewModel.SocketUpdateOrderList(orderNotification);
                             }
