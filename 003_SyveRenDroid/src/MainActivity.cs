@@ -363,7 +363,7 @@ namespace SyveRen.Droid
         {
             if (RingToneGenerator.Instance == null)
             {
-                var ringToneGenerator = DependencyService.Get<IAudio>();
+                DependencyService.Get<IAudio>();
             }
             await RingToneGenerator.Instance.PlayNotification().ConfigureAwait(false);
         }

@@ -104,7 +104,7 @@ namespace SyveRen.Droid
         {
             var builder = new AlertDialog.Builder(this);
             var dialogView = LayoutInflater.Inflate(Resource.Layout.pps_fallbackui, null);
-            btnRetry = (TextView)dialogView.FindViewById<TextView>(Resource.Id.retry_button);
+            btnRetry = dialogView.FindViewById<TextView>(Resource.Id.retry_button);
             TextView txtLblNetwork = (TextView)dialogView.FindViewById(Resource.Id.txtLblNetwork);
             TextView txtLblNetworkHint = (TextView)dialogView.FindViewById(Resource.Id.txtLblNetworkHint);
             if (IsServerError)

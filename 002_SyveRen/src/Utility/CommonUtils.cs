@@ -499,7 +499,7 @@ namespace SyveRen.Utility
 
         public static string GetEngToArStr(this string input)
         {
-            return input = input.Replace('0', '٠').Replace('1', '۱')
+            return input.Replace('0', '٠').Replace('1', '۱')
                     .Replace('2', '۲').Replace('3', '۳')
                     .Replace('4', '٤').Replace('5', '۵')
                     .Replace('6', '٦').Replace('7', '٧')
@@ -508,7 +508,7 @@ namespace SyveRen.Utility
 
         public static string GetArToEngStr(string input)
         {
-            return input = input.Replace('٠', '0').Replace('۱', '1')
+            return input.Replace('٠', '0').Replace('۱', '1')
                     .Replace('۲', '2').Replace('۳', '3')
                     .Replace('٤', '4').Replace('۵', '5')
                     .Replace('٦', '6').Replace('٧', '7')

@@ -854,7 +854,7 @@ namespace SyveRen.ViewModel
                     if (!LoginHandler)
                     {
                         LoginHandler = true;
-                        await NavigationService.Navigate((IMvxViewModel)new ForgetPasswordViewModel(), (IMvxBundle)null, default(CancellationToken)).ConfigureAwait(false);
+                        await NavigationService.Navigate(new ForgetPasswordViewModel()).ConfigureAwait(false);
                         LoginHandler = false;
                     }
                 });

@@ -215,7 +215,6 @@ namespace SyveRen.Notification
             }
             catch (Exception ex)
             {
-                var eror = ex.StackTrace.ToString();
                 CommonUtils.LogToServer(LogType.AppCrash, "MyFirebaseMessagingService.cs AppInForeground()" + ex.StackTrace.ToString(), "", "");
                 return false;
             }
