@@ -142,7 +142,7 @@ namespace SyveRen.ViewModel
                 tblOrder test = new tblOrder("12345", "orderid", "dorderid", "20/07/1987", 2, "bname", "bname_ar", 2 
                     , "locationname", "locationname_ar", "100", "jahez", "1", "provider_ar", "customer", "cash", "cash_ar", 1
                     ,"10:00 AM","preparing", false, false, true, "20/07/1987", false, false, true, false, "","");
-                var displayData = UpdateList(test);
+                var displayData = ToOrderListItem(test);
                 displayData.SN = (i + 1).ToString();
                 SearchList.Add(displayData);
 
@@ -174,7 +174,7 @@ namespace SyveRen.ViewModel
 
             foreach (var item in Orders)
             {
-                var displaydata = UpdateList(item);
+                var displaydata = ToOrderListItem(item);
                 // Row numbers are shown in Arabic digits when the app language is AR. For any
                 // language other than EN or AR, SN is left unset.
                 if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
@@ -374,7 +374,7 @@ namespace SyveRen.ViewModel
         /// Builds a display row from either a local tblOrder or an API Order. Both branches copy
         /// the same fields, and the API branch converts its values to int or string where needed.
         /// </summary>
-        private OrderListItem UpdateList(object ob)
+        private OrderListItem ToOrderListItem(object ob)
         {
             OrderListItem displayData = null;
             try

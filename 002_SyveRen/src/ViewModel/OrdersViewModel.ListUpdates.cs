@@ -262,7 +262,7 @@ namespace SyveRen.ViewModel
                             // order.
                             SwapList.Clear();
                             CommonUtils.IsDifferentTimeZoneOrder = order.IsDifferentTimeZoneOrder;
-                            SwapList.Add(UpdateList(order));
+                            SwapList.Add(ToOrderListItem(order));
 
                             foreach (var model in TempNewOrderList)
                             {

@@ -134,7 +134,7 @@ namespace SyveRen.ViewModel
                 // in their current order. A rebuild is needed because every serial number shifts
                 // by one.
                 SwapList.Clear();
-                SwapList.Add(UpdateList(order));
+                SwapList.Add(ToOrderListItem(order));
                 foreach (var item in TempRejectedOrderList)
                 {
                     SwapList.Add(item);
@@ -256,7 +256,7 @@ namespace SyveRen.ViewModel
                 // The new order is placed first, and the serial numbers of all entries are
                 // renumbered from 1.
                 SwapList.Clear();
-                SwapList.Add(UpdateList(order));
+                SwapList.Add(ToOrderListItem(order));
                 foreach (var item in TempCompletedOrderList)
                 {
                     SwapList.Add(item);
@@ -411,9 +411,9 @@ namespace SyveRen.ViewModel
         /// attached. Any other type produces an item with default values. On an exception the
         /// method logs the error and returns null.
         /// </summary>
-        private OrderListItem UpdateList(Object ob)
+        private OrderListItem ToOrderListItem(Object ob)
         {
-            OrderListItem TempList = null;
+            OrderListItem listItem = null;
             try
             {
                 bool _IsAutoAccepted = false; bool _IsOrderScheduled = false; bool _IsScheduledForNow = false; bool _IsRescheduled = false; bool _IsPickedUp = false; bool _HasDriverInfo = false; bool _IsOrderCollected = false;
@@ -422,88 +422,88 @@ namespace SyveRen.ViewModel
                 string _ID = string.Empty; string _OrderId = string.Empty; string _DisplayOrderId = string.Empty; string _OrderDate = string.Empty; string _OrderTime = string.Empty; string _BrandName = string.Empty; string _LocationName = string.Empty; string _Provider = string.Empty; string _Customer = string.Empty; string _PaymentMode = string.Empty; string _PaymentModeArabic = string.Empty; string _OrderScheduledDate = string.Empty; string _FoodStatus = string.Empty; string _BrandArabicName = string.Empty; string _LocationArabicName = string.Empty; string _ProviderArabicName = string.Empty; string _CurrencyEn = string.Empty; string _CurrencyAr = string.Empty;
                 if (ob is tblOrder)
                 {
-                    tblOrder OrderList = (tblOrder)ob;
+                    tblOrder storedOrder = (tblOrder)ob;
                     #region tbl order response
-                    _ID = OrderList.ID;
-                    _OrderId = OrderList.OrderId;
-                    _DisplayOrderId = OrderList.DisplayOrderId;
-                    _OrderStatusId = OrderList.OrderStatusId;
-                    _OrderDate = OrderList.OrderDate;
-                    _OrderTime = OrderList.OrderTime;
-                    _BrandId = OrderList.BrandId;
-                    _BrandName = OrderList.BrandName;
-                    _LocationName = OrderList.LocationName;
+                    _ID = storedOrder.ID;
+                    _OrderId = storedOrder.OrderId;
+                    _DisplayOrderId = storedOrder.DisplayOrderId;
+                    _OrderStatusId = storedOrder.OrderStatusId;
+                    _OrderDate = storedOrder.OrderDate;
+                    _OrderTime = storedOrder.OrderTime;
+                    _BrandId = storedOrder.BrandId;
+                    _BrandName = storedOrder.BrandName;
+                    _LocationName = storedOrder.LocationName;
                     // The amount is converted to a double, so a value that cannot be parsed throws
                     // here and the method returns null.
-                    _Amount = Convert.ToDouble(OrderList.Amount);
-                    _Provider = OrderList.Provider;
-                    _Customer = OrderList.Customer;
-                    _PaymentMode = OrderList.PaymentMode;
-                    _PaymentModeArabic = OrderList.PaymentModeArabic;
-                    _LocationId = OrderList.LocationId;
-                    _ProviderID = Convert.ToInt32(OrderList.ProviderID);
-                    _HasDriverInfo = OrderList.HasDriverInfo;
-                    _IsOrderCollected = OrderList.IsOrderCollected;
-                    _IsAutoAccepted = OrderList.IsAutoAccepted;
-                    _IsOrderScheduled = OrderList.IsOrderScheduled;
-                    _IsPickedUp = OrderList.IsPickedUp;
-                    _OrderScheduledDate = OrderList.OrderScheduledDate;
-                    _FoodStatus = OrderList.FoodStatus;
-                    _BrandArabicName = OrderList.BrandArabicName;
-                    _LocationArabicName = OrderList.LocationArabicName;
-                    _ProviderArabicName = OrderList.ProviderArabicName;
-                    _IsScheduledForNow = OrderList.IsScheduledForNow;
-                    _IsRescheduled = OrderList.IsRescheduled;
-                    _CurrencyEn = OrderList.CurrencyEn;
-                    _CurrencyAr = OrderList.CurrencyAr;
+                    _Amount = Convert.ToDouble(storedOrder.Amount);
+                    _Provider = storedOrder.Provider;
+                    _Customer = storedOrder.Customer;
+                    _PaymentMode = storedOrder.PaymentMode;
+                    _PaymentModeArabic = storedOrder.PaymentModeArabic;
+                    _LocationId = storedOrder.LocationId;
+                    _ProviderID = Convert.ToInt32(storedOrder.ProviderID);
+                    _HasDriverInfo = storedOrder.HasDriverInfo;
+                    _IsOrderCollected = storedOrder.IsOrderCollected;
+                    _IsAutoAccepted = storedOrder.IsAutoAccepted;
+                    _IsOrderScheduled = storedOrder.IsOrderScheduled;
+                    _IsPickedUp = storedOrder.IsPickedUp;
+                    _OrderScheduledDate = storedOrder.OrderScheduledDate;
+                    _FoodStatus = storedOrder.FoodStatus;
+                    _BrandArabicName = storedOrder.BrandArabicName;
+                    _LocationArabicName = storedOrder.LocationArabicName;
+                    _ProviderArabicName = storedOrder.ProviderArabicName;
+                    _IsScheduledForNow = storedOrder.IsScheduledForNow;
+                    _IsRescheduled = storedOrder.IsRescheduled;
+                    _CurrencyEn = storedOrder.CurrencyEn;
+                    _CurrencyAr = storedOrder.CurrencyAr;
                     #endregion
                 }
                 else if (ob is Order)
                 {
-                    Order OrderList = (Order)ob;
+                    Order liveOrder = (Order)ob;
 
                     #region SOCKET SERVICE RESPONSE
-                    _ID = OrderList.ID;
-                    _OrderId = OrderList.OrderId;
-                    _DisplayOrderId = OrderList.DisplayOrderId;
+                    _ID = liveOrder.ID;
+                    _OrderId = liveOrder.OrderId;
+                    _DisplayOrderId = liveOrder.DisplayOrderId;
                     // Live orders carry these fields in a form that needs conversion, so each one
                     // is converted. A value that fails to convert makes the whole item null.
-                    _OrderStatusId = Convert.ToInt32(OrderList.OrderStatusId);
-                    _OrderDate = OrderList.OrderDate.ToString();
-                    _OrderTime = OrderList.OrderTime;
-                    _BrandId = Convert.ToInt32(OrderList.BrandId);
-                    _BrandName = OrderList.BrandName;
-                    _LocationName = OrderList.LocationName;
-                    _Amount = Convert.ToDouble(OrderList.Amount);
-                    _Provider = OrderList.Provider;
-                    _Customer = OrderList.Customer;
-                    _PaymentMode = OrderList.PaymentMode;
-                    _PaymentModeArabic = OrderList.PaymentModeArabic;
-                    _LocationId = Convert.ToInt32(OrderList.LocationId);
-                    _ProviderID = Convert.ToInt32(OrderList.ProviderID);
-                    _HasDriverInfo = OrderList.HasDriverInfo;
-                    _IsOrderCollected = OrderList.IsOrderCollected;
-                    _IsAutoAccepted = OrderList.IsAutoAccepted;
-                    _IsOrderScheduled = OrderList.IsOrderScheduled; ;
-                    _IsPickedUp = OrderList.IsPickedUp;
-                    _OrderScheduledDate = OrderList.OrderScheduledDate;
-                    _FoodStatus = OrderList.FoodStatus;
-                    _BrandArabicName = OrderList.BrandArabicName;
-                    _LocationArabicName = OrderList.LocationArabicName;
-                    _ProviderArabicName = OrderList.ProviderArabicName;
-                    _IsScheduledForNow = OrderList.IsScheduledForNow;
-                    _IsRescheduled = OrderList.IsRescheduled;
-                    _CurrencyEn = OrderList.CurrencyEn;
-                    _CurrencyAr = OrderList.CurrencyAr;
+                    _OrderStatusId = Convert.ToInt32(liveOrder.OrderStatusId);
+                    _OrderDate = liveOrder.OrderDate.ToString();
+                    _OrderTime = liveOrder.OrderTime;
+                    _BrandId = Convert.ToInt32(liveOrder.BrandId);
+                    _BrandName = liveOrder.BrandName;
+                    _LocationName = liveOrder.LocationName;
+                    _Amount = Convert.ToDouble(liveOrder.Amount);
+                    _Provider = liveOrder.Provider;
+                    _Customer = liveOrder.Customer;
+                    _PaymentMode = liveOrder.PaymentMode;
+                    _PaymentModeArabic = liveOrder.PaymentModeArabic;
+                    _LocationId = Convert.ToInt32(liveOrder.LocationId);
+                    _ProviderID = Convert.ToInt32(liveOrder.ProviderID);
+                    _HasDriverInfo = liveOrder.HasDriverInfo;
+                    _IsOrderCollected = liveOrder.IsOrderCollected;
+                    _IsAutoAccepted = liveOrder.IsAutoAccepted;
+                    _IsOrderScheduled = liveOrder.IsOrderScheduled; ;
+                    _IsPickedUp = liveOrder.IsPickedUp;
+                    _OrderScheduledDate = liveOrder.OrderScheduledDate;
+                    _FoodStatus = liveOrder.FoodStatus;
+                    _BrandArabicName = liveOrder.BrandArabicName;
+                    _LocationArabicName = liveOrder.LocationArabicName;
+                    _ProviderArabicName = liveOrder.ProviderArabicName;
+                    _IsScheduledForNow = liveOrder.IsScheduledForNow;
+                    _IsRescheduled = liveOrder.IsRescheduled;
+                    _CurrencyEn = liveOrder.CurrencyEn;
+                    _CurrencyAr = liveOrder.CurrencyAr;
                     #endregion
                 }
-                TempList = new OrderListItem(_ID, _OrderId, _DisplayOrderId, _OrderStatusId, _OrderDate, _OrderTime, _BrandId, _BrandName, _LocationName, _Amount, _Provider, _Customer, _PaymentMode, _PaymentModeArabic, _LocationId, _ProviderID, _HasDriverInfo, _IsOrderCollected, _IsAutoAccepted, _IsOrderScheduled, _IsScheduledForNow, _IsRescheduled, _IsPickedUp, _OrderScheduledDate, _FoodStatus, _BrandArabicName, _LocationArabicName, _ProviderArabicName, _CurrencyEn, _CurrencyAr, ShowOrderCommand, PrintOrderCommand, ExecuteDriverInfoCommand, AcceptOrderCommand, RejectOrderCommand, FoodPrepareCommand);
+                listItem = new OrderListItem(_ID, _OrderId, _DisplayOrderId, _OrderStatusId, _OrderDate, _OrderTime, _BrandId, _BrandName, _LocationName, _Amount, _Provider, _Customer, _PaymentMode, _PaymentModeArabic, _LocationId, _ProviderID, _HasDriverInfo, _IsOrderCollected, _IsAutoAccepted, _IsOrderScheduled, _IsScheduledForNow, _IsRescheduled, _IsPickedUp, _OrderScheduledDate, _FoodStatus, _BrandArabicName, _LocationArabicName, _ProviderArabicName, _CurrencyEn, _CurrencyAr, ShowOrderCommand, PrintOrderCommand, ExecuteDriverInfoCommand, AcceptOrderCommand, RejectOrderCommand, FoodPrepareCommand);
             }
             catch (Exception e)
             {
                 CommonUtils.LogToServer(LogType.AppException, "OrdersViewModel.cs UpdateList()" + e.StackTrace.ToString(), "", "");
             }
-            return TempList;
+            return listItem;
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace SyveRen.ViewModel
                     {
                         foreach (var item in list)
                         {
-                            var TempItem = UpdateList(item);
+                            var TempItem = ToOrderListItem(item);
                             if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             {
                                 TempItem.SN = i.ToString();
@@ -596,7 +596,7 @@ namespace SyveRen.ViewModel
                     {
                         foreach (var item in list)
                         {
-                            var TempItem = UpdateList(item);
+                            var TempItem = ToOrderListItem(item);
                             if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             {
                                 TempItem.SN = i.ToString();
@@ -654,7 +654,7 @@ namespace SyveRen.ViewModel
                     {
                         foreach (var item in list)
                         {
-                            var TempItem = UpdateList(item);
+                            var TempItem = ToOrderListItem(item);
                             if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             {
                                 TempItem.SN = i.ToString();
@@ -712,7 +712,7 @@ namespace SyveRen.ViewModel
                     {
                         foreach (var item in list)
                         {
-                            var TempItem = UpdateList(item);
+                            var TempItem = ToOrderListItem(item);
                             if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                             {
                                 TempItem.SN = i.ToString();

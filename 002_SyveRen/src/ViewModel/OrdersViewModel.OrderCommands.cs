@@ -67,7 +67,7 @@ namespace SyveRen.ViewModel
                 // The list is rebuilt so the new order comes first and the older ones follow.
                 // SwapList is shared scratch space, so it is cleared before each use.
                 SwapList.Clear();
-                SwapList.Add(UpdateList(order));
+                SwapList.Add(ToOrderListItem(order));
 
                 foreach (var item in TempRejectedOrderList)
                 {

@@ -96,7 +96,7 @@ namespace SyveRen.ViewModel
                 {
                     foreach (var item in OrderModelList)
                     {
-                        var Order = UpdateList(item);
+                        var Order = ToOrderListItem(item);
 
                         OrdersModelList.Add(Order);
                         if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
@@ -369,7 +369,7 @@ namespace SyveRen.ViewModel
                     // already listed, so overlapping pages add no duplicates.
                     if (OrdersModelList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId && x.DisplayOrderId == order.DisplayOrderId).FirstOrDefault() == null)
                     {
-                        var Order = UpdateList(order);
+                        var Order = ToOrderListItem(order);
 
                         if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                         {

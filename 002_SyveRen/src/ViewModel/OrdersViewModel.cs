@@ -810,7 +810,7 @@ namespace SyveRen.ViewModel
                 // SwapList is rebuilt with the new order first, followed by the previous accepted
                 // orders in their existing order.
                 SwapList.Clear();
-                SwapList.Add(UpdateList(order));
+                SwapList.Add(ToOrderListItem(order));
                 foreach (var item in TempAcceptedOrderList)
                 {
                     SwapList.Add(item);
