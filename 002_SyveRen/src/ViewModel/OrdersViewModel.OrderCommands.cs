@@ -113,14 +113,14 @@ namespace SyveRen.ViewModel
         /// Both branches open the same picker with the parsed id. Any exception is swallowed.
         /// </summary>
 #if false // from another version (LocationPickerPPView, ShowPopUpWithControl); OrdersViewModel.ListUpdates.cs holds BindLocationPopup
-        async Task BindLocationPopup(object orderingPlatfromId)
+        async Task BindLocationPopup(object locationId)
         {
             try
             {
                 int _orderingPlatformId = 0;
-                if (orderingPlatfromId != null)
+                if (locationId != null)
                 {
-                    int.TryParse(orderingPlatfromId.ToString(), out _orderingPlatformId);
+                    int.TryParse(locationId.ToString(), out _orderingPlatformId);
                 }
                 if (_orderingPlatformId == CommonUtils.EnumToInt(ServiceProviders.TelneRia))
                 {
@@ -456,11 +456,11 @@ namespace SyveRen.ViewModel
 
                         // This removes the order from the accepted list and storage (status 2),
                         // and from the visible list only while the accepted tab (2) is open.
-                        var ExistingOrder1 = TempAcceptedOrderList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
-                        if (ExistingOrder1 != null)
+                        var acceptedOrder = TempAcceptedOrderList.Where(x => x.ID == order.ID && x.OrderId == order.OrderId).FirstOrDefault();
+                        if (acceptedOrder != null)
                         {
-                            TempAcceptedOrderList.Remove(ExistingOrder1);
-                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(ExistingOrder1.ID, ExistingOrder1.OrderId, (int)OrderStatus.Accepted).ConfigureAwait(true);
+                            TempAcceptedOrderList.Remove(acceptedOrder);
+                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(acceptedOrder.ID, acceptedOrder.OrderId, (int)OrderStatus.Accepted).ConfigureAwait(true);
                             OrderModel.AcceptedOrderCount -= 1;
                             if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
                             {
@@ -477,8 +477,8 @@ namespace SyveRen.ViewModel
                         if (OrderModel.TotalCompletedCount >= 10 && TempCompletedOrderList.Count != 0)
                         {
                             int delIndex = TempCompletedOrderList.Count - 1;
-                            var x = TempCompletedOrderList[delIndex];
-                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(x.ID, x.OrderId, (int)OrderStatus.Completed).ConfigureAwait(true);
+                            var completedOrder = TempCompletedOrderList[delIndex];
+                            await DataBase.SqliteDB.Instance.DeleteOrderByStatusId(completedOrder.ID, completedOrder.OrderId, (int)OrderStatus.Completed).ConfigureAwait(true);
                             TempCompletedOrderList.RemoveAt(delIndex);
                         }
 
