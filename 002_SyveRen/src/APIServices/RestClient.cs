@@ -76,7 +76,7 @@ namespace SyveRen.APIServices {
         /// </summary>
         public async Task<T> ExecuteRequest<T>(ApiType type, string uriTemplate, object data = null, string extraKey = "") {
             object response = null;
-            HttpResponseMessage ws = null;
+            HttpResponseMessage httpResponse = null;
             CommonUtils.API_ERROR_CODE = "0";
             var client = await GetHttpClient().ConfigureAwait(true);
             try {
@@ -110,14 +110,14 @@ namespace SyveRen.APIServices {
                 switch (type)
                 {
                     case ApiType.GET:
-                        ws = await client.GetAsync(uri).ConfigureAwait(true);
+                        httpResponse = await client.GetAsync(uri).ConfigureAwait(true);
                         break;
                     case ApiType.POST:
                         // POST bodies use default serializer settings, not JsonSettings, so null
                         // strings are sent as null here.
-                        var data1 = JsonConvert.SerializeObject(data);
-                        var content = new StringContent(data1, Encoding.UTF8, "application/json");
-                        ws = await client.PostAsync(uri, content).ConfigureAwait(true);
+                        var requestJson = JsonConvert.SerializeObject(data);
+                        var content = new StringContent(requestJson, Encoding.UTF8, "application/json");
+                        httpResponse = await client.PostAsync(uri, content).ConfigureAwait(true);
                         content.Dispose();
                         break;
                     case ApiType.SEND:
@@ -125,34 +125,34 @@ namespace SyveRen.APIServices {
                         // SEND requires data to be a List of string pairs; any other type throws
                         // and lands in the general catch.
                         request.Content = new FormUrlEncodedContent((List<KeyValuePair<string, string>>)data);
-                        ws = await client.SendAsync(request).ConfigureAwait(true);
+                        httpResponse = await client.SendAsync(request).ConfigureAwait(true);
                         break;
                 }
                
                 // Only 200 is parsed; other 2xx codes leave the response null. For "socketcheck" a
                 // 200 means true, so T must accept a bool.
-                if (ws.IsSuccessStatusCode && ws.StatusCode == HttpStatusCode.OK) {
+                if (httpResponse.IsSuccessStatusCode && httpResponse.StatusCode == HttpStatusCode.OK) {
                     if (extraKey == "socketcheck") {
                         response = true;
                     } else {
-                        var data1 = await ws.Content.ReadAsStringAsync().ConfigureAwait(true);
-                        response = JsonConvert.DeserializeObject<T>(data1, JsonSettings);
+                        var responseJson = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(true);
+                        response = JsonConvert.DeserializeObject<T>(responseJson, JsonSettings);
                     }
                 } 
 
                 CommonUtils.IsUnAuthorized = false;
-                CommonUtils.API_ERROR_CODE = ws.StatusCode.ToString();
-                CommonUtils.API_StatusCode = ws.StatusCode;
+                CommonUtils.API_ERROR_CODE = httpResponse.StatusCode.ToString();
+                CommonUtils.API_StatusCode = httpResponse.StatusCode;
                 CommonUtils.Maintenance = null;
                 // POST and SEND bodies are read again and checked for a maintenance flag, even on
                 // error replies.
                 if (type == ApiType.POST || type == ApiType.SEND) {
-                    string MaintenanceData = await ws.Content.ReadAsStringAsync();
+                    string MaintenanceData = await httpResponse.Content.ReadAsStringAsync();
                     if (!string.IsNullOrEmpty(MaintenanceData)) {
                         try {
-                            var vm = JsonConvert.DeserializeObject<Maintenance>(MaintenanceData, JsonSettings);
-                            if (vm != null && !vm.Success && vm.UnderMaintenance) {
-                                CommonUtils.Maintenance = vm;
+                            var maintenance = JsonConvert.DeserializeObject<Maintenance>(MaintenanceData, JsonSettings);
+                            if (maintenance != null && !maintenance.Success && maintenance.UnderMaintenance) {
+                                CommonUtils.Maintenance = maintenance;
                             }
                         } catch (JsonException) {
                         }
@@ -160,26 +160,26 @@ namespace SyveRen.APIServices {
                 }
 
                 // A 401 logs the user out only when a root tab view model exists.
-                if (ws.StatusCode.Equals(HttpStatusCode.Unauthorized)) {
-                    await ws.Content.ReadAsStringAsync().ConfigureAwait(true);
+                if (httpResponse.StatusCode.Equals(HttpStatusCode.Unauthorized)) {
+                    await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(true);
                     CommonUtils.IsUnAuthorized = true;
                     if (AppViewModels.Instance.RootTabViewModel != null)
                     {
                         client.Dispose();
-                        ws.Dispose();
+                        httpResponse.Dispose();
                         AppViewModels.Instance.RootTabViewModel.Logout();
                     }
                 }
-                if (response == null && ws.StatusCode != HttpStatusCode.OK) {
-                    CommonUtils.API_ERROR_CODE = ws.StatusCode.ToString();
+                if (response == null && httpResponse.StatusCode != HttpStatusCode.OK) {
+                    CommonUtils.API_ERROR_CODE = httpResponse.StatusCode.ToString();
                 }
                 client.Dispose();
-                ws?.Dispose();
+                httpResponse?.Dispose();
             }
             catch (TaskCanceledException) {
                 CommonUtils.API_ERROR_CODE = HttpStatusCode.RequestTimeout.ToString();
                 client.Dispose();
-                ws?.Dispose();
+                httpResponse?.Dispose();
                 Xamarin.Forms.DependencyService.Get<Dependencies.IPopUp>().HideLoader();
                 Acr.UserDialogs.UserDialogs.Instance.HideLoading();
             }
@@ -187,15 +187,15 @@ namespace SyveRen.APIServices {
             {
                 CommonUtils.API_ERROR_CODE = HttpStatusCode.RequestTimeout.ToString();
                 client.Dispose();
-                ws?.Dispose();
+                httpResponse?.Dispose();
                 Xamarin.Forms.DependencyService.Get<Dependencies.IPopUp>().HideLoader();
                 Acr.UserDialogs.UserDialogs.Instance.HideLoading();
             }
             catch (Exception) {
-                if (ws != null)
+                if (httpResponse != null)
                 {
-                    CommonUtils.API_ERROR_CODE= ws.StatusCode.ToString();
-                    ws.Dispose();
+                    CommonUtils.API_ERROR_CODE= httpResponse.StatusCode.ToString();
+                    httpResponse.Dispose();
                 }
                 client.Dispose();
                 // Socket checks run without a loader on screen, so nothing is hidden for them.
