@@ -65,7 +65,7 @@ namespace SyveRen.Droid
         Android.Graphics.Bitmap bitmapCapturedImage;
         public static Sellelio _sellelio;
         private bool _isChatScreenVisible = false;
-        AlertDialog ppdialog;
+        AlertDialog errorDialog;
         protected override void OnCreate(Android.OS.Bundle savedInstanceState)
         {
             try
@@ -321,11 +321,11 @@ namespace SyveRen.Droid
                     pintent.PutExtra(key, value);
                     jsonObj.Add(key, value);
                 }
-                string responce = JsonConvert.SerializeObject(jsonObj);
+                string notificationJson = JsonConvert.SerializeObject(jsonObj);
 
-                JsonSerializerSettings seting = new JsonSerializerSettings() { NullValueHandling = NullValueHandling.Ignore, MissingMemberHandling = MissingMemberHandling.Ignore };
+                JsonSerializerSettings jsonSettings = new JsonSerializerSettings() { NullValueHandling = NullValueHandling.Ignore, MissingMemberHandling = MissingMemberHandling.Ignore };
 
-                FC_SupportNotificationResponse notification = JsonConvert.DeserializeObject<FC_SupportNotificationResponse>(responce, seting);
+                FC_SupportNotificationResponse notification = JsonConvert.DeserializeObject<FC_SupportNotificationResponse>(notificationJson, jsonSettings);
 
                 // _isChatScreenVisible is set by ShowConversations and cleared in OnResume when
                 // the user returns here. The unread count and toast are skipped only while the
@@ -706,20 +706,20 @@ namespace SyveRen.Droid
                     // The callback runs before the dialog is hidden and the flags are reset.
                     callBack(true);
                     // This hides the error dialog.
-                    ppdialog.Hide();
+                    errorDialog.Hide();
                     IsErrorPopUpVisible = false;
                     SyveRen.Utility.CommonUtils.IsPopUpShowing = false;
                 };
 
                 alertbuilder.SetView(view);
                 alertbuilder.SetCancelable(false);
-                ppdialog = alertbuilder.Create();
+                errorDialog = alertbuilder.Create();
 
-                ppdialog.Window.SetBackgroundDrawable(new ColorDrawable(Android.Graphics.Color.Transparent));
+                errorDialog.Window.SetBackgroundDrawable(new ColorDrawable(Android.Graphics.Color.Transparent));
                 // NotFocusable keeps the dialog window from taking input focus away from the
                 // activity window.
-                ppdialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
-                ppdialog.Show();
+                errorDialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
+                errorDialog.Show();
 
 
             }
@@ -730,9 +730,9 @@ namespace SyveRen.Droid
         }
         public async void HideErrorMessage()
         {
-            if (ppdialog != null)
+            if (errorDialog != null)
             {
-                ppdialog.Hide();
+                errorDialog.Hide();
                 IsErrorPopUpVisible = false;
                 SyveRen.Utility.CommonUtils.IsPopUpShowing = false;
             }

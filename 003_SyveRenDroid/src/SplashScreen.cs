@@ -62,7 +62,7 @@ namespace SyveRen.Droid
             if (MainActivity.Instance == null)
             {
                 Acr.UserDialogs.UserDialogs.Init(this);
-                GetDeviceName();
+                FillDeviceInfo();
             }
         }
 
@@ -112,23 +112,23 @@ namespace SyveRen.Droid
                 txtLblNetwork.Text = AppResource.lblServerNotReachable;
                 txtLblNetworkHint.Text = AppResource.lblHintServerNotReachable;
             }
-            // The handler uses the ppdialog field, which is assigned a few lines further down,
+            // The handler uses the retryDialog field, which is assigned a few lines further down,
             // before the click can fire.
-            btnRetry.Click += (object s, EventArgs e) => BtnRetry_Click(s, e, ppdialog);
+            btnRetry.Click += (object s, EventArgs e) => BtnRetry_Click(s, e, retryDialog);
             builder.SetView(dialogView);
             builder.SetCancelable(false);
-            ppdialog = builder.Create();
-            ppdialog.Window.SetBackgroundDrawable(new ColorDrawable(Color.Transparent));
+            retryDialog = builder.Create();
+            retryDialog.Window.SetBackgroundDrawable(new ColorDrawable(Color.Transparent));
             // NotFocusable keeps the dialog from taking window focus, so the activity keeps its
             // focus and full-screen handling.
-            ppdialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
-            ppdialog.Show();
+            retryDialog.Window.SetFlags(WindowManagerFlags.NotFocusable, WindowManagerFlags.NotFocusable);
+            retryDialog.Show();
         }
 
 
 
         private TextView btnRetry;
-        private AlertDialog ppdialog;
+        private AlertDialog retryDialog;
 
         /// <summary>
         /// Startup order: network, then release version, then socket connect for a logged-in user,
@@ -145,12 +145,12 @@ namespace SyveRen.Droid
                 }
                 if (btnRetry != null)
                 {
-                    btnRetry.Click -= (object s, EventArgs e) => BtnRetry_Click(s, e, ppdialog);
+                    btnRetry.Click -= (object s, EventArgs e) => BtnRetry_Click(s, e, retryDialog);
                     btnRetry.Dispose();
                 }
-                if (ppdialog != null)
+                if (retryDialog != null)
                 {
-                    ppdialog.Dispose();
+                    retryDialog.Dispose();
                 }
 
                 CommonUtils.IsLoginVersionCheck = false;
@@ -206,10 +206,10 @@ namespace SyveRen.Droid
         /// <summary>
         /// Hides the dialog without disposing it; ActivityRun then repeats the whole startup check.
         /// </summary>
-        private void BtnRetry_Click(object sender, EventArgs e, AlertDialog ppdialog)
+        private void BtnRetry_Click(object sender, EventArgs e, AlertDialog retryDialog)
         {
-            if (ppdialog != null)
-                ppdialog.Hide();
+            if (retryDialog != null)
+                retryDialog.Hide();
             ActivityRun();
         }
 
@@ -217,7 +217,7 @@ namespace SyveRen.Droid
         /// Fills the shared DeviceInfo that the version check parses. If this fails,
         /// TelneRiaAppVersion stays unset.
         /// </summary>
-        public void GetDeviceName()
+        public void FillDeviceInfo()
         {
             try
             {

@@ -35,7 +35,7 @@ namespace SyveRen.Droid.IPrintInvoice
 
         public async Task<bool> IsPrinterConnected(string printerIp, string printerType)
         {
-            var flag = false;
+            var isConnected = false;
 
             try
             {
@@ -46,15 +46,15 @@ namespace SyveRen.Droid.IPrintInvoice
                 // A failed connection throws and lands in the catch block, so the method returns
                 // false. Only the failure path writes CommonUtils.IsPrinterConnected.
                 mPrinter.Connect(printerIp, -2);
-                flag = true;
+                isConnected = true;
             }
             catch (Exception ex)
             {
-                flag = false;
+                isConnected = false;
                 CommonUtils.IsPrinterConnected = false;
             }
 
-            return flag;
+            return isConnected;
         }
 
         static System.Threading.Timer timer;
@@ -525,7 +525,7 @@ namespace SyveRen.Droid.IPrintInvoice
                             int startIndex = i * invoiceFontBreakPoint;
                             int sliceLen = Math.Min(invoiceFontBreakPoint, data.InvoiceText.Length - startIndex);
                             var lineStr = data.InvoiceText.Substring(startIndex, sliceLen);
-                            var centerX1 = GetCenterOffSet(lineStr, paint, slipWidth);
+                            var lineCenterX = GetCenterOffSet(lineStr, paint, slipWidth);
 
                             // Invoice text is drawn only for English and Arabic. Arabic text is
                             // passed through CommonUtils.GetEngToArStr, and its width is measured
@@ -537,7 +537,7 @@ namespace SyveRen.Droid.IPrintInvoice
                             else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                             {
                                 var modifier_str = CommonUtils.GetEngToArStr(lineStr);
-                                centerX1 = GetCenterOffSet(modifier_str, paint, slipWidth);
+                                lineCenterX = GetCenterOffSet(modifier_str, paint, slipWidth);
                                 canvas.DrawText(CommonUtils.GetEngToArStr(lineStr), xPos, yPos, paint);
                             }
 
@@ -659,7 +659,7 @@ namespace SyveRen.Droid.IPrintInvoice
 
                 DrawDividerLine(canvas, paint, ref xPos, ref yPos);
 
-                float x = 0;
+                float quantityX = 0;
                 int itemCount = 0;
                 foreach (CousineItem cousineItem in data.items)
                 {
@@ -671,22 +671,22 @@ namespace SyveRen.Droid.IPrintInvoice
                     float unitPriceX = GetRightOffSet("Price", paint, slipWidth);
                     float unitPriceTextwidth = paint.MeasureText("Price");
 
-                    // The quantity column x is computed once, on the first item, and is reset to 0
+                    // quantityX, the quantity column's x, is computed once, on the first item, and reset to 0
                     // after the loop.
-                    if (x <= 0)
+                    if (quantityX <= 0)
                     {
-                        x = priceX - priceTextWidth - 50;
+                        quantityX = priceX - priceTextWidth - 50;
                     }
 
                     if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.EN))
                     {
-                        canvas.DrawText(cousineItem.Quantity.ToString(), x, yPos, paint);
+                        canvas.DrawText(cousineItem.Quantity.ToString(), quantityX, yPos, paint);
                         canvas.DrawText(cousineItem.UnitPrice.ToString(), totalX - priceTextWidth - 10, yPos, paint);
                         canvas.DrawText(cousineItem.Price, totalPriceX, yPos, paint);
                     }
                     else if (CommonUtils.AppLanguage == CommonUtils.EnumToString(Lang.AR))
                     {
-                        canvas.DrawText(CommonUtils.GetEngToArStr (cousineItem.Quantity.ToString()), x, yPos, paint);
+                        canvas.DrawText(CommonUtils.GetEngToArStr (cousineItem.Quantity.ToString()), quantityX, yPos, paint);
                         canvas.DrawText(CommonUtils.GetEngToArStr(cousineItem.UnitPrice.ToString()), totalX - priceTextWidth-10, yPos, paint);
                         canvas.DrawText(CommonUtils.GetEngToArStr(cousineItem.Price), totalPriceX, yPos, paint);
                     }
@@ -775,7 +775,7 @@ namespace SyveRen.Droid.IPrintInvoice
                 }
 
                 paint.TextSize = 23;
-                x = 0;
+                quantityX = 0;
 
                 xPos = 10;
                 DrawDividerLine(canvas, paint, ref xPos, ref yPos);

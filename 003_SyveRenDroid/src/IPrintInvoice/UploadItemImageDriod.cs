@@ -187,7 +187,7 @@ namespace SyveRen.Droid.IPrintInvoice
         /// </summary>
         public bool OpenCamera()
         {
-            bool checkopencamera = false;
+            bool cameraOpened = false;
             try
             {
 
@@ -196,18 +196,18 @@ namespace SyveRen.Droid.IPrintInvoice
                 {
                     Intent intent = new Intent(MediaStore.ActionImageCapture);
                     context.StartActivity(intent);
-                    checkopencamera = true;
+                    cameraOpened = true;
                 }
                 else
                 {
-                    checkopencamera = false;
+                    cameraOpened = false;
                 }
             }
             catch (Exception ex)
             {
                 CommonUtils.LogToServer(LogType.AppCrash, "UploadItemImageDriod.cs OpenCamera()" + ex.StackTrace.ToString(), "", "");
             }
-            return checkopencamera;
+            return cameraOpened;
         }
 
         /// <summary>
