@@ -67,22 +67,12 @@ namespace SyveRen.ViewModel
                 {
                     OrdersModelList.Clear();
                 }
-                if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
-                {
-                    TempAcceptedOrderList.Clear();
-                }
-                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
-                {
-                    TempRejectedOrderList.Clear();
-                }
-                else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
-                {
-                    TempCompletedOrderList.Clear();
-                }
-                else if (TempNewOrderList != null && TempNewOrderList.Count > 0)
-                {
-                    TempNewOrderList.Clear();
-                }
+                // The current tab's temporary list is the one refilled below.
+                var tabOrderList = CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted) ? TempAcceptedOrderList
+                    : CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected) ? TempRejectedOrderList
+                    : CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed) ? TempCompletedOrderList
+                    : TempNewOrderList;
+                tabOrderList.Clear();
                 if (OrdersModelSearchList != null && OrdersModelSearchList.Count > 0)
                 {
                     OrdersModelSearchList.Clear();
@@ -99,22 +89,7 @@ namespace SyveRen.ViewModel
                         var Order = ToOrderListItem(item);
 
                         OrdersModelList.Add(Order);
-                        if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Accepted))
-                        {
-                            TempAcceptedOrderList.Add(Order);
-                        }
-                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Rejected))
-                        {
-                            TempRejectedOrderList.Add(Order);
-                        }
-                        else if (CommonUtils.TabStatusValue.Equals((int)OrderStatus.Completed))
-                        {
-                            TempCompletedOrderList.Add(Order);
-                        }
-                        else
-                        {
-                            TempNewOrderList.Add(Order);
-                        }
+                        tabOrderList.Add(Order);
                         OrdersModelSearchList.Add(Order);
                     }
                 }
