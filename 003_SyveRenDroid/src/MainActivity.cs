@@ -66,6 +66,14 @@ namespace SyveRen.Droid
         public static Sellelio _sellelio;
         private bool _isChatScreenVisible = false;
         AlertDialog errorDialog;
+        // for Xamarin.Forms.Essentials permission
+        void RequestLocationAndBluetoothPermissions()
+        {
+            RequestPermissions(new System.String[] { Android.Manifest.Permission.AccessCoarseLocation,
+                Android.Manifest.Permission.BluetoothPrivileged,Android.Manifest.Permission.BluetoothScan,
+                Android.Manifest.Permission.BluetoothConnect,Android.Manifest.Permission.Bluetooth},
+                1);
+        }
         protected override void OnCreate(Android.OS.Bundle savedInstanceState)
         {
             try
@@ -102,12 +110,8 @@ namespace SyveRen.Droid
 
 
 
-                // for Xamarin.Forms.Essentials permission
                 if (!connectRequested)
-                RequestPermissions(new System.String[] { Android.Manifest.Permission.AccessCoarseLocation,
-                    Android.Manifest.Permission.BluetoothPrivileged,Android.Manifest.Permission.BluetoothScan,
-                    Android.Manifest.Permission.BluetoothConnect,Android.Manifest.Permission.Bluetooth},
-                    1);
+                    RequestLocationAndBluetoothPermissions();
                 UserDialogs.Init(this);
                 ToastConfig.DefaultActionTextColor = System.Drawing.Color.Green;
                 ToastConfig.DefaultMessageTextColor = System.Drawing.Color.White;
@@ -561,10 +565,7 @@ namespace SyveRen.Droid
                             {
                                 var apkPermissionResult = grantResults[0];
                             }
-                            RequestPermissions(new System.String[] { Android.Manifest.Permission.AccessCoarseLocation,
-                                Android.Manifest.Permission.BluetoothPrivileged,Android.Manifest.Permission.BluetoothScan,
-                                Android.Manifest.Permission.BluetoothConnect,Android.Manifest.Permission.Bluetooth},
-                                1);
+                            RequestLocationAndBluetoothPermissions();
                         }
                         break;
                 }
