@@ -324,6 +324,17 @@ namespace SyveRen.Tests
             app.Do("network on");
             app.Do("tap filter_icon").Expect("SAR 164.65");
             Assert.Equal(2, Rows(app.Screen()).Count);
+
+            // A tab opened without network keeps the last tab's Show More; tapping it loads nothing and does not crash.
+            app.Do("pick BrandsPicker All");
+            app.Do("tap Daily Sales").Expect("Show More");
+            app.Do("network off");
+            app.Do("tap Hourly Sales");
+            Until(app, s => s.Contains("12AM - 01AM") && s.Contains("Label \"Show More\""), "the hourly tab with Show More");
+            app.Do("network on");
+            app.Do("tap Show More");
+            Thread.Sleep(2000);
+            Assert.DoesNotContain("crash", app.Expect("ok"));
         }
     }
 }

@@ -2107,8 +2107,12 @@ namespace SyveRen.ViewModel
                 {
                     // The next page number comes from the rows already shown and the page size of
                     // the last response. For example, 40 rows with a page size of 20 gives page 40
-                    // / 20 + 1 = 3. _summaryReportResponse must already be set by an earlier
-                    // page-1 load.
+                    // / 20 + 1 = 3. The button shares ReportModel.IsBusy with the other tabs, so it
+                    // can show before this tab has a list or a response: then nothing is loaded.
+                    if (SummaryModelList == null || _summaryReportResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = SummaryModelList.Count / _summaryReportResponse.PageSize + 1;
 
                     GetSummaryLoadMoreCommand(PageNo);
@@ -2384,7 +2388,11 @@ namespace SyveRen.ViewModel
                 return (new Command(async () =>
                 {
                     // The page number is the shown rows divided by the last response's PageSize,
-                    // plus 1. This needs an earlier page-1 response.
+                    // plus 1. With no list or no page-1 response yet, nothing is loaded.
+                    if (TotalOrdersModelList == null || _totalOrderResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = TotalOrdersModelList.Count / _totalOrderResponse.PageSize + 1;
 
                     GetTotalOrdersLoadMoreCommand(PageNo);
@@ -2626,6 +2634,10 @@ namespace SyveRen.ViewModel
             {
                 return (new Command(async () =>
                 {
+                    if (HourlySalesList == null || _hourlySalesResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = HourlySalesList.Count / _hourlySalesResponse.PageSize + 1;
 
                     GetHourlySalesLoadMoreCommand(PageNo);
@@ -2887,6 +2899,10 @@ namespace SyveRen.ViewModel
             {
                 return (new Command(async () =>
                 {
+                    if (TopSellersModelList == null || _topSellersResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = TopSellersModelList.Count / _topSellersResponse.PageSize + 1;
 
                     GetTopSellingLoadMoreCommand(PageNo);
@@ -3080,6 +3096,10 @@ namespace SyveRen.ViewModel
             {
                 return (new Command(async () =>
                 {
+                    if (RejectedOrdersModelList == null || _rejectedOrderListResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = RejectedOrdersModelList.Count / _rejectedOrderListResponse.PageSize + 1;
 
                     GetRejectedOrdersLoadMoreCommand(PageNo);
@@ -3314,6 +3334,10 @@ namespace SyveRen.ViewModel
                 {
                     // The page number is derived as in Summary. For example, 15 rows with a page
                     // size of 10 gives 15 / 10 + 1 = 2.
+                    if (BestSellingAggModelList == null || _bestSellingAggResponse == null)
+                    {
+                        return;
+                    }
                     int PageNo = BestSellingAggModelList.Count / _bestSellingAggResponse.PageSize + 1;
 
                     GetBestSellingAggLoadMoreCommand(PageNo);
