@@ -203,6 +203,11 @@ namespace SyveRen.Tests
             var rows = Rows(app.Screen());
             Assert.Equal(2, rows.Count);
             Assert.All(rows, r => Assert.Equal("Demo Pizza", r[1]));
+            // A language switch and back keeps showing the chosen brand, which the reports still filter by.
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
+            Until(app, s => s.Contains("Picker #BrandsPicker \"ديمو بيتزا\""), "the brand in Arabic");
+            app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
+            Until(app, s => s.Contains("Picker #BrandsPicker \"Demo Pizza\""), "the brand in English");
 
             app.Do("pick BrandsPicker All");
             app.Do("pick LocationPicker Tahlia");

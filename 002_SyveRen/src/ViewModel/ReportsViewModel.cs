@@ -1148,8 +1148,10 @@ namespace SyveRen.ViewModel
                     BrandsModelList.Add(newitem);
                 }
                 // Index 0 is the "All" entry added first by BindBrandsPicker. An empty list throws
-                // here, and the exception is swallowed. BrandSelectedItem itself is not changed.
+                // here, and the exception is swallowed. The chosen brand is then taken again, by Id,
+                // from the new items, so the picker keeps showing the brand the reports filter by.
                 BrandsSelectedItemText = BrandsModelList[0].NameText;
+                BrandSelectedItem = BrandsModelList.FirstOrDefault(x => x.Id == BrandSelectedItem.Id);
             }
             catch (Exception ex)
             {
@@ -1182,6 +1184,7 @@ namespace SyveRen.ViewModel
                     LocationModelList.Add(newitem);
                 }
                 LocationSelectedItemText = LocationModelList[0].NameText;
+                LocationSelectedItem = LocationModelList.FirstOrDefault(x => x.Id == LocationSelectedItem.Id);
             }
             catch (Exception ex)
             {
@@ -1246,6 +1249,7 @@ namespace SyveRen.ViewModel
                     SortByModelList.Add(newitem);
                 }
                 SortBySelectedItemText = SortByModelList[0].NameText;
+                SortBySelectedItem = SortByModelList.FirstOrDefault(x => x.Id == SortBySelectedItem.Id);
             }
             catch (Exception ex)
             {
@@ -1278,6 +1282,7 @@ namespace SyveRen.ViewModel
                     RejectStatusModelList.Add(newitem);
                 }
                 RejectPickerSelectedItemText = RejectStatusModelList[0].NameText;
+                RejectPickerSelectedItem = RejectStatusModelList.FirstOrDefault(x => x.Id == RejectPickerSelectedItem.Id);
             }
             catch (Exception ex)
             {
@@ -1310,6 +1315,7 @@ namespace SyveRen.ViewModel
                     PaymentModelList.Add(newitem);
                 }
                 PaymentSelectedItemText = PaymentModelList[0].NameText;
+                PaymentPickerSelectedItem = PaymentModelList.FirstOrDefault(x => x.Id == PaymentPickerSelectedItem.Id);
             }
             catch (Exception ex)
             {
@@ -1342,6 +1348,7 @@ namespace SyveRen.ViewModel
                     ProvidersModelList.Add(newitem);
                 }
                 ProvidersSelectedItemText = ProvidersModelList[0].NameText;
+                ProvidersSelectedItem = ProvidersModelList.FirstOrDefault(x => x.Id == ProvidersSelectedItem.Id);
             }
             catch (Exception ex)
             {
