@@ -17,11 +17,11 @@ namespace SyveRen.Tests
     {
         static readonly string Today = DateTime.Now.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
-        static AppSession LogIn()
+        static AppSession LogIn(params string[] environment)
         {
             var app = new AppSession();
             app.GiveDays("owner@demo.test", 30);
-            app.Start("LoginPage");
+            app.Start("LoginPage", environment);
             app.Do("type txtEmail owner@demo.test").Expect("owner@demo.test");
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
@@ -144,8 +144,11 @@ namespace SyveRen.Tests
         [Fact]
         public void E4_TopSellingItemsByQuantity()
         {
-            using var app = LogIn();
+            // On a device set to Thai (Buddhist calendar): the report dates are read and sent as the server
+            // writes them, so the range starts on 1 December 2026, which the picker shows in the device's calendar.
+            using var app = LogIn("LANG=th_TH.UTF-8");
             app.Do("tap Detailed Sales Report").Expect("SAR 631.20");
+            Assert.Contains("DatePicker #StartDatePicker \"" + new DateTime(2026, 12, 1).ToString("dd-MM-yyyy", new CultureInfo("th-TH")) + "\"", app.Screen());
             app.Do("tap Top Sellers").Expect("Cheese Burger");
             var rows = Rows(app.Screen());
             Assert.Equal(9, rows.Count);

@@ -2006,14 +2006,14 @@ namespace SyveRen.ViewModel
                     }
                 }
 
-                // The stored dates must be in dd/MM/yyyy format, for example 05/03/2024. A parse
-                // failure jumps to the catch. The message fields set above are kept, but the dates
-                // are not updated.
-                ReportModel.StartDate = DateTime.ParseExact(_reportMessage.ReportStartDate, "dd/MM/yyyy", null);
-                CommonUtils.ReportStartDate = DateTime.ParseExact(_reportMessage.ReportStartDate, "dd/MM/yyyy", null);
+                // The stored dates must be in dd/MM/yyyy format, for example 05/03/2024, and are read
+                // in the Gregorian calendar whatever the device's culture. A parse failure jumps to
+                // the catch. The message fields set above are kept, but the dates are not updated.
+                ReportModel.StartDate = DateTime.ParseExact(_reportMessage.ReportStartDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                CommonUtils.ReportStartDate = DateTime.ParseExact(_reportMessage.ReportStartDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
 
-                ReportModel.ReportDisplayDate = DateTime.ParseExact(_reportMessage.ReportDisplayDate, "dd/MM/yyyy", null);
-                CommonUtils.ReportDisplayDate = DateTime.ParseExact(_reportMessage.ReportDisplayDate, "dd/MM/yyyy", null);
+                ReportModel.ReportDisplayDate = DateTime.ParseExact(_reportMessage.ReportDisplayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                CommonUtils.ReportDisplayDate = DateTime.ParseExact(_reportMessage.ReportDisplayDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -2152,9 +2152,10 @@ namespace SyveRen.ViewModel
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
                 // The start of the range is ReportDisplayDate, not StartDate. Both dates are sent
-                // as dd-MM-yyyy, for example 05-03-2024.
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                // as dd-MM-yyyy, for example 05-03-2024, in the Gregorian calendar whatever the
+                // device's culture.
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
 
                 string _brandid = string.Empty;
                 // An Id of zero or less, or no selection at all, sends "all". The "All" picker
@@ -2427,8 +2428,8 @@ namespace SyveRen.ViewModel
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                 string _brandid = string.Empty;
                 string _locationid = string.Empty;
                 string _providerid = string.Empty;
@@ -2705,8 +2706,8 @@ namespace SyveRen.ViewModel
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                 string _brandid = string.Empty;
                 string _locationid = string.Empty;
                 string _providerid = string.Empty;
@@ -2937,8 +2938,8 @@ namespace SyveRen.ViewModel
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                 string _brandid = string.Empty;
                 string _locationid = string.Empty;
                 string _providerid = string.Empty;
@@ -3135,8 +3136,8 @@ namespace SyveRen.ViewModel
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                 string _brandid = string.Empty;
                 string _locationid = string.Empty;
                 string _providerid = string.Empty;
@@ -3372,8 +3373,8 @@ namespace SyveRen.ViewModel
                 {
                     DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblUpdatingList);
                 }
-                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy");
-                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy");
+                string _formattedstartDate = ReportModel.ReportDisplayDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                string _formattedendDate = ReportModel.EndDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                 string _brandid = string.Empty;
                 string _locationid = string.Empty;
                 string _providerid = string.Empty;
