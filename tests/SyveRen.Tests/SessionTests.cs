@@ -281,6 +281,12 @@ namespace SyveRen.Tests
             // The server ends the session and says so over the socket.
             LogIn(app, Owner, "secret1");
             app.Expect("Server: Connected", 30);
+            // A logout tried offline fails and hides its loader; the server's logout still takes effect.
+            app.Do("network off").Expect("network: off");
+            TapUntil(app, "tap lblLogout", "ConfirmPopUpPage");
+            app.Do("tap Yes").Expect("dialog: \"Logging Out!!\"");
+            app.Do("network on").Expect("network: on");
+            Assert.DoesNotContain("Logging Out!!", app.Screen());
             app.Do("wait 1");
             app.Post("test/logout", $"{{\"email\":\"{Owner}\"}}");
             app.Expect("LoginPage", 30);

@@ -1386,13 +1386,16 @@ namespace SyveRen.ViewModel
                 DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblLoggingOut);
                 if (!CommonUtils.IsNetworkAvailable(true))
                 {
+                    CommonUtils.IsLogoutProcessing = false;
+                    DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
-                // A failed server logout keeps the user signed in locally and hides the loader.
-                // With no network, the method returns while the loader is still showing.
+                // A failed server logout, or no network, keeps the user signed in locally, hides
+                // the loader and lets the refresh and socket logout run again.
                 if (!await LogoutUserFromServer().ConfigureAwait(true))
                 {
                     CommonUtils.DisplayCustomToast("Info: Unable to Logout!");
+                    CommonUtils.IsLogoutProcessing = false;
                     DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
