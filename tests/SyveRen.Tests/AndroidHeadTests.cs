@@ -104,6 +104,9 @@ namespace SyveRen.Tests
             app.Do("type txtPassword secret3");
             app.Do("tap Log into your accounts").Expect("sound: desk_bell.mp3 (looping)", 60);
             app.Do("tap Accept").Expect("sound stopped: desk_bell.mp3");
+            // A sound switch the server fails leaves the sound on.
+            app.Post("test/fail", "{\"route\":\"user/sound\",\"status\":500}");
+            app.Do("tap imgSound").Expect("Server Error: SoundChange API");
             // A new order waits again: the bell starts again.
             app.Do(OrderPush("9402", "New", 1)).Expect("sound: desk_bell.mp3 (looping)");
         }

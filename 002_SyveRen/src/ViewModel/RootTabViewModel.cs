@@ -2826,8 +2826,7 @@ namespace SyveRen.ViewModel
                 {
                     return;
                 }
-                // These flags stay cleared if the server call fails, even when the icon still
-                // shows sound on.
+                // These flags are set back from the icon if the server call fails.
                 CommonUtils.IsSound = false;
                 CommonUtils.IsSoundForIcon = false;
                 var loadertxt = AppResource.lblSoundOn;
@@ -2857,6 +2856,8 @@ namespace SyveRen.ViewModel
                     // The request body is logged along with the error, so the server log shows
                     // which state was requested.
                     CommonUtils.LogToServer(LogType.ApiError, body, uri, JsonConvert.SerializeObject(request));
+                    CommonUtils.IsSound = Sound.Equals("soundon.png", StringComparison.OrdinalIgnoreCase);
+                    CommonUtils.IsSoundForIcon = CommonUtils.IsSound;
                     DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
