@@ -80,8 +80,9 @@ namespace SyveRen.Tests
             app.Do("type txtEmail owner@demo.test").Expect("owner@demo.test");
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
-            // Without remember-me the password is kept in no table of the local database.
+            // Without remember-me the password is kept in no table of the local database, nor in the settings.
             Assert.DoesNotContain("secret1", File.ReadAllText(Path.Combine(app.Home, "Documents", "TelneRiaDB")));
+            Assert.DoesNotContain("secret1", File.ReadAllText(Path.Combine(app.Home, "shared_prefs", "Settings.json")));
         }
 
         [Fact]

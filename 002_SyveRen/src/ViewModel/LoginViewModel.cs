@@ -682,7 +682,8 @@ namespace SyveRen.ViewModel
                         AppSettings.RoleId = loginResponse.RoleId;
                         AppSettings.DeviceId = LoginModel.DeviceId;
                         AppSettings.Email = LoginModel.Email;
-                        AppSettings.Password = LoginModel.Password;
+                        // Kept only with remember-me on, for the login page's prefill after logout.
+                        AppSettings.Password = AppSettings.IsRememberMeChecked ? LoginModel.Password : string.Empty;
                         AppSettings.MobileNo = loginResponse.MobileNo;
                         AppSettings.UserMetaInfo = loginResponse.UserMetaInfo;
 
