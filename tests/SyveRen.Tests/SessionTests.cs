@@ -80,8 +80,9 @@ namespace SyveRen.Tests
             app.Do("type txtEmail owner@demo.test").Expect("owner@demo.test");
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
-            // Without remember-me the password is kept in no table of the local database.
+            // Without remember-me the password is kept in no table of the local database, nor in the settings.
             Assert.DoesNotContain("secret1", File.ReadAllText(Path.Combine(app.Home, "Documents", "TelneRiaDB")));
+            Assert.DoesNotContain("secret1", File.ReadAllText(Path.Combine(app.Home, "shared_prefs", "Settings.json")));
         }
 
         [Fact]
@@ -281,6 +282,12 @@ namespace SyveRen.Tests
             // The server ends the session and says so over the socket.
             LogIn(app, Owner, "secret1");
             app.Expect("Server: Connected", 30);
+            // A logout tried offline fails and hides its loader; the server's logout still takes effect.
+            app.Do("network off").Expect("network: off");
+            TapUntil(app, "tap lblLogout", "ConfirmPopUpPage");
+            app.Do("tap Yes").Expect("dialog: \"Logging Out!!\"");
+            app.Do("network on").Expect("network: on");
+            Assert.DoesNotContain("Logging Out!!", app.Screen());
             app.Do("wait 1");
             app.Post("test/logout", $"{{\"email\":\"{Owner}\"}}");
             app.Expect("LoginPage", 30);

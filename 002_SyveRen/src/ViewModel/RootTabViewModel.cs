@@ -1386,13 +1386,16 @@ namespace SyveRen.ViewModel
                 DependencyService.Get<IPopUp>().ShowLoader(AppResource.lblLoggingOut);
                 if (!CommonUtils.IsNetworkAvailable(true))
                 {
+                    CommonUtils.IsLogoutProcessing = false;
+                    DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
-                // A failed server logout keeps the user signed in locally and hides the loader.
-                // With no network, the method returns while the loader is still showing.
+                // A failed server logout, or no network, keeps the user signed in locally, hides
+                // the loader and lets the refresh and socket logout run again.
                 if (!await LogoutUserFromServer().ConfigureAwait(true))
                 {
                     CommonUtils.DisplayCustomToast("Info: Unable to Logout!");
+                    CommonUtils.IsLogoutProcessing = false;
                     DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
@@ -2823,8 +2826,7 @@ namespace SyveRen.ViewModel
                 {
                     return;
                 }
-                // These flags stay cleared if the server call fails, even when the icon still
-                // shows sound on.
+                // These flags are set back from the icon if the server call fails.
                 CommonUtils.IsSound = false;
                 CommonUtils.IsSoundForIcon = false;
                 var loadertxt = AppResource.lblSoundOn;
@@ -2854,6 +2856,8 @@ namespace SyveRen.ViewModel
                     // The request body is logged along with the error, so the server log shows
                     // which state was requested.
                     CommonUtils.LogToServer(LogType.ApiError, body, uri, JsonConvert.SerializeObject(request));
+                    CommonUtils.IsSound = Sound.Equals("soundon.png", StringComparison.OrdinalIgnoreCase);
+                    CommonUtils.IsSoundForIcon = CommonUtils.IsSound;
                     DependencyService.Get<IPopUp>().HideLoader();
                     return;
                 }
