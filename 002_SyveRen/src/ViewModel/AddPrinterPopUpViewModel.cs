@@ -481,7 +481,7 @@ namespace SyveRen.ViewModel
                 // skips this check, so it never reports a conflict with its own row.
                 if (this.PrintSettingsPopUpModel.Id <= 0)
                 {
-                    bool printResponse = await SqliteDB.Instance.ValidatePrinterWithLocation(this.PrintSettingsPopUpModel.LocationId, this.PrintSettingsPopUpModel.PrinterIP).ConfigureAwait(false);
+                    bool printResponse = await SqliteDB.Instance.ValidatePrinterWithLocation(this.PrintSettingsPopUpModel.LocationId, this.PrintSettingsPopUpModel.PrinterIP).ConfigureAwait(true);
                     if (!printResponse)
                     {
                         responseValidation = false;
@@ -513,7 +513,7 @@ namespace SyveRen.ViewModel
                     {
                         // Validation runs before the network check, so field errors show even when
                         // offline. The loader is shown only after both checks pass.
-                        if (!await this.ValidatePrinterDetails(this.PrintSettingsPopUpModel, this.InvoiceTemplateModel).ConfigureAwait(false))
+                        if (!await this.ValidatePrinterDetails(this.PrintSettingsPopUpModel, this.InvoiceTemplateModel).ConfigureAwait(true))
                         {
                             return;
                         }
