@@ -547,8 +547,8 @@ namespace SyveRen.ViewModel
                                 maintenanceMessage = string.Format("{0}: معلومة", CommonUtils.Maintenance.MsgAr);
                             }
                             CommonUtils.DisplayCustomToast(maintenanceMessage);
-                            // Every exit after ShowLoader must hide the loader. The catch below
-                            // does not, so an exception leaves it on screen.
+                            // Every exit after ShowLoader must hide the loader, the catch below
+                            // included.
                             DependencyService.Get<IPopUp>().HideLoader();
                             return;
                         }
@@ -593,6 +593,7 @@ namespace SyveRen.ViewModel
                     }
                     catch (Exception ex)
                     {
+                        DependencyService.Get<IPopUp>().HideLoader();
                         CommonUtils.LogToServer(LogType.AppException, "AddPrinterPopUpViewModel.cs AddPrinterCommand()" + ex.StackTrace.ToString(), "", "");
                     }
                 });
