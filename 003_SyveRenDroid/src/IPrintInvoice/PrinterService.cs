@@ -310,9 +310,22 @@ namespace SyveRen.Droid.IPrintInvoice
 
         public void OnPtrReceive(Com.Mivolix.Epos2.Printer.Printer p0, int p1, Com.Mivolix.Epos2.Printer.PrinterStatusInfo p2, string p3)
         {
-            // After each job is received, the shared printer is disconnected and disposed. The
-            // next print call then creates and connects a new one through Init and PrintData.
-            DisconnectPrinter();
+            // After each job is received, the printer that took it is disconnected and disposed,
+            // if it is still the shared one; a printer that a later print call has made meanwhile
+            // stays with that call. The next print call then creates and connects a new one
+            // through Init and PrintData.
+            if (p0 != null && System.Threading.Interlocked.CompareExchange(ref mPrinter, null, p0) == p0)
+            {
+                try
+                {
+                    p0.Disconnect();
+                }
+                catch (Exception)
+                {
+
+                }
+                p0.Dispose();
+            }
         }
 
         async Task<Bitmap> GetInvoiceBitmap(PrintData data,string versiontext)
