@@ -52,13 +52,9 @@ namespace SyveRen.ViewModel
 
             System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(_language);
 
-            // Init runs without being awaited, so Initialize returns and hides the loader before
-            // the profile is loaded. UserProfile and ChangePassword stay null until Init assigns
-            // them, and bindings or commands that touch them before then meet null.
-            Task.Run(async () => {
-
-                await Init().ConfigureAwait(true);
-            });
+            // Init is awaited on this thread, under the culture just set, so the loader is hidden
+            // only once UserProfile and ChangePassword are assigned and the profile is loaded.
+            await Init().ConfigureAwait(true);
 
             // This applies the stored language at once by sending a message directly, without
             // waiting for one from the messenger. It refreshes every label binding under the
