@@ -156,11 +156,17 @@ namespace SyveRen.Tests
             using var app = OpenProfile();
             var picture = Path.Combine(app.Home, "me.png");
             File.WriteAllBytes(picture, Png(6, 5, 0x2080e0));
+            // Opened a second time, the profile still sends a picked picture once.
+            app.Do("tap btnCancelProfile").Expect("tabNewOrders");
+            app.Do("tap lblLoggedUserName").Expect("txtFirstName \"Sara\"");
 
             app.Do("tap imageUser").Expect("chooser:");
             var url = $"127.0.0.1:{app.ApiPort}/files/profile/{OwnerId}.jpg";
             app.Do($"image {picture}").Expect($"imageUser image=http://{url}");
-            Assert.Contains($"[0] Image image=http://{url}", app.Screen());
+            app.Do("wait 2").Expect("> wait 2");
+            var shown = app.Screen();
+            Assert.Contains($"[0] Image image=http://{url}?v=1 ", shown);
+            Assert.Contains($"imageUser image=http://{url}?v=1 ", shown);
 
             // The server holds the picture compressed as a JPEG of the chosen picture's size.
             var stored = await app.Server.GetByteArrayAsync($"files/profile/{OwnerId}.jpg");

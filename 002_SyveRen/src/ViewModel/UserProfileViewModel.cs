@@ -284,8 +284,9 @@ namespace SyveRen.ViewModel
 
                 ChangePassword.BtnSaveUpdateText = AppResource.btnTextSaveUpdate;
 
-                // Each run of Init adds another handler, so a picked image reaches every instance
-                // that has been initialized.
+                // Init runs each time the profile opens, so the handler added by an earlier run is
+                // removed first and a picked image is uploaded once.
+                CommonUtils.ItemImagePreviewEvent -= new CommonUtils.ShowItemImagePreview(CommonUtils_ItemImagePreviewEvent);
                 CommonUtils.ItemImagePreviewEvent += new CommonUtils.ShowItemImagePreview(CommonUtils_ItemImagePreviewEvent);
 
                 await GetUserProfileDetails().ConfigureAwait(true);
