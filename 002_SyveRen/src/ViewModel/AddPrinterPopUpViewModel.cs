@@ -481,7 +481,7 @@ namespace SyveRen.ViewModel
                 // skips this check, so it never reports a conflict with its own row.
                 if (this.PrintSettingsPopUpModel.Id <= 0)
                 {
-                    bool printResponse = await SqliteDB.Instance.ValidatePrinterWithLocation(this.PrintSettingsPopUpModel.LocationId, this.PrintSettingsPopUpModel.PrinterIP).ConfigureAwait(false);
+                    bool printResponse = await SqliteDB.Instance.ValidatePrinterWithLocation(this.PrintSettingsPopUpModel.LocationId, this.PrintSettingsPopUpModel.PrinterIP).ConfigureAwait(true);
                     if (!printResponse)
                     {
                         responseValidation = false;
@@ -513,7 +513,7 @@ namespace SyveRen.ViewModel
                     {
                         // Validation runs before the network check, so field errors show even when
                         // offline. The loader is shown only after both checks pass.
-                        if (!await this.ValidatePrinterDetails(this.PrintSettingsPopUpModel, this.InvoiceTemplateModel).ConfigureAwait(false))
+                        if (!await this.ValidatePrinterDetails(this.PrintSettingsPopUpModel, this.InvoiceTemplateModel).ConfigureAwait(true))
                         {
                             return;
                         }
@@ -547,8 +547,8 @@ namespace SyveRen.ViewModel
                                 maintenanceMessage = string.Format("{0}: معلومة", CommonUtils.Maintenance.MsgAr);
                             }
                             CommonUtils.DisplayCustomToast(maintenanceMessage);
-                            // Every exit after ShowLoader must hide the loader. The catch below
-                            // does not, so an exception leaves it on screen.
+                            // Every exit after ShowLoader must hide the loader, the catch below
+                            // included.
                             DependencyService.Get<IPopUp>().HideLoader();
                             return;
                         }
@@ -593,6 +593,7 @@ namespace SyveRen.ViewModel
                     }
                     catch (Exception ex)
                     {
+                        DependencyService.Get<IPopUp>().HideLoader();
                         CommonUtils.LogToServer(LogType.AppException, "AddPrinterPopUpViewModel.cs AddPrinterCommand()" + ex.StackTrace.ToString(), "", "");
                     }
                 });
