@@ -96,6 +96,7 @@ namespace SyveRen.ViewModel
                 {
                     if (ScheduleOrderList.Count == TotalScheduleCount)
                     {
+                        DependencyService.Get<IPopUp>().HideLoader();
                         return;
                     }
                 }
@@ -114,7 +115,7 @@ namespace SyveRen.ViewModel
                         i++;
                     }
                 }
-                // The loader is hidden only on the success path.
+                // The loader is hidden here and on the early return above.
                 DependencyService.Get<IPopUp>().HideLoader();
             }
 
