@@ -204,6 +204,11 @@ namespace SyveRen.Tests
             var popup = Popup(app.Screen());
             Assert.Contains("\"(12)\"", popup);
             Assert.Equal(10, Regex.Matches(popup, "Scheduled Time").Count);
+            // A page the server fails to give takes its loader away and leaves the list as it was.
+            app.Post("test/fail", "{\"route\":\"users/scheduled-orders\",\"status\":500}");
+            app.Do("tap btnScheduleLoadMore").Expect("Updating List");
+            Assert.Equal(10, Regex.Matches(Popup(Idle(app, 10)), "Scheduled Time").Count);
+            app.Post("test/fail", "{\"route\":\"users/scheduled-orders\",\"status\":0}");
             app.Do("tap btnScheduleLoadMore").Expect("GET users/scheduled-orders");
             Settle(app, 2);
             popup = Popup(app.Screen());
