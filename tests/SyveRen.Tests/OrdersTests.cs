@@ -534,6 +534,13 @@ namespace SyveRen.Tests
             app.Post("test/order", "{\"LocationID\":4,\"ProviderID\":2,\"Customer\":\"Elsewhere\"}");
             Settle(app);
             Assert.Equal(6, Count(app.Screen(), "New Orders"));
+            // An order of the user's other brand (Malqa, Demo Pizza) comes in as new as well.
+            reply = app.Post("test/order", "{\"LocationID\":3,\"ProviderID\":2,\"Customer\":\"Pizza Person\"}");
+            id = Regex.Match(reply, "\"ID\":(\\d+)").Groups[1].Value;
+            app.Expect("Order Received " + id);
+            screen = app.Screen();
+            Assert.Equal(7, Count(screen, "New Orders"));
+            Assert.Contains("\"Accept\"", string.Join("\n", Row(screen, id)));
         }
 
         [Fact]
