@@ -170,10 +170,10 @@ namespace SyveRen.ViewModel
                         for (int lp = 0; lp < Brands.Count; lp++)
                         {
                             // This strips the brackets and spaces from the stored id list, for
-                            // example "[3, 7]" becomes "3,7", before splitting on commas. An empty
-                            // entry would make Convert.ToInt32 throw.
+                            // example "[3, 7]" becomes "3,7", before splitting on commas. Empty
+                            // entries are dropped, so "[]" gives no ids.
                             CommonUtils.BrandIds = CommonUtils.BrandIds.Replace('[', ' ').Replace(']', ' ').Trim().Replace(" ", "");
-                            string[] brandIds = CommonUtils.BrandIds.Split(',');
+                            string[] brandIds = CommonUtils.BrandIds.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                             foreach (var item in brandIds)
                             {
