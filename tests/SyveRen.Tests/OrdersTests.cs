@@ -204,6 +204,11 @@ namespace SyveRen.Tests
             var popup = Popup(app.Screen());
             Assert.Contains("\"(12)\"", popup);
             Assert.Equal(10, Regex.Matches(popup, "Scheduled Time").Count);
+            // A page the server fails to give takes its loader away and leaves the list as it was.
+            app.Post("test/fail", "{\"route\":\"users/scheduled-orders\",\"status\":500}");
+            app.Do("tap btnScheduleLoadMore").Expect("Updating List");
+            Assert.Equal(10, Regex.Matches(Popup(Idle(app, 10)), "Scheduled Time").Count);
+            app.Post("test/fail", "{\"route\":\"users/scheduled-orders\",\"status\":0}");
             app.Do("tap btnScheduleLoadMore").Expect("GET users/scheduled-orders");
             Settle(app, 2);
             popup = Popup(app.Screen());
@@ -529,6 +534,13 @@ namespace SyveRen.Tests
             app.Post("test/order", "{\"LocationID\":4,\"ProviderID\":2,\"Customer\":\"Elsewhere\"}");
             Settle(app);
             Assert.Equal(6, Count(app.Screen(), "New Orders"));
+            // An order of the user's other brand (Malqa, Demo Pizza) comes in as new as well.
+            reply = app.Post("test/order", "{\"LocationID\":3,\"ProviderID\":2,\"Customer\":\"Pizza Person\"}");
+            id = Regex.Match(reply, "\"ID\":(\\d+)").Groups[1].Value;
+            app.Expect("Order Received " + id);
+            screen = app.Screen();
+            Assert.Equal(7, Count(screen, "New Orders"));
+            Assert.Contains("\"Accept\"", string.Join("\n", Row(screen, id)));
         }
 
         [Fact]
