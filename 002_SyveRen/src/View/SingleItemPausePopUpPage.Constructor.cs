@@ -4,9 +4,12 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View
 {
+#if false // XamlCompilation is given once, in SingleItemPausePopUpPage.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class SingleItemPausePopUpPage : PopupPage
     {
+#if false // SingleItemPausePopUpPage.xaml.cs holds the constructor
         /// <summary>
         /// The visual tree exists only after InitializeComponent runs, so set named elements after
         /// it.
@@ -15,5 +18,6 @@ namespace SyveRen.View
         {
             InitializeComponent();
         }
+#endif
     }
 }

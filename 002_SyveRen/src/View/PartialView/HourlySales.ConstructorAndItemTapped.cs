@@ -6,9 +6,12 @@ using Xamarin.Forms.Xaml;
 
 namespace SyveRen.View.PartialView
 {
+#if false // XamlCompilation is given once, in HourlySales.xaml.cs
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class HourlySales : ContentView
     {
+#if false // HourlySales.xaml.cs holds the constructor and ListView_ItemTapped
         public HourlySales()
         {
             InitializeComponent();
@@ -21,5 +24,6 @@ namespace SyveRen.View.PartialView
         {
             ((ListView)sender).SelectedItem = null;
         }
+#endif
     }
 }
