@@ -42,6 +42,9 @@ namespace SyveRen.Tests
             return screen;
         }
 
+        /// <summary>The main screen with its orders loaded and no loader or other Android dialog over it.</summary>
+        const string Settled = @"^(?![\s\S]*\ndialog: )[\s\S]*Label ""Accept""";
+
         /// <summary>Lets the in-app toast (about 3 s) go, so the same message can show again.</summary>
         static void ToastGone(AppSession app) => app.Do("wait 4").Expect("\nok\n", 15);
 
@@ -176,6 +179,7 @@ namespace SyveRen.Tests
         public void B8_ProfileOpensInTheDetailPanel()
         {
             using var app = LogIn();
+            ShowsMatch(app, Settled);  // a tap under the start-up loaders is refused
             app.Do("tap lblLoggedUserName").Expect("#DetailViewPanel");
             var screen = app.Screen();
             Sees(screen, "Label \"User profile\"");
@@ -195,6 +199,7 @@ namespace SyveRen.Tests
         public void B11_ContactUsShowsTheSupportContacts()
         {
             using var app = LogIn();
+            ShowsMatch(app, Settled);  // a tap under the start-up loaders is refused
             app.Do("tap imgContactUs").Expect("popup: ContactUsPPView");
             var screen = app.Screen();
             Sees(screen, "\"+1 555 010 0100,\"");
