@@ -377,8 +377,8 @@ namespace SyveRen.ViewModel
                     Response = result;
                 }
 
-                // On a failed or non-OK response, the flag set above is left unchanged, nothing
-                // is added to the list, and the loader is hidden.
+                // On a failed or non-OK response, the flag set above is left unchanged and nothing
+                // is added to the list. The loader is hidden either way.
                 if (Response != null && Response.Status == "OK" && Response.Orders != null)
                 {
                     IsBusy = false;
@@ -415,12 +415,8 @@ namespace SyveRen.ViewModel
                     // fetches a fresh page. When Response is already set on entry, that response
                     // is used without a request.
                     Response = null;
-                    DependencyService.Get<IPopUp>().HideLoader();
                 }
-                else
-                {
-                    DependencyService.Get<IPopUp>().HideLoader();
-                }
+                DependencyService.Get<IPopUp>().HideLoader();
 
             }
             catch (Exception Ex)
