@@ -29,7 +29,7 @@ namespace SyveRen.Tests
         }
 
         /// <summary>Looks at the screen until it matches the pattern (for what a single line cannot say).</summary>
-        static string ShowsMatch(AppSession app, string pattern, int seconds = 30)
+        internal static string ShowsMatch(AppSession app, string pattern, int seconds = 30)
         {
             var until = System.DateTime.UtcNow.AddSeconds(seconds);
             string screen;
@@ -43,7 +43,7 @@ namespace SyveRen.Tests
         }
 
         /// <summary>The main screen with its orders loaded and no loader or other Android dialog over it.</summary>
-        const string Settled = @"^(?![\s\S]*\ndialog: )[\s\S]*Label ""Accept""";
+        internal const string Settled = @"^(?![\s\S]*\ndialog: )[\s\S]*image=driver_icon";
 
         /// <summary>Lets the in-app toast (about 3 s) go, so the same message can show again.</summary>
         static void ToastGone(AppSession app) => app.Do("wait 4").Expect("\nok\n", 15);
@@ -149,10 +149,12 @@ namespace SyveRen.Tests
         {
             using var app = LogIn("staff@demo.test", "secret2");
             Shows(app, "#imgSound image=soundoff.png");
+            ShowsMatch(app, Settled);  // a tap under the start-up loaders is refused
             app.Do("tap imgSound").Expect("dialog: \"Sound On\"");
             app.Expect("#imgSound image=soundon.png");
             Restart(app);
             Shows(app, "#imgSound image=soundon.png");
+            ShowsMatch(app, Settled);
             app.Do("tap imgSound").Expect("dialog: \"Sound Off\"");
             app.Expect("#imgSound image=soundoff.png");
         }
@@ -162,6 +164,7 @@ namespace SyveRen.Tests
         {
             using var app = LogIn();
             Shows(app, "#lblLanguage \"عربى\"");
+            ShowsMatch(app, Settled);  // a tap under the start-up loaders is refused
             app.Do("tap lblLanguage").Expect("#lblLanguage \"English\"");
             Shows(app, "Label \"الطلبات الجديدة\"");
             var screen = app.Screen();
@@ -171,6 +174,7 @@ namespace SyveRen.Tests
             Sees(screen, "#lblLogout \"تسجيل الخروج\"");
             Restart(app, "جارٍ جلب الملف الشخصي");
             Shows(app, "#lblLanguage \"English\"");
+            ShowsMatch(app, Settled);
             app.Do("tap lblLanguage").Expect("#lblLanguage \"عربى\"");
             Sees(app.Screen(), "30 days remaining for your ");
         }

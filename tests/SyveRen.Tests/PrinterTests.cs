@@ -35,6 +35,7 @@ namespace SyveRen.Tests
             app.Do("type txtEmail " + Owner).Expect(Owner);
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
+            MainScreenTests.ShowsMatch(app, MainScreenTests.Settled);  // a tap under the start-up loaders is refused
             return app;
         }
 

@@ -31,6 +31,7 @@ namespace SyveRen.Tests
             app.Do($"type txtEmail {Email}").Expect(Email);
             app.Do($"type txtPassword {password}");
             app.Do("tap Log into your accounts").Expect("lblLoggedUserName", 60);
+            MainScreenTests.ShowsMatch(app, MainScreenTests.Settled);  // a tap under the start-up loaders is refused
         }
 
         [Fact]

@@ -26,6 +26,7 @@ namespace SyveRen.Tests
             app.Do("type txtPassword secret1");
             app.Do("tap Log into your accounts").Expect("RootTabPage", 60);
             app.Do("wait 20 Detailed Sales Report").Expect("\nok\n");
+            MainScreenTests.ShowsMatch(app, MainScreenTests.Settled);  // a tap under the start-up loaders is refused
             return app;
         }
 
